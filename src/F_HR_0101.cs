@@ -436,7 +436,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         return HRModuleProxy.Service.ImportStaffInfo(dtStaffInfo);
                     }) as ServiceResultEntity;
 
-                    if (serviceResult.Status == Constant.ServiceResultStatus.Successful)
+                    if (serviceResult.Status == Constant.ServiceResultStatus.Success)
                     {
                         MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "员工档案", "导入"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         //导入成功的员工ID用“,”分隔返回
@@ -654,10 +654,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             DataTable EducationalTable;
             // The reference tables come from the logged-in user's cached system parameters. The
             // organizations come from the service, limited to those this user and account may use.
-            GenderTable = LogInUserInfo.CurrentUser.GetSystemParameterByName(Constant.SysCacheTable.Gender);
+            GenderTable = LogInUserInfo.CurrentUser.GetSystemParameterByName(Constant.SysCacheTable.GenderType);
             MaritalStatusTable = LogInUserInfo.CurrentUser.GetSystemParameterByName(Constant.SysCacheTable.MaritalStatus);
-            NationalTable = LogInUserInfo.CurrentUser.GetSystemParameterByName(Constant.SysCacheTable.NationalStatus);
-            EducationalTable = LogInUserInfo.CurrentUser.GetSystemParameterByName(Constant.SysCacheTable.EducationalStatus);
+            NationalTable = LogInUserInfo.CurrentUser.GetSystemParameterByName(Constant.SysCacheTable.NationalType);
+            EducationalTable = LogInUserInfo.CurrentUser.GetSystemParameterByName(Constant.SysCacheTable.EducationalType);
             //获取可操作的所有组织机构
             DataSet ds;
             OrganizationEntity orgEntity = new OrganizationEntity();

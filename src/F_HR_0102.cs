@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
@@ -55,7 +55,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             {
                 this.Text = FormTitles.F_HR_0102_ADD;             
             }
-            else if (frmStatus == FormMode.Modify)
+            else if (frmStatus == FormMode.Edit)
             {
                 this.Text = FormTitles.F_HR_0102_EDIT;
                 // The staff code cannot change in modify mode. Load disables it again after
@@ -274,7 +274,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                {
                    // Fields are filled only in modify mode. The status label keeps its designer
                    // text when the column is null.
-                   if (_editStatus == FormMode.Modify)
+                   if (_editStatus == FormMode.Edit)
                    {
                        if (ds.Tables[0].Rows.Count > 0)
                        {

@@ -435,7 +435,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 int CurrentApprovalstatus = int.Parse(dgvStaff.Rows[dgvStaff.CurrentCell.RowIndex].Cells["ApprovalStatus"].Value.ToString());
                 // Only rejected records open the editor on double-click; other statuses that still
                 // allow editing must use the Edit button.
-                if (CurrentApprovalstatus == (int)Constant.ApprovalStatus.Rejected)
+                if (CurrentApprovalstatus == (int)Constant.ApprovalStatus.UnApproved)
                 {
                     tsbtnEdit_Click(sender, e);
                 }

@@ -79,7 +79,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             // ValueFlag is 1.
             dkStaffName.WhereCondition = "StaffStatus in(0,3) and  ValueFlag=1";
             dkApplicant.WhereCondition = "StaffStatus in(0,3) and  ValueFlag=1";
-            if (frmStatus == Constant.FormMode.ADD)
+            if (frmStatus == Constant.FormMode.Add)
             {
                 this.Text = FormTitles.F_HR_0202_ADD;
             }
@@ -269,7 +269,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     return;
                 }
                 _staffRecordEntity = SetStaffRecordEntity();
-                if (_editStatus == Constant.FormMode.ADD)
+                if (_editStatus == Constant.FormMode.Add)
                 {
                     // Both buttons stay disabled while the service call runs, which blocks a
                     // second submit or a close mid-save. The catch below re-enables them if the

@@ -404,8 +404,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             hrEntity.StaffName = this.txtStaffName.Text.Trim();
             // GetHashCode on an enum gives its underlying integer, which the nullable filter
             // fields expect.
-            hrEntity.Recordtype = new Nullable<int>(Constant.StaffRecordType.HR_RECORDTYPE_NEW.GetHashCode());
-            hrEntity.RValueflag = new Nullable<int>(Constant.ValueFlag.HR_NO_VALUEFLAG.GetHashCode());
+            hrEntity.Recordtype = new Nullable<int>(Constant.StaffRecordType.BecomePositive.GetHashCode());
+            hrEntity.RValueflag = new Nullable<int>(Constant.ValueFlag.Valid.GetHashCode());
 
             // With a null or empty list, no ID filter is sent.
             if (_staffIDList != null && _staffIDList.Length > 0)

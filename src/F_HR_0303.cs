@@ -403,8 +403,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffEntity.StaffName = this.txtStaffName.Text.Trim();
             // GetHashCode on an enum returns its underlying integer, so the service receives the
             // numeric value of each constant.
-            staffEntity.Recordtype = Constant.StaffRecordType.PERSONNEL.GetHashCode();
-            staffEntity.RValueflag = Constant.ValueFlag.VALID.GetHashCode();
+            staffEntity.Recordtype = Constant.StaffRecordType.BecomePositive.GetHashCode();
+            staffEntity.RValueflag = Constant.ValueFlag.Valid.GetHashCode();
 
 
             DataSet dsResult = HRModuleProxy.Service.SearchHrStaffApprove(staffEntity);

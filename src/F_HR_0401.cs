@@ -107,7 +107,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 SelStaffStatus.DataSource = staffStatusData;
                 // By default the status filter selects these three statuses and not departed
                 // staff. Clearing the conditions restores the same set.
-                SelStaffStatus.SelectedValues = new object[] { (int)Basics.BaseResources.Constant.StaffStatusID.Split, (int)Basics.BaseResources.Constant.StaffStatusID.Formal, (int)Basics.BaseResources.Constant.StaffStatusID.Regular };
+                SelStaffStatus.SelectedValues = new object[] { (int)Basics.BaseResources.Constant.StaffStatus.Split, (int)Basics.BaseResources.Constant.StaffStatus.Formal, (int)Basics.BaseResources.Constant.StaffStatus.Probation };
             }
             catch (Exception ex)
             {
@@ -324,7 +324,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             DataTable staffStatusData =
                     LogInUserInfo.CurrentUser.GetSystemParameterByName(Basics.BaseResources.Constant.SysCacheTable.StaffStatus);
                 SelStaffStatus.DataSource = staffStatusData;
-                SelStaffStatus.SelectedValues = new object[] { (int)Basics.BaseResources.Constant.StaffStatusID.Split, (int)Basics.BaseResources.Constant.StaffStatusID.Formal, (int)Basics.BaseResources.Constant.StaffStatusID.Regular };
+                SelStaffStatus.SelectedValues = new object[] { (int)Basics.BaseResources.Constant.StaffStatus.Split, (int)Basics.BaseResources.Constant.StaffStatus.Formal, (int)Basics.BaseResources.Constant.StaffStatus.Probation };
             txtStaffCode.Clear();
             txtStaffName.Clear();
             txtOtherWhere.Clear();

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Basics.Library;
 
 using Brisalin.LANLEVO.PRD.Client.CommonModule;

@@ -342,7 +342,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             cond.StaffName = txtStaffName.Text.Trim();
             // Only resignation records with a valid flag are listed, whatever the extra conditions
             // say.
-            cond.Recordtype = (int)Constant.StaffRecordType.离职;
+            cond.Recordtype = (int)Constant.StaffRecordType.Dimission;
             cond.RValueflag = (int)Constant.ValueFlag.Valid;
 
             //绑定表格的数据源

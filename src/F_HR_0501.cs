@@ -16,8 +16,6 @@ using Brisalin.LANLEVO.PRD.Client.CommonModule;
 
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.DataModels.HRModule;
-using Brisalin.LANLEVO.PRD.WCF.DataModels.CommonModule;
-
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
 
 namespace Brisalin.LANLEVO.PRD.Client.HRModule
@@ -243,7 +241,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         {
             try {
                 //显示工种调整画面
-                F_HR_0502 f_HR_0501_StaffRecord = new F_HR_0502(Constant.FormMode.New, -1, -1);
+                F_HR_0502 f_HR_0501_StaffRecord = new F_HR_0502(Constant.FormMode.Add, -1, -1);
                 if (f_HR_0501_StaffRecord.ShowDialog().Equals(DialogResult.OK)) {
                     // The list holds the IDs the dialog saved. The refresh then shows only those
                     // records, which highlights the new requests.
@@ -284,8 +282,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     // against the numeric status and type codes as strings. Only requests still in
                     // New status and of the Jobs record type can be edited; anything else gets the
                     // warning below.
-                    if (approvalStatus.Equals(Constant.ApprovalStatus.New.GetHashCode().ToString()) &&
-                        recordType.Equals(Constant.StaffRecordType.Jobs.GetHashCode().ToString()))
+                    if (approvalStatus.Equals(Constant.ApprovalStatus.UnApproved.GetHashCode().ToString()) &&
+                        recordType.Equals(Constant.StaffRecordType.AdjustJobs.GetHashCode().ToString()))
                     {
                         // These IDs come from the hidden columns bound to the row.
                         int staffId = Convert.ToInt32(dgvStaffRecord.CurrentRow.Cells["StaffID"].Value);
@@ -455,8 +453,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 searchStaffEntity.StaffName = this.txtStaffName.Text.Trim();
                 // Always limit the search to job-change records with the New value flag, whatever
                 // the extra criteria say.
-                searchStaffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.Jobs);
-                searchStaffEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.New);
+                searchStaffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.AdjustJobs);
+                searchStaffEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.Valid);
                 // A null or empty list means no ID filter. Only a non-empty list narrows the
                 // result to the records just saved.
                 if (_staffIDList != null && _staffIDList.Length != 0)

@@ -5,12 +5,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Linq;
 
-using DK.Library.ControlLib;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
-using Brisalin.LANLEVO.PRD.Client.CommonModule.View;
 using Brisalin.LANLEVO.PRD.Client.Controls;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
@@ -91,14 +89,14 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 dkUserName.WhereCondition = "StaffStatus in(1,2) And ValueFlag = 1";
                 dkUserApplicant.WhereCondition = "StaffStatus =2 And ValueFlag = 1";
 
-                if (_editStatus == FormMode.Update)
+                if (_editStatus == FormMode.Edit)
                 {
                     // DoAsync runs the remote query and returns its result as an object, so it is
                     // cast back to DataSet. A null or empty result leaves the form blank.
                     DataSet ds = (DataSet)DoAsync(GetDataGridViewInfo);
                     if (ds != null && ds.Tables.Count > 0)
                     {
-                        if (_editStatus == FormMode.Update && ds.Tables[0].Rows.Count > 0)
+                        if (_editStatus == FormMode.Edit && ds.Tables[0].Rows.Count > 0)
                         {
                             // The probation end date from any earlier selection is cleared before
                             // the stored request is loaded.
@@ -231,7 +229,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     // The form is cleared after every successful save so another request can be
                     // entered. In update mode the dialog also closes with OK.
                     InitializationForm();
-                    if (_editStatus == FormMode.Update)
+                    if (_editStatus == FormMode.Edit)
                     {
                         this.DialogResult = DialogResult.OK;
                     }
@@ -284,11 +282,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
         private void SetFromTitleInfo()
         {
-            if (_editStatus == FormMode.Append)
+            if (_editStatus == FormMode.Add)
             {
                 this.Text = FormTitles.F_HR_0502_ADD;
             }
-            else if (_editStatus == FormMode.Update)
+            else if (_editStatus == FormMode.Edit)
             {
                 this.Text = FormTitles.F_HR_0502_EDIT;
                 dkUserName.Enabled = false;
@@ -346,10 +344,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffRecordEntity.StaffID = dkUserName.UserID.Value;
             staffRecordEntity.StaffCode = txtStaffCode.Text.Trim();
             staffRecordEntity.RecordType = Convert.ToInt32(StaffRecordType.AdjustJobs);
-            staffRecordEntity.ApprovalStatus = Convert.ToInt32(ApprovalStatus.Not);
+            staffRecordEntity.ApprovalStatus = Convert.ToInt32(ApprovalStatus.UnApproved);
             // The original department, status, user and job type are filled in only for a new
             // request. On update they are not sent from here.
-            if (_editStatus == FormMode.Append)
+            if (_editStatus == FormMode.Add)
             {
                 staffRecordEntity.OriginalOrganizationID = dkUserName.StaffEntity.OrganizationID;
                 staffRecordEntity.OriginalStaffStatus = dkUserName.StaffEntity.StaffStatus;
@@ -411,13 +409,13 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             {
                 // The service call is the same for both modes; only the mode flag tells it whether
                 // to insert or update.
-                if (_editStatus == FormMode.Append)
+                if (_editStatus == FormMode.Add)
                 {
                     return HRModuleProxy.Service.SaveTargetJobInfo(_staffRecordEntity, WCFConstant.FormMode.Add);
                 }
-                else if (_editStatus == FormMode.Update)
+                else if (_editStatus == FormMode.Edit)
                 {
-                    return HRModuleProxy.Service.SaveTargetJobInfo(_staffRecordEntity, WCFConstant.FormMode.Update);
+                    return HRModuleProxy.Service.SaveTargetJobInfo(_staffRecordEntity, WCFConstant.FormMode.Edit);
                 }
 
                 // Reached only when the mode is neither Append nor Update.

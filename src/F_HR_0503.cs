@@ -371,8 +371,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffEntity.StaffName = this.txtStaffName.Text.Trim();
             // The record type and value flag are fixed, so only change-registration records of
             // this kind are listed whatever the user enters.
-            staffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.ChangeRegister);
-            staffEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.Revalues);
+            staffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.AdjustJobs);
+            staffEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.Valid);
 
             DataSet searchResult = (DataSet)DoAsync(delegate { return HRModuleProxy.Service.SearchHrStaffApprove(staffEntity); });
             if (searchResult != null && searchResult.Tables.Count > 0)

@@ -190,8 +190,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 DataConvert.Convert(_staffEntity, searchStaffEntity);
                 searchStaffEntity.StaffCode = this.txtStaffCode.Text.Trim();
                 searchStaffEntity.StaffName = this.txtStaffName.Text.Trim();
-                searchStaffEntity.Recordtype = Convert.ToInt32(RCont.StaffRecordType.Post);
-                searchStaffEntity.RValueflag = Convert.ToInt32(RCont.ValueFlag.NotDelete);
+                searchStaffEntity.Recordtype = Convert.ToInt32(RCont.StaffRecordType.PostAdjustment);
+                searchStaffEntity.RValueflag = Convert.ToInt32(RCont.ValueFlag.Valid);
                 // After an add or edit, the search is narrowed to the record IDs returned by the
                 // dialog so the new or changed rows are the ones listed.
                 if (this._staffIDList != null && this._staffIDList.Length > 0)
@@ -374,7 +374,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             try
             {
                 //打开职务调整的界面，进行新增处理
-                F_HR_0602 frmF_HR_0602 = new F_HR_0602(RCont.FormMode.New, -1, -1);
+                F_HR_0602 frmF_HR_0602 = new F_HR_0602(RCont.FormMode.Add, -1, -1);
                 //如果新增成功，重新查询并定位新增的记录
                 if (frmF_HR_0602.ShowDialog().Equals(DialogResult.OK))
                 {
@@ -414,8 +414,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     string ApprovalStatus = dgvStaffRecord.CurrentRow.Cells["ApprovalStatus"].Value.ToString();
                     string RecordType = dgvStaffRecord.CurrentRow.Cells["RecordType"].Value.ToString();
 
-                    if (ApprovalStatus.Equals(RCont.ApprovalStatus.Waiting.GetHashCode().ToString())
-                        && RecordType.Equals(RCont.StaffRecordType.Post.GetHashCode().ToString()))
+                    if (ApprovalStatus.Equals(RCont.ApprovalStatus.UnApproved.GetHashCode().ToString())
+                        && RecordType.Equals(RCont.StaffRecordType.PostAdjustment.GetHashCode().ToString()))
                     {
                         // The edit form is opened only for rows whose hidden ApprovalStatus equals
                         // the Waiting value and whose RecordType equals the Post value; both are

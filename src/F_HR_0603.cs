@@ -325,7 +325,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                 staffEntity.StaffCode = txtStaffCode.Text.Trim();
                 staffEntity.StaffName = txtStaffName.Text.Trim();
-                staffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.Postchange);
+                staffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.PostAdjustment);
                 staffEntity.RValueflag =
                     Convert.ToInt32(Constant.ValueFlag.Valid);
 

@@ -235,7 +235,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         {
             try
             {
-                F_HR_0702 f8605 = new F_HR_0702(Constant.FormMode.Insert, -1,-1);
+                F_HR_0702 f8605 = new F_HR_0702(Constant.FormMode.Add, -1,-1);
                 if (f8605.ShowDialog().Equals(DialogResult.OK))
                 {
                     // Only the records saved by the dialog are reloaded, because
@@ -278,13 +278,13 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     // Editing is allowed only when the status equals the Approval value and the
                     // record is a staff change record. Both are compared as the integer values
                     // rendered to text, matching how the cells hold them.
-                    if (status.Equals(((int)Constant.ApprovalStatus.Approval).GetHashCode().ToString()) && recordtype.Equals(((int)Constant.StaffRecordType.StaffChangeRecord).GetHashCode().ToString()))
+                    if (status.Equals(((int)Constant.ApprovalStatus.UnApproved).GetHashCode().ToString()) && recordtype.Equals(((int)Constant.StaffRecordType.OrganizationAdjust).GetHashCode().ToString()))
                     {
                         // The hidden STAFFID and StaffRecordID columns supply the keys the edit
                         // dialog opens with.
                         int staffID = Convert.ToInt32(dgvStaffRecord.CurrentRow.Cells["StaffID"].Value);
                         int staffRecordID = Convert.ToInt32(dgvStaffRecord.CurrentRow.Cells["StaffRecordID"].Value);
-                        F_HR_0702 f8605 = new F_HR_0702(Constant.FormMode.Update, staffID, staffRecordID);
+                        F_HR_0702 f8605 = new F_HR_0702(Constant.FormMode.Edit, staffID, staffRecordID);
                         if (f8605.ShowDialog().Equals(DialogResult.OK))
                         {
                             _staffIDList = f8605.StaffIDList.ToArray();
@@ -465,8 +465,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 searchStaffEntity.StaffName = txtStaffName.Text.Trim();
                 // The search is limited to staff change records whose valid flag is Normal.
                 // Disabled records never appear in the list.
-                searchStaffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.StaffChangeRecord);//员工调岗记录表标示
-                searchStaffEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.Normal);  //数据是否有效查询的是否标识是1
+                searchStaffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.OrganizationAdjust);//员工调岗记录表标示
+                searchStaffEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.Valid);  //数据是否有效查询的是否标识是1
 
                 // An empty or null list adds no ID filter, so the search uses only the other
                 // conditions.

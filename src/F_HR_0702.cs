@@ -7,7 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Client.Controls;
 using Brisalin.LANLEVO.PRD.Client.Controls.SearchBox;
@@ -295,7 +295,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
 		private void SetFromTitleInfo()
 		{
-			if (this._editStatus == FormMode.New)
+			if (this._editStatus == FormMode.Add)
 			{
 				this.Text = FormTitles.F_HR_0702_ADD;
 			}
@@ -364,11 +364,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 			StaffRecordEntity result = new StaffRecordEntity();
 			result.StaffID = this.dkUserName.UserID.Value;
 			result.StaffCode = this.txtStaffCode.Text.Trim();
-			result.RecordType = Convert.ToInt32(StaffRecordType.Turnover);
+			result.RecordType = Convert.ToInt32(StaffRecordType.OrganizationAdjust);
 			result.ApprovalStatus = Convert.ToInt32(ApprovalStatus.UnApproved);
 			// Original values are filled only for new records. On edit they are left unset on the
 			// entity sent.
-			if (this._editStatus == FormMode.New)
+			if (this._editStatus == FormMode.Add)
 			{
 				result.OriginalOrganizationID = new int?(this.dkUserName.StaffEntity.OrganizationID);
 				result.OriginalStaffStatus = this.dkUserName.StaffEntity.StaffStatus;
@@ -442,9 +442,9 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 		{
 			try
 			{
-				if (this._editStatus == FormMode.New)
+				if (this._editStatus == FormMode.Add)
 				{
-					return HRModuleProxy.Service.SaveTargetOrganizationInfo(this._staffRecordEntity, WCFConstant.FormMode.New);
+					return HRModuleProxy.Service.SaveTargetOrganizationInfo(this._staffRecordEntity, WCFConstant.FormMode.Add);
 				}
 				if (this._editStatus == FormMode.Edit)
 				{

@@ -330,7 +330,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
       #endregion
 
       this.dgvStaffRecord.AutoGenerateColumns = false;
-      this.Text = BaseResources.FormTitles.F_HR_0703;
+      this.Text = Basics.BaseResources.FormTitles.F_HR_0703;
       this.tsbtnApprover.Text = ButtonText.TSBTN_APPROVER;
       this.tsbtnAdaptive.Text = ButtonText.TSBTN_ADAPTIVE;
       this.tsbtnClose.Text = ButtonText.TSBTN_CLOSE;
@@ -354,7 +354,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
       // The search is limited to department-adjustment records and to the most recent one of each,
       // whatever the extra conditions say.
       searchEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.OrganizationAdjust);
-      searchEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.RecentRecord);
+      searchEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.Valid);
 
       DataSet ds = this.DoAsync(
         () => { return HRModuleProxy.Service.SearchHrStaffApprove(searchEntity); }) as DataSet;

@@ -11,8 +11,6 @@ using Brisalin.LANLEVO.PRD.Client.ApplicationManager;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Client.Controls;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
-using Brisalin.LANLEVO.PRD.Client.DataModels.UserControl;
-using Brisalin.LANLEVO.PRD.Utilities.Consts;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using FormMode = Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant.FormMode;
 using ApprovalStatus = Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant.ApprovalStatus;
@@ -149,7 +147,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         // Any audit status other than None means the record is already in the
                         // approval flow, so every input and Save are locked and the dialog becomes
                         // read-only.
-                        if (!((Int32)ApprovalStatus.None).ToString().Equals(strAuditStatus))
+                        if (!((Int32)ApprovalStatus.UnApproved).ToString().Equals(strAuditStatus))
                         {
                             SetControlEnable();
                         }
@@ -183,10 +181,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                     HRResultEntity resultInfo = (HRResultEntity)this.DoAsync(() =>
                         {
-                            if (_editStatus == FormMode.New)
+                            if (_editStatus == FormMode.Add)
                             {
                                 return WCF.Proxys.HRModuleProxy.Service.SaveStaffAdminRAPInfo(tempRecord,
-                                                                                           WCFConstant.FormMode.New);
+                                                                                           WCFConstant.FormMode.Add);
                             }
                             else if (_editStatus == FormMode.Edit)
                             {
@@ -206,7 +204,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         //添加ID
                         _staffIDList.Add(resultInfo.HRStaffID);
 
-                        if (_editStatus == FormMode.New)
+                        if (_editStatus == FormMode.Add)
                         {
                             // New mode clears the inputs and keeps the dialog open for the next
                             // record. The timestamp stays null, so each further save is also a
@@ -268,7 +266,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         private void SetFromTitleInfo()
         {
             //添加窗体标题
-            if (_editStatus == FormMode.New)
+            if (_editStatus == FormMode.Add)
             {
                 this.Text = FormTitles.F_HR_1102_ADD;
                 dkUserName.Enabled = true;
@@ -408,7 +406,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             tempRecord.Remarks = txtRemarks.Text;
             // Every save, including an edit, sends the audit status back as None, so a saved
             // record remains editable in this form.
-            tempRecord.AuditStatus = ((Int32)ApprovalStatus.None);
+            tempRecord.AuditStatus = ((Int32)ApprovalStatus.UnApproved);
             tempRecord.ValueFlag = ((Int32)ValueFlag.Valid);
             // Only a record loaded for editing carries a timestamp. New records send none.
             if (_oPTimeStamp.HasValue)

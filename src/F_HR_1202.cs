@@ -287,7 +287,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             try
             {
                 this.GetAdjustmentAmount();
-                if (this._formType == Constant.FormMode.New)
+                if (this._formType == Constant.FormMode.Add)
                 {
                     if (this._nowSettlement == 0)
                     {
@@ -396,7 +396,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         {
             try
             {
-                if (this._formType == Constant.FormMode.New)
+                if (this._formType == Constant.FormMode.Add)
                 {
                     DataSet dsTime = SystemModuleProxy.Service.GetSettlementTime();
 

@@ -1,0 +1,27 @@
+using System;
+
+namespace Brisalin.LANLEVO.PRD.Client.DataModels
+{
+    /// <summary>员工选择框选中的员工</summary>
+    [Serializable]
+    public class DKStaffEntity
+    {
+        public int AccountID { get; set; }
+        public DateTime? ExProbationEndDate { get; set; }
+        public int Jobs { get; set; }
+        public string JobsName { get; set; }
+        public DateTime OPTimeStamp { get; set; }
+        public int OrganizationID { get; set; }
+        public string OrganizationName { get; set; }
+        public int Post { get; set; }
+        public string PostName { get; set; }
+        public string StaffCode { get; set; }
+        public int StaffID { get; set; }
+        public string StaffName { get; set; }
+        public int StaffStatus { get; set; }
+        public string UserCode { get; set; }
+        public int UserID { get; set; }
+        public string UserName { get; set; }
+        public bool ValueFlag { get; set; }
+    }
+}

@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Client.CommonModule;
+using Brisalin.LANLEVO.PRD.Stubs;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Brisalin.LANLEVO.PRD.Tests.Support
+{
+    /// <summary>
+    /// Runs test bodies on one UI thread, with a fresh stub store and the seed user signed in, and answers
+    /// every modal window (message box or dialog) that the body opens.
+    /// </summary>
+    public static class Ui
+    {
+        private static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
+        private static readonly Queue<Action<Form>> Answers = new Queue<Action<Form>>();
+        private static readonly HashSet<Form> Seen = new HashSet<Form>();
+        private static readonly HashSet<Form> Active = new HashSet<Form>();
+
+        /// <summary>Texts of the message boxes shown during the current run</summary>
+        public static List<string> Messages { get; } = new List<string>();
+
+        static Ui()
+        {
+            Thread thread = new Thread(() => { foreach (Action action in Work.GetConsumingEnumerable()) action(); });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        /// <summary>Runs the body on the UI thread against a fresh store, then closes the windows it left open.</summary>
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            using (ManualResetEvent done = new ManualResetEvent(false))
+            {
+                Work.Add(() =>
+                {
+                    System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 };
+                    timer.Tick += (s, e) => AnswerModal();
+                    try
+                    {
+                        Answers.Clear();
+                        Messages.Clear();
+                        Seen.Clear();
+                        Active.Clear();
+                        StubStore.Reset();
+                        LogInUserInfo.SignIn("admin");
+                        timer.Start();
+                        body();
+                        Assert.True(Answers.Count == 0, "a dialog the test expected was not shown");
+                    }
+                    catch (Exception ex) { error = ex; }
+                    finally
+                    {
+                        timer.Dispose();
+                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+                        done.Set();
+                    }
+                });
+                done.WaitOne();
+            }
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>The next modal window is answered by this action (message boxes not queued get their first button).</summary>
+        public static void Answer(Action<Form> answer)
+        {
+            Answers.Enqueue(answer);
+        }
+
+        /// <summary>The next message box is answered with this result.</summary>
+        public static void AnswerMessage(DialogResult result)
+        {
+            Answer(form => Click(form, result));
+        }
+
+        /// <summary>Clicks the message box button that gives this result.</summary>
+        public static void Click(Form messageBox, DialogResult result)
+        {
+            Button[] buttons = (Button[])messageBox.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(messageBox);
+            buttons.First(b => b != null && b.DialogResult == result).PerformClick();
+        }
+
+        /// <summary>Finds a control (or a tool-strip item's owner control) by name in a form.</summary>
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Lets the window process its pending messages.</summary>
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(5); }
+        }
+
+        private static void AnswerModal()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Modal || !form.Visible || Active.Contains(form)) continue;
+                if (Seen.Contains(form))
+                {
+                    // its answer is over but it is still open: cancel it
+                    form.DialogResult = DialogResult.Cancel;
+                    continue;
+                }
+                Seen.Add(form);
+                bool isMessageBox = form.GetType().Name == "MessageBoxForm";
+                if (isMessageBox)
+                {
+                    Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                }
+                if (Answers.Count > 0)
+                {
+                    Active.Add(form);
+                    try { Answers.Dequeue()(form); }
+                    finally { Active.Remove(form); }
+                }
+                else if (isMessageBox)
+                {
+                    Button[] buttons = (Button[])form.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    buttons.First(b => b != null).PerformClick();
+                }
+                else
+                {
+                    Messages.Add("unexpected dialog: " + form.Text);
+                    form.DialogResult = DialogResult.Cancel;
+                }
+            }
+        }
+    }
+}
