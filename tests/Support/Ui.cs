@@ -96,6 +96,20 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        /// <summary>Calls a (private) instance method of a form, such as a click handler, with (sender, EventArgs.Empty) when no arguments are given.</summary>
+        public static object Call(object target, string method, params object[] args)
+        {
+            MethodInfo info = target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            try { return info.Invoke(target, args.Length == 0 && info.GetParameters().Length == 2 ? new object[] { target, EventArgs.Empty } : args); }
+            catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
+        }
+
+        /// <summary>Reads a (private) field of a form, such as a designer control.</summary>
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+        }
+
         /// <summary>Lets the window process its pending messages.</summary>
         public static void Pump()
         {
