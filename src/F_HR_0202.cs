@@ -37,7 +37,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         /// </summary>
         private string _educational;
         /// <summary>
-        /// ADD or Edit, fixed by the constructor. It selects the title, whether Load reads an
+        /// Add or Edit, fixed by the constructor. It selects the title, whether Load reads an
         /// existing record, and which service call a save uses.
         /// </summary>
         private Constant.FormMode _editStatus;

@@ -280,7 +280,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     string recordType = dgvStaffRecord.CurrentRow.Cells["RecordType"].Value.ToString();
                     // Enum GetHashCode returns the enum's underlying integer, so this compares
                     // against the numeric status and type codes as strings. Only requests still in
-                    // New status and of the Jobs record type can be edited; anything else gets the
+                    // UnApproved status and of the AdjustJobs record type can be edited; anything else gets the
                     // warning below.
                     if (approvalStatus.Equals(Constant.ApprovalStatus.UnApproved.GetHashCode().ToString()) &&
                         recordType.Equals(Constant.StaffRecordType.AdjustJobs.GetHashCode().ToString()))
@@ -451,7 +451,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 DataConvert.Convert(this._staffEntity, searchStaffEntity);
                 searchStaffEntity.StaffCode = this.txtStaffCode.Text.Trim();
                 searchStaffEntity.StaffName = this.txtStaffName.Text.Trim();
-                // Always limit the search to job-change records with the New value flag, whatever
+                // Always limit the search to job-change records with the Valid value flag, whatever
                 // the extra criteria say.
                 searchStaffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.AdjustJobs);
                 searchStaffEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.Valid);

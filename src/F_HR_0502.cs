@@ -418,7 +418,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     return HRModuleProxy.Service.SaveTargetJobInfo(_staffRecordEntity, WCFConstant.FormMode.Edit);
                 }
 
-                // Reached only when the mode is neither Append nor Update.
+                // Reached only when the mode is neither Add nor Edit.
                 return new HRResultEntity();
             }
             catch (Exception ex)

@@ -418,7 +418,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         && RecordType.Equals(RCont.StaffRecordType.PostAdjustment.GetHashCode().ToString()))
                     {
                         // The edit form is opened only for rows whose hidden ApprovalStatus equals
-                        // the Waiting value and whose RecordType equals the Post value; both are
+                        // the UnApproved value and whose RecordType equals the PostAdjustment value; both are
                         // compared as the enum's integer rendered as text, because the grid cells
                         // hold the raw column values.
                         int staffID = Convert.ToInt32(this.dgvStaffRecord.CurrentRow.Cells["StaffID"].Value);

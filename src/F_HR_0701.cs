@@ -275,7 +275,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     }
                     string status = dgvStaffRecord.CurrentRow.Cells["ApprovalStatus"].Value.ToString();
                     string recordtype = dgvStaffRecord.CurrentRow.Cells["RecordType"].Value.ToString();
-                    // Editing is allowed only when the status equals the Approval value and the
+                    // Editing is allowed only when the status equals the UnApproved value and the
                     // record is a staff change record. Both are compared as the integer values
                     // rendered to text, matching how the cells hold them.
                     if (status.Equals(((int)Constant.ApprovalStatus.UnApproved).GetHashCode().ToString()) && recordtype.Equals(((int)Constant.StaffRecordType.OrganizationAdjust).GetHashCode().ToString()))
@@ -358,7 +358,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                                        MessageBoxButtons.OK,
                                        MessageBoxIcon.Information);
                         // Re-running the search reloads the grid. This drops the disabled record,
-                        // since only Normal records are queried.
+                        // since only Valid records are queried.
                         this.btnSearch_Click(sender, e);
                     }
                     else if (resultEntity.OperateStatus == -5)
@@ -463,7 +463,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 DataConvert.Convert(_staffEntity, searchStaffEntity);
                 searchStaffEntity.StaffCode = txtStaffCode.Text.Trim();
                 searchStaffEntity.StaffName = txtStaffName.Text.Trim();
-                // The search is limited to staff change records whose valid flag is Normal.
+                // The search is limited to staff change records whose valid flag is Valid.
                 // Disabled records never appear in the list.
                 searchStaffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.OrganizationAdjust);//员工调岗记录表标示
                 searchStaffEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.Valid);  //数据是否有效查询的是否标识是1

@@ -19,7 +19,7 @@ using Brisalin.LANLEVO.PRD.WCF.Proxys;
 namespace Brisalin.LANLEVO.PRD.Client.HRModule
 {
 	/// <summary>
-	/// Dialog for entering or editing one department transfer record. In New mode it stays open
+	/// Dialog for entering or editing one department transfer record. In Add mode it stays open
 	/// after each save so several records can be entered. In Edit mode it closes with OK after a
 	/// successful save.
 	/// </summary>

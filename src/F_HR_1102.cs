@@ -144,7 +144,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         _oPTimeStamp = Convert.ToDateTime(dsData.Tables[0].Rows[0]["OPTIMESTAMP"]);
 
                         string strAuditStatus = dsData.Tables[0].Rows[0]["AUDITSTATUS"].ToString();
-                        // Any audit status other than None means the record is already in the
+                        // Any audit status other than UnApproved means the record is already in the
                         // approval flow, so every input and Save are locked and the dialog becomes
                         // read-only.
                         if (!((Int32)ApprovalStatus.UnApproved).ToString().Equals(strAuditStatus))
@@ -206,7 +206,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                         if (_editStatus == FormMode.Add)
                         {
-                            // New mode clears the inputs and keeps the dialog open for the next
+                            // Add mode clears the inputs and keeps the dialog open for the next
                             // record. The timestamp stays null, so each further save is also a
                             // create.
                             InitializationForm();
@@ -404,7 +404,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 tempRecord.AdministrationType = Convert.ToInt32(comAdministrationType.SelectedValue);
             }
             tempRecord.Remarks = txtRemarks.Text;
-            // Every save, including an edit, sends the audit status back as None, so a saved
+            // Every save, including an edit, sends the audit status back as UnApproved, so a saved
             // record remains editable in this form.
             tempRecord.AuditStatus = ((Int32)ApprovalStatus.UnApproved);
             tempRecord.ValueFlag = ((Int32)ValueFlag.Valid);

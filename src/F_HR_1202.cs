@@ -1535,7 +1535,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             if (this._formType == Constant.FormMode.Edit)
             {
                 // In Edit mode the grid's settlement amounts are summed again, because nothing was
-                // settled in this session. In New mode the total built by Settlement is kept.
+                // settled in this session. In Add mode the total built by Settlement is kept.
                 this._salaryTotalMoney = 0;
             }
 

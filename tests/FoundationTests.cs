@@ -15,6 +15,70 @@ namespace Brisalin.LANLEVO.PRD.Tests
 {
     public class FoundationTests
     {
+        private static void AddStaff(int id, string code, string name, int status)
+        {
+            StubStore.Table("Staff").Rows.Add(id, code, name, null, null, "1", 1, null, null, 1, 9, null, null, null, null, null, null, null,
+                false, false, null, null, null, null, null, status, 1, 2, 4, 2, null, null, 1, DateTime.Now, 1, DateTime.Now, 1, StubStore.Stamp());
+        }
+
+        [Fact]
+        public void PermissionControlHidesAnItemTheUserLacks()
+        {
+            Ui.Run(() =>
+            {
+                DataTable functions = StubStore.Table("Functions");
+                DataRow add = functions.Select("FormName = 'F_HR_0101' AND ItemName = 'tsbtnAdd'").Single();
+                foreach (DataRow right in StubStore.Table("UserRights").Select("FunctionID = " + add["FunctionID"])) right.Delete();
+                LogInUserInfo.SignIn("admin");
+                F_HR_0101 list = F_HR_0101.Instance;
+                list.Show();
+                Assert.False(Ui.Field<ToolStripButton>(list, "tsbtnAdd").Available);
+                Assert.True(Ui.Field<ToolStripButton>(list, "tsbtnEdit").Available);
+            });
+        }
+
+        [Fact]
+        public void DoAsyncPassesBackTheResultAndRethrowsTheException()
+        {
+            Ui.Run(() =>
+            {
+                using (FormBase form = new FormBase())
+                {
+                    Assert.Equal(42, form.DoAsync(() => 42));
+                    InvalidOperationException error = Assert.Throws<InvalidOperationException>(() => form.DoAsync(() => { throw new InvalidOperationException("server down"); }));
+                    Assert.Equal("server down", error.Message);
+                }
+            });
+        }
+
+        [Fact]
+        public void StaffPickerOffersOnlyTheStaffItsConditionAdmits()
+        {
+            Ui.Run(() =>
+            {
+                AddStaff(1, "E001", "张三", 1);
+                AddStaff(2, "E002", "李四", 2);
+                using (Form host = new Form())
+                {
+                    dkStaffSearchBox picker = new dkStaffSearchBox { WhereCondition = "TP_HR_Staff.StaffStatus = 2 And TP_HR_Staff.ValueFlag = 1" };
+                    bool changed = false;
+                    picker.UserValueChanged += (s, e) => changed = true;
+                    host.Controls.Add(picker);
+                    host.Show();
+                    int offered = -1;
+                    Ui.Answer(dialog => { Ui.Find<TextBox>(dialog, "txtFilter").Text = ""; offered = Ui.Find<DataGridView>(dialog, "dgvRows").Rows.Count; dialog.DialogResult = DialogResult.Cancel; });
+                    picker.Search("E001");
+                    Assert.Equal(1, offered);
+                    Assert.Null(picker.UserID);
+                    picker.Search("E002");
+                    Assert.True(changed);
+                    Assert.Equal(2, picker.UserID);
+                    Assert.Equal("李四", picker.StaffEntity.StaffName);
+                    Assert.Equal(2, picker.StaffEntity.StaffStatus);
+                }
+            });
+        }
+
         [Fact]
         public void MainWindowOpensAndClosesEveryMenuItem()
         {
