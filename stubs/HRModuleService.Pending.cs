@@ -42,7 +42,6 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         public int EditSalarySettlement(GetSalaryEntity model, DataTable staffSalary) { throw new NotImplementedException(); }
         public int AuditSalarySettlement(DataTable staffSalary) { throw new NotImplementedException(); }
         public DataSet GetSalaryData(GetSalaryEntity model) { throw new NotImplementedException(); }
-        public DataSet GetSettlementDetail(int salarySettlementID) { throw new NotImplementedException(); }
         public DataSet GetStaffSalaryDetail(int staffSalaryID, int staffID) { throw new NotImplementedException(); }
     }
 }

@@ -69,9 +69,19 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             }
         }
 
+        /// <summary>待结算月份（DateValue）：最后一次结算的下一个月；尚无结算时为 null</summary>
         public DataSet GetSettlementTime()
         {
-            throw new NotImplementedException("GetSettlementTime");
+            lock (StubStore.SyncRoot)
+            {
+                DataRow[] settlements = StubStore.Table("SalarySettlement").Select("ValueFlag = 1", "AccountMonth DESC");
+                if (settlements.Length == 0) return null;
+                DateTime last = Convert.ToDateTime(settlements[0]["AccountMonth"]);
+                DataTable result = new DataTable("SettlementTime");
+                result.Columns.Add("DateValue", typeof(DateTime));
+                result.Rows.Add(new DateTime(last.Year, last.Month, 1).AddMonths(1));
+                return Wrap(result);
+            }
         }
 
         /// <summary>系统参数：Tables[0] 为系统设置，其后每个 SysCacheTable 一张表</summary>
