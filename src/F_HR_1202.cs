@@ -176,7 +176,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 if (this._formType == Constant.FormMode.Edit)
                 {
                     this.tsbtnSettlement.Text = "结算or筛选(&J)";
-                    this.tsbtnSettlement.Enabled = false;
+                    this.btnSettlement.Enabled = false;
                     this.dtpStartTime.Enabled = false;
                     // Existing settlements count as settled, so filtering is allowed at once.
                     this._nowSettlement = 1;
@@ -770,9 +770,9 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                                 // Wages × Coefficient / 100, for example 12.00 × 50 / 100 = 6.00.
                                 // The quality row wins over the process row, and 0 is used when
                                 // neither exists.
-                                dtQuality1.DefaultView.RowFilter = " BarCode = " + dr["BarCode"] + " and UJobsID = " + dr["UJobsID"] + " and StaffStatus = " + dr["StaffStatus"];
+                                dtQuality1.DefaultView.RowFilter = " BarCode = '" + dr["BarCode"] + "' and UJobsID = " + dr["UJobsID"] + " and StaffStatus = " + dr["StaffStatus"];
                                 DataTable qualityWages = dtQuality1.DefaultView.ToTable();
-                                dtQuality3.DefaultView.RowFilter = " BarCode = " + dr["BarCode"] + " and UJobsID = " + dr["UJobsID"] + " and StaffStatus = " + dr["StaffStatus"];
+                                dtQuality3.DefaultView.RowFilter = " BarCode = '" + dr["BarCode"] + "' and UJobsID = " + dr["UJobsID"] + " and StaffStatus = " + dr["StaffStatus"];
                                 DataTable processWages = dtQuality3.DefaultView.ToTable();
 
                                 if (qualityWages.Rows.Count != 0)
@@ -892,7 +892,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                                     flag++;
                                 }
                             }
-                            basicMoney = basicSalary / flag;
+                            basicMoney = flag > 0 ? basicSalary / flag : 0;
                         }
                         else if (salaryType == 2)
                         {
@@ -1534,18 +1534,18 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             this._adjustmentAmount = 0;
             if (this._formType == Constant.FormMode.Edit)
             {
-                // In Edit mode the grid's settlement amounts are summed again, because nothing was
+                // In Edit mode the table's settlement amounts are summed again, because nothing was
                 // settled in this session. In New mode the total built by Settlement is kept.
                 this._salaryTotalMoney = 0;
             }
 
-            foreach (DataGridViewRow dr in this.dgvSettlement.Rows)
+            foreach (DataRow dr in this._dtStaffSalary.Rows)
             {
-                this._adjustmentAmount += Convert.ToDecimal(dr.Cells["AdjustmentAmount"].Value);
+                this._adjustmentAmount += Convert.ToDecimal(dr["AdjustmentAmount"]);
 
                 if (this._formType == Constant.FormMode.Edit)
                 {
-                    this._salaryTotalMoney += Convert.ToDecimal(dr.Cells["SettlementAmount"].Value);
+                    this._salaryTotalMoney += Convert.ToDecimal(dr["SettlementAmount"]);
                 }
             }
         }

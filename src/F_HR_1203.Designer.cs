@@ -170,6 +170,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             this.tsbtnAdaptive.Name = "tsbtnAdaptive";
             this.tsbtnAdaptive.Size = new System.Drawing.Size(90, 25);
             this.tsbtnAdaptive.Text = "自适应列宽(&A)";
+            this.tsbtnAdaptive.Click += new System.EventHandler(this.tsbtnAdaptive_Click);
             // 
             // tctlRight
             // 
@@ -862,7 +863,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             // 
             // JobsName
             // 
-            this.JobsName.DataPropertyName = "JobsID";
+            this.JobsName.DataPropertyName = "JobsName";
             this.JobsName.HeaderText = "工种";
             this.JobsName.Name = "JobsName";
             this.JobsName.ReadOnly = true;

@@ -46,6 +46,21 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
         #endregion
 
+        #region 自适应列宽
+
+        private void tsbtnAdaptive_Click(object sender, EventArgs e)
+        {
+            foreach (Control control in this.tctlRight.SelectedTab.Controls)
+            {
+                if (control is DataGridView)
+                {
+                    ((DataGridView)control).AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+                }
+            }
+        }
+
+        #endregion
+
         #region 私有函数
 
         /// <summary>

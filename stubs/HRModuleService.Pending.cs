@@ -38,10 +38,5 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         public HRResultEntity SaveStaffAttendanceInfo(DataTable attendance) { throw new NotImplementedException(); }
         public HRResultEntity SaveStaffAdminRAPInfo(HRAdminRAPEntity rap, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
         public DataSet SearcStaffAdminRAPInfo(SearchAdminRAPEntity condition) { throw new NotImplementedException(); }
-        public int AddSalarySettlement(GetSalaryEntity model, DataSet details, DataSet baseData) { throw new NotImplementedException(); }
-        public int EditSalarySettlement(GetSalaryEntity model, DataTable staffSalary) { throw new NotImplementedException(); }
-        public int AuditSalarySettlement(DataTable staffSalary) { throw new NotImplementedException(); }
-        public DataSet GetSalaryData(GetSalaryEntity model) { throw new NotImplementedException(); }
-        public DataSet GetStaffSalaryDetail(int staffSalaryID, int staffID) { throw new NotImplementedException(); }
     }
 }
