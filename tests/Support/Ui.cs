@@ -87,7 +87,7 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
         public static void Click(Form messageBox, DialogResult result)
         {
             Button[] buttons = (Button[])messageBox.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(messageBox);
-            buttons.First(b => b != null && b.DialogResult == result).PerformClick();
+            buttons.First(b => b != null && (b.DialogResult == result || b.Text.Replace("&", "") == result.ToString())).PerformClick();
         }
 
         /// <summary>Finds a control (or a tool-strip item's owner control) by name in a form.</summary>
