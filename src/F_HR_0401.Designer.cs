@@ -514,6 +514,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             // 
             // IDCardNo
             // 
+            this.IDCardNo.DataPropertyName = "IDCardNo";
             this.IDCardNo.HeaderText = "身份证号";
             this.IDCardNo.Name = "IDCardNo";
             this.IDCardNo.Width = 120;

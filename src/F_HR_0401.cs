@@ -600,7 +600,14 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             
             try
             {
-                return HRModuleProxy.Service.SearchHrStaff(searchCondition);
+                DataSet dataSet = HRModuleProxy.Service.SearchHrStaff(searchCondition);
+                // The reloads after an import or a departure bind this table, so it needs the
+                // "Sel" column too, as in btnSearch_Click.
+                if (!dataSet.Tables[0].Columns.Contains("Sel"))
+                {
+                    dataSet.Tables[0].Columns.Add("Sel", typeof(int));
+                }
+                return dataSet;
             }
             catch (Exception ex)
             {

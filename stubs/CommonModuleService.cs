@@ -11,11 +11,6 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     /// <summary>公共服务</summary>
     public partial class CommonModuleService : ICommonModuleService
     {
-        public ServiceResultEntity DoRequest(ClientRequestEntity request)
-        {
-            throw new NotImplementedException(request.NameSpace + "/" + request.Name);
-        }
-
         /// <summary>某类型的数据字典（DictionaryID、DictionaryCode、DictionaryName）</summary>
         public DataTable GetDataDictionaryByType(string type)
         {
