@@ -191,5 +191,27 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
             base.OnCellValidating(e);
         }
+
+        /// <summary>Mono 的网格在勾选复选框后不标记当前单元格已修改：此时为 true</summary>
+        private bool _checkBoxDirty;
+
+        /// <summary>当前单元格有未提交的修改（含刚勾选的复选框，如 .NET）</summary>
+        public new bool IsCurrentCellDirty
+        {
+            get { return base.IsCurrentCellDirty || _checkBoxDirty; }
+        }
+
+        /// <summary>点击复选框后如 .NET 一样引发 CurrentCellDirtyStateChanged（Mono 不引发）</summary>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellContentClick(e);
+            if (!base.IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell && CurrentCell.IsInEditMode
+                && CurrentCell.RowIndex == e.RowIndex && CurrentCell.ColumnIndex == e.ColumnIndex)
+            {
+                _checkBoxDirty = true;
+                try { OnCurrentCellDirtyStateChanged(EventArgs.Empty); }
+                finally { _checkBoxDirty = false; }
+            }
+        }
     }
 }
