@@ -101,6 +101,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             this.btnSave.Text = ButtonText.BTN_SAVE;
             this.btnCancel.Text = ButtonText.BTN_CANCEL;
             this.gbxCondition.Text = "查询条件";
+            this.dgvStaffAttendance.AutoGenerateColumns = false;
             #endregion
         }
 
@@ -482,8 +483,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             try
             {
                 // A staff member must be selected. The check reads StaffCode on the search box's
-                // StaffEntity.
-                if (this.dkStaffName.StaffEntity.StaffCode == null)
+                // StaffEntity, which is null after the conditions are cleared.
+                if (this.dkStaffName.StaffEntity == null || this.dkStaffName.StaffEntity.StaffCode == null)
                 {
                     MessageBox.Show(String.Format(Messages.MSG_CMN_W005, "员工名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;

@@ -16,7 +16,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             throw new NotImplementedException(request.NameSpace + "/" + request.Name);
         }
 
-        /// <summary>某类型的数据字典（DictionaryID、DictionaryCode、DictionaryName）</summary>
+        /// <summary>某类型的数据字典（DictionaryID、DictionaryCode、DictionaryName，及显示用的 DictionaryValue = DictionaryName）</summary>
         public DataTable GetDataDictionaryByType(string type)
         {
             lock (StubStore.SyncRoot)
@@ -28,6 +28,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 {
                     result.ImportRow(row);
                 }
+                result.Columns.Add("DictionaryValue", typeof(string), "DictionaryName");
                 return result;
             }
         }

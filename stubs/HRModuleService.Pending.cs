@@ -32,12 +32,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         public HRResultEntity SaveTargetPostInfo(StaffRecordEntity record, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
         public HRResultEntity SaveTargetOrganizationInfo(StaffRecordEntity record, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
         public DataSet SearcStaffDailyMealInfo(SearchDailyMealEntity condition) { throw new NotImplementedException(); }
-        public DataSet GetStaffAttendanceInfoForExcel(DataTable excelData) { throw new NotImplementedException(); }
         public DataSet SearcStaffAttendance(SearchAttendanceEntity condition) { throw new NotImplementedException(); }
-        public DataSet SearcStaffAttendanceForEdit(SearchAttendanceEntity condition) { throw new NotImplementedException(); }
-        public HRResultEntity SaveStaffAttendanceInfo(DataTable attendance) { throw new NotImplementedException(); }
-        public HRResultEntity SaveStaffAdminRAPInfo(HRAdminRAPEntity rap, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
-        public DataSet SearcStaffAdminRAPInfo(SearchAdminRAPEntity condition) { throw new NotImplementedException(); }
         public int AddSalarySettlement(GetSalaryEntity model, DataSet details, DataSet baseData) { throw new NotImplementedException(); }
         public int EditSalarySettlement(GetSalaryEntity model, DataTable staffSalary) { throw new NotImplementedException(); }
         public int AuditSalarySettlement(DataTable staffSalary) { throw new NotImplementedException(); }
