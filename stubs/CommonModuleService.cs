@@ -16,7 +16,10 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             throw new NotImplementedException(request.NameSpace + "/" + request.Name);
         }
 
-        /// <summary>某类型的数据字典（DictionaryID、DictionaryCode、DictionaryName，及显示用的 DictionaryValue = DictionaryName）</summary>
+        /// <summary>
+        /// 某类型的数据字典（DictionaryID、DictionaryCode、DictionaryName，及显示用的 DictionaryValue = DictionaryName）。
+        /// DictionaryID 以文字返回：F_HR_1102 载入记录时以文字选中它，保存时再转为整数。
+        /// </summary>
         public DataTable GetDataDictionaryByType(string type)
         {
             lock (StubStore.SyncRoot)
@@ -24,6 +27,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 DataTable dictionary = StubStore.Table("DataDictionary");
                 DataTable result = dictionary.Clone();
                 result.TableName = type;
+                result.Columns["DictionaryID"].DataType = typeof(string);
                 foreach (DataRow row in dictionary.Select(string.Format("DictionaryType = '{0}' AND ValueFlag = 1", type.Replace("'", "''")), "DisplayNo"))
                 {
                     result.ImportRow(row);
