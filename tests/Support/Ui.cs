@@ -24,6 +24,7 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
         private static readonly Queue<Action<Form>> Answers = new Queue<Action<Form>>();
         private static readonly HashSet<Form> Seen = new HashSet<Form>();
         private static readonly HashSet<Form> Active = new HashSet<Form>();
+        private static Exception AnswerError;
 
         /// <summary>Texts of the message boxes shown during the current run</summary>
         public static List<string> Messages { get; } = new List<string>();
@@ -55,7 +56,9 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
                         StubStore.Reset();
                         LogInUserInfo.SignIn("admin");
                         timer.Start();
+                        AnswerError = null;
                         body();
+                        if (AnswerError != null) ExceptionDispatchInfo.Capture(AnswerError).Throw();
                         Assert.True(Answers.Count == 0, "a dialog the test expected was not shown");
                     }
                     catch (Exception ex) { error = ex; }
@@ -118,6 +121,7 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
 
         private static void AnswerModal()
         {
+            Seen.RemoveWhere(f => f.IsDisposed || !f.Visible);
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Modal || !form.Visible || Active.Contains(form)) continue;
@@ -135,9 +139,15 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
                 }
                 if (Answers.Count > 0)
                 {
+                    // posted, so that the timer keeps answering the windows that the answer itself opens
+                    Action<Form> answer = Answers.Dequeue();
                     Active.Add(form);
-                    try { Answers.Dequeue()(form); }
-                    finally { Active.Remove(form); }
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        try { answer(form); }
+                        catch (Exception ex) { if (AnswerError == null) AnswerError = ex; form.DialogResult = DialogResult.Cancel; }
+                        finally { Active.Remove(form); }
+                    }));
                 }
                 else if (isMessageBox)
                 {
