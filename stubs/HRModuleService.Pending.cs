@@ -9,13 +9,6 @@ namespace Brisalin.LANLEVO.PRD.Stubs
 {
     public partial class HRModuleService
     {
-        public HRResultEntity SetValueFlag(int staffID) { throw new NotImplementedException(); }
-        public ServiceResultEntity ImportStaffInfo(DataTable staffInfo) { throw new NotImplementedException(); }
-        public HRResultEntity AddStaffInfo(StaffEntity staff, List<StaffPhotoEntity> photos) { throw new NotImplementedException(); }
-        public HRResultEntity EditStaffInfo(StaffEntity staff, List<StaffPhotoEntity> photos) { throw new NotImplementedException(); }
-        public DataSet IsExistsStaffCode(string staffCode) { throw new NotImplementedException(); }
-        public DataSet GetRowData(int staffID) { throw new NotImplementedException(); }
-        public DataSet GetImageByStaffId(int staffID) { throw new NotImplementedException(); }
         public HRResultEntity SetStaffRecordValueFlag(int staffRecordID) { throw new NotImplementedException(); }
         public DataSet SearchHrStaffAndRecord(SearchStaffEntity condition) { throw new NotImplementedException(); }
         public DataSet GetStaffRecorsRowData(int staffRecordID) { throw new NotImplementedException(); }

@@ -24,6 +24,9 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
         private static readonly Queue<Action<Form>> Answers = new Queue<Action<Form>>();
         private static readonly HashSet<Form> Seen = new HashSet<Form>();
         private static readonly HashSet<Form> Active = new HashSet<Form>();
+        // Mono: a form is loaded once its Load handlers have returned; a timer fires no tick while one of its ticks runs
+        private static readonly FieldInfo FormLoaded = typeof(Form).GetField("is_loaded", BindingFlags.NonPublic | BindingFlags.Instance);
+        private static readonly FieldInfo TimerBusy = typeof(System.Windows.Forms.Timer).GetField("Busy", BindingFlags.NonPublic | BindingFlags.Instance);
 
         /// <summary>Texts of the message boxes shown during the current run</summary>
         public static List<string> Messages { get; } = new List<string>();
@@ -45,7 +48,7 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
                 Work.Add(() =>
                 {
                     System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 };
-                    timer.Tick += (s, e) => AnswerModal();
+                    timer.Tick += (s, e) => AnswerModal(timer);
                     try
                     {
                         Answers.Clear();
@@ -87,7 +90,8 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
         public static void Click(Form messageBox, DialogResult result)
         {
             Button[] buttons = (Button[])messageBox.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(messageBox);
-            buttons.First(b => b != null && b.DialogResult == result).PerformClick();
+            // Mono gives the Yes button no DialogResult (and No the result Cancel): match the text first
+            (buttons.FirstOrDefault(b => b != null && b.Text == result.ToString()) ?? buttons.First(b => b != null && b.DialogResult == result)).PerformClick();
         }
 
         /// <summary>Finds a control (or a tool-strip item's owner control) by name in a form.</summary>
@@ -116,11 +120,12 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
             for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(5); }
         }
 
-        private static void AnswerModal()
+        private static void AnswerModal(System.Windows.Forms.Timer timer)
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!form.Modal || !form.Visible || Active.Contains(form)) continue;
+                // a form still in its Load (which may pump messages through DoAsync) is answered once loaded
+                if (!form.Modal || !form.Visible || Active.Contains(form) || !(bool)FormLoaded.GetValue(form)) continue;
                 if (Seen.Contains(form))
                 {
                     // its answer is over but it is still open: cancel it
@@ -136,6 +141,8 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
                 if (Answers.Count > 0)
                 {
                     Active.Add(form);
+                    // lets the timer tick again inside the answer, so the modal windows it opens are answered too
+                    TimerBusy.SetValue(timer, false);
                     try { Answers.Dequeue()(form); }
                     finally { Active.Remove(form); }
                 }

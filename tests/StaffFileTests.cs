@@ -1,0 +1,377 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Basics.BaseControls;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
+using Brisalin.LANLEVO.PRD.Basics.Library;
+using Brisalin.LANLEVO.PRD.Client.ApplicationManager;
+using Brisalin.LANLEVO.PRD.Client.Controls.SearchBox;
+using Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox;
+using Brisalin.LANLEVO.PRD.Client.HRModule;
+using Brisalin.LANLEVO.PRD.Stubs;
+using Brisalin.LANLEVO.PRD.Tests.Support;
+using NPOI.XSSF.UserModel;
+using Xunit;
+
+namespace Brisalin.LANLEVO.PRD.Tests
+{
+    /// <summary>员工档案：F_HR_0101、F_HR_0102、F_HR_0103 与 HR_CMN_001</summary>
+    public class StaffFileTests
+    {
+        private static readonly string[] Headers = ("员工编码 员工姓名 身份证号码 生日 性别 婚姻状况 籍贯 政治面貌 民族 学历 毕业学校 专业 联系电话 身高(CM) 血型 "
+            + "体重(KG) 家庭住址 下岗职工 残疾职工 入党日期 电子邮箱 开户行 开户账号 备注 部门(全称) 工种 职务").Split(' ');
+
+        [Fact]
+        public void SearchFiltersByStatusCodeNameAndValidity()
+        {
+            WithList(list =>
+            {
+                AddStaff("S001", "张一", 1, 2);
+                AddStaff("S002", "王二", 2, 1);
+                AddStaff("S003", "李三", 1, 2, 0);
+                AddStaff("S004", "赵四", 1, 3);
+                Ui.Call(list, "btnSearch_Click");
+                Assert.Equal(new[] { "S001", "S002", "S004" }, Codes(list));
+                Assert.Equal("王二", Grid(list).Rows[1].Cells["StaffName"].Value);
+                Assert.Equal("试用", Grid(list).Rows[1].Cells["StaffStatusName"].Value);
+
+                Ui.Field<C_ValidCheckedBoxList>(list, "SelStaffStatus").SelectedValues = new object[] { 2 };
+                Ui.Call(list, "btnSearch_Click");
+                Assert.Equal(new[] { "S001" }, Codes(list));
+
+                Ui.Call(list, "btnClearCondition_Click");
+                Ui.Field<C_TextBox>(list, "txtStaffName").Text = " 赵 ";
+                Ui.Call(list, "btnSearch_Click");
+                Assert.Equal(new[] { "S004" }, Codes(list));
+            });
+        }
+
+        [Fact]
+        public void MoreConditionsNarrowTheSearchAndClearConditionRemovesThem()
+        {
+            WithList(list =>
+            {
+                AddStaff("S001", "张一", 1, 2);
+                AddStaff("S002", "王二", 2, 2);
+                Answer(form =>
+                {
+                    Ui.Find<dkJobsSearchBox>(form, "dkJobs").Search("成型工");
+                    Ui.Find<Button>(form, "btnOK").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnMoreCondition").PerformClick();
+                Assert.Equal("工种：成型工", Ui.Field<C_TextBox>(list, "txtOther").Text);
+                Ui.Call(list, "btnSearch_Click");
+                Assert.Equal(new[] { "S002" }, Codes(list));
+
+                Answer(form => Ui.Find<Button>(form, "btnCancel").PerformClick());
+                Ui.Field<ToolStripButton>(list, "tsbtnMoreCondition").PerformClick();
+                Ui.Call(list, "btnSearch_Click");
+                Assert.Equal(new[] { "S002" }, Codes(list));
+
+                Ui.Call(list, "btnClearCondition_Click");
+                Assert.Equal("", Ui.Field<C_TextBox>(list, "txtOther").Text);
+                Ui.Call(list, "btnSearch_Click");
+                Assert.Equal(new[] { "S001", "S002" }, Codes(list));
+            });
+        }
+
+        [Fact]
+        public void AddStoresStaffAndPhotoWithThumbnailAndStaysOpenForTheNext()
+        {
+            string photo = Path.Combine(Path.GetTempPath(), "staff-photo-" + Guid.NewGuid() + ".png");
+            using (Bitmap bitmap = new Bitmap(200, 100)) bitmap.Save(photo, ImageFormat.Png);
+            WithList(list =>
+            {
+                string cleared = null;
+                Answer(dialog =>
+                {
+                    Answer(files => ChooseFile(Ui.Field<OpenFileDialog>(dialog, "odlgFile"), files, photo));
+                    Ui.Field<Button>(dialog, "btnUpload").PerformClick();
+                    FillStaff(dialog, " S101 ", "新员工");
+                    Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
+                    cleared = Ui.Field<C_TextBox>(dialog, "txtStaffCode").Text;
+                    FillStaff(dialog, "S102", "又一个");
+                    Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
+                    Ui.Field<C_Button>(dialog, "btnCancel").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+                Assert.Equal("", cleared);
+                Assert.Equal(new[] { "S101", "S102" }, Codes(list));
+                Assert.Equal("生产部", Grid(list).Rows[0].Cells["Organizationname"].Value);
+
+                DataRow staff = StubStore.Table("Staff").Select("StaffCode = 'S101'").Single();
+                Assert.Equal("新员工", staff["StaffName"]);
+                Assert.Equal(2, staff["StaffStatus"]);
+                Assert.Equal(1, staff["ValueFlag"]);
+                DataRow stored = StubStore.Table("StaffPhoto").Select("StaffID = " + staff["StaffID"]).Single();
+                using (Image image = Image.FromStream(new MemoryStream((byte[])stored["Photo"]))) Assert.Equal(new Size(200, 100), image.Size);
+                using (Image image = Image.FromStream(new MemoryStream((byte[])stored["Thumbnail"]))) Assert.Equal(new Size(100, 50), image.Size);
+            });
+            File.Delete(photo);
+        }
+
+        [Fact]
+        public void AddRefusesAStaffCodeInUse()
+        {
+            WithList(list =>
+            {
+                AddStaff("S001", "张一", 1, 2, 0);
+                Answer(dialog =>
+                {
+                    FillStaff(dialog, " S001 ", "重复");
+                    Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+                Assert.Contains(string.Format(Messages.MSG_CMN_W011, "S001", "员工编码"), Ui.Messages);
+                Assert.Equal(1, StubStore.Table("Staff").Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void EditShowsTheStaffMemberAndSavesOnDoubleClick()
+        {
+            WithList(list =>
+            {
+                int staffID = AddStaff("S001", "张一", 2, 1);
+                byte[] photo;
+                using (Bitmap bitmap = new Bitmap(200, 100))
+                using (MemoryStream stream = new MemoryStream()) { bitmap.Save(stream, ImageFormat.Png); photo = stream.ToArray(); }
+                StubStore.Table("StaffPhoto").Rows.Add(1, staffID, photo, photo, 1, 1, DateTime.Now, 1, DateTime.Now, 1, DateTime.Now);
+                Ui.Call(list, "btnSearch_Click");
+                string[] shown = null;
+                Answer(dialog =>
+                {
+                    shown = new[] { dialog.Text, Ui.Field<C_TextBox>(dialog, "txtStaffCode").Enabled.ToString(), Ui.Field<C_TextBox>(dialog, "txtStaffName").Text,
+                        Ui.Field<C_TXT_DropDownList>(dialog, "dropJobs").Text, Ui.Field<C_Label>(dialog, "lblStaffStatusName").Text,
+                        Ui.Field<PictureBox>(dialog, "pic").Image.Size.ToString() };
+                    Ui.Field<C_TextBox>(dialog, "txtStaffName").Text = "张一改";
+                    Ui.Field<Button>(dialog, "btnDelete").PerformClick();
+                    Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
+                });
+                Ui.Call(list, "dgvStaff_CellMouseDoubleClick", Grid(list),
+                    new DataGridViewCellMouseEventArgs(1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                Assert.Equal(new[] { FormTitles.F_HR_0102_EDIT, "False", "张一", "成型工", "试用", new Size(200, 100).ToString() }, shown);
+                Assert.Equal("张一改", Grid(list).Rows[0].Cells["StaffName"].Value);
+                DataRow staff = StubStore.Table("Staff").Select("StaffID = " + staffID).Single();
+                Assert.Equal(1, staff["StaffStatus"]);
+                DataRow stored = StubStore.Table("StaffPhoto").Select("ValueFlag = 1 AND StaffID = " + staffID).Single();
+                using (Image image = Image.FromStream(new MemoryStream((byte[])stored["Photo"]))) Assert.Equal(new Size(16, 16), image.Size); // the placeholder nopic
+            });
+        }
+
+        [Fact]
+        public void EditOfAStaffMemberChangedSinceReadGivesMinusThree()
+        {
+            WithList(list =>
+            {
+                int staffID = AddStaff("S001", "张一", 1, 2);
+                Ui.Call(list, "btnSearch_Click");
+                Answer(dialog =>
+                {
+                    StubStore.Table("Staff").Select("StaffID = " + staffID).Single()["OPTimeStamp"] = StubStore.Stamp();
+                    Ui.Field<C_TextBox>(dialog, "txtStaffName").Text = "张一改";
+                    Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnEdit").PerformClick();
+                Assert.Contains(string.Format(Messages.MSG_CMN_W012, "编辑员工", "保存"), Ui.Messages);
+                Assert.Equal("张一", StubStore.Table("Staff").Select("StaffID = " + staffID).Single()["StaffName"]);
+            });
+        }
+
+        [Fact]
+        public void DisableStopsTheStaffMemberUnlessAValidRecordRefersToIt()
+        {
+            WithList(list =>
+            {
+                int free = AddStaff("S001", "张一", 1, 2);
+                int referred = AddStaff("S002", "王二", 1, 2);
+                DataRow record = StubStore.Table("StaffRecord").NewRow();
+                record["StaffRecordID"] = 1;
+                record["StaffID"] = referred;
+                record["RecordType"] = 1;
+                record["ValueFlag"] = 1;
+                StubStore.Table("StaffRecord").Rows.Add(record);
+                Ui.Call(list, "btnSearch_Click");
+                // 确认框的第一个按钮（是）
+                Ui.Field<ToolStripButton>(list, "tsbtnDisable").PerformClick();
+                Assert.Equal(new[] { "S002" }, Codes(list));
+                Assert.Equal(0, StubStore.Table("Staff").Select("StaffID = " + free).Single()["ValueFlag"]);
+
+                Ui.Field<ToolStripButton>(list, "tsbtnDisable").PerformClick();
+                Assert.Contains(Messages.MSG_HR_W001, Ui.Messages);
+                Assert.Equal(1, StubStore.Table("Staff").Select("StaffID = " + referred).Single()["ValueFlag"]);
+            });
+        }
+
+        [Fact]
+        public void ImportAddsTheSheetsStaffWithTheChosenStatus()
+        {
+            string sheet = WriteSheet(Headers,
+                new[] { "S201", "张三", "", "1990/5/1", "女", "已婚", "", "", "", "本科", "", "", "", "172.5", "", "", "", "下岗职工", "", "", "", "", "", "", "001001", "J02", "班长" },
+                new[] { "S202", "李四" },
+                new[] { "", "无编码" });
+            WithList(list =>
+            {
+                Answer(files => ChooseFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), files, sheet));
+                object[] offered = null;
+                Answer(status =>
+                {
+                    offered = ((DataTable)Ui.Field<C_ComboBox>(status, "cmbStaffStatus").DataSource).Rows.Cast<DataRow>().Select(r => r["StaffStatusName"]).ToArray();
+                    Ui.Field<C_ComboBox>(status, "cmbStaffStatus").SelectedValue = 1;
+                    Ui.Field<C_Button>(status, "btnOK").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnUpdate").PerformClick();
+                Assert.Equal(new object[] { "未入职", "试用", "正式", "已离职" }, offered);
+                Assert.Contains(string.Format(Messages.MSG_CMN_I001, "员工档案", "导入"), Ui.Messages);
+                Assert.Equal(new[] { "S201", "S202" }, Codes(list));
+
+                DataRow first = StubStore.Table("Staff").Select("StaffCode = 'S201'").Single();
+                Assert.Equal(new object[] { "2", 2, 1, 6, 2, 2, 3, 1, true, new DateTime(1990, 5, 1), 172.5m },
+                    new[] { "Gender", "MaritalStatus", "National", "Educational", "OrganizationID", "Jobs", "Post", "StaffStatus", "LaidOff", "Birthday", "Height" }
+                        .Select(c => first[c]));
+                DataRow second = StubStore.Table("Staff").Select("StaffCode = 'S202'").Single();
+                Assert.Equal(new object[] { "1", 9, 1, 9, 1, 1, 1, DBNull.Value },
+                    new[] { "Gender", "MaritalStatus", "National", "Educational", "OrganizationID", "Jobs", "Post", "Birthday" }.Select(c => second[c]));
+            });
+            File.Delete(sheet);
+        }
+
+        [Fact]
+        public void ImportOfASheetLackingAHeaderIsRefusedAndAddsNothing()
+        {
+            string sheet = WriteSheet(Headers.Where(h => h != "职务").ToArray(), new[] { "S201", "张三" });
+            WithList(list =>
+            {
+                Answer(files => ChooseFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), files, sheet));
+                Answer(status => Ui.Field<C_Button>(status, "btnOK").PerformClick());
+                Ui.Field<ToolStripButton>(list, "tsbtnUpdate").PerformClick();
+                Assert.Contains(string.Format(Messages.MSG_CMN_W007, "导入模板错误！"), Ui.Messages);
+                Assert.Equal(0, StubStore.Table("Staff").Rows.Count);
+            });
+            File.Delete(sheet);
+        }
+
+        [Fact]
+        public void DownloadWritesTheTemplateWhereTheUserSavesIt()
+        {
+            string target = Path.Combine(Path.GetTempPath(), "template-" + Guid.NewGuid() + ".xlsx");
+            WithList(list =>
+            {
+                string offered = null;
+                Answer(files =>
+                {
+                    offered = Ui.Field<SaveFileDialog>(list, "sfDialogTemplet").FileName;
+                    ChooseFile(Ui.Field<SaveFileDialog>(list, "sfDialogTemplet"), files, target);
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnDown").PerformClick();
+                Assert.Equal("员工资料模板.xlsx", offered);
+                DataTable template = ExcelLayer.GetDataTable(target, "Staff", 1);
+                Assert.Equal(Headers, template.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                Assert.True((bool)Ui.Call(list, "CheckImportExcel", template));
+            });
+            File.Delete(target);
+        }
+
+        private static Exception _failure;
+
+        /// <summary>回答下一个模态窗口；回答中的异常在测试结束时抛出（不让模态窗口停住）</summary>
+        private static void Answer(Action<Form> answer)
+        {
+            Ui.Answer(form =>
+            {
+                try { answer(form); }
+                catch (Exception ex) { _failure = _failure ?? ex; form.DialogResult = DialogResult.Cancel; }
+            });
+        }
+
+        /// <summary>从主窗口的菜单打开员工档案，执行后关闭</summary>
+        private static void WithList(Action<F_HR_0101> body)
+        {
+            Ui.Run(() =>
+            {
+                MainForm main = new MainForm();
+                main.Show();
+                ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems["mnuF_HR_0101"].PerformClick();
+                Ui.Pump();
+                F_HR_0101 list = F_HR_0101.Instance;
+                _failure = null;
+                try { body(list); }
+                finally { list.Close(); }
+                if (_failure != null) throw new InvalidOperationException("answer failed", _failure);
+            });
+        }
+
+        private static int AddStaff(string code, string name, int jobs, int status, int valueFlag = 1)
+        {
+            DataTable staff = StubStore.Table("Staff");
+            DataRow row = staff.NewRow();
+            row["StaffID"] = StubStore.NextId("Staff");
+            row["StaffCode"] = code;
+            row["StaffName"] = name;
+            row["Gender"] = "1";
+            row["MaritalStatus"] = 1;
+            row["National"] = 1;
+            row["Educational"] = 1;
+            row["LaidOff"] = row["Disability"] = false;
+            row["StaffStatus"] = status;
+            row["ValueFlag"] = valueFlag;
+            row["OrganizationID"] = 2;
+            row["Jobs"] = jobs;
+            row["Post"] = 1;
+            row["OPTimeStamp"] = StubStore.Stamp();
+            staff.Rows.Add(row);
+            return (int)row["StaffID"];
+        }
+
+        private static void FillStaff(Form dialog, string code, string name)
+        {
+            Ui.Field<C_TextBox>(dialog, "txtStaffCode").Text = code;
+            Ui.Field<C_TextBox>(dialog, "txtStaffName").Text = name;
+            Ui.Field<C_TXT_DropDownList>(dialog, "dropGender").SelectedValue = "1";
+            Ui.Field<C_TXT_DropDownList>(dialog, "dropMaritalStatus").SelectedValue = 1;
+            Ui.Field<C_TXT_DropDownList>(dialog, "dropNational").SelectedValue = 1;
+            Ui.Field<C_TXT_DropDownList>(dialog, "dropEducational").SelectedValue = 6;
+            Ui.Field<ScbOrganization>(dialog, "scbOrganization").Search("生产部");
+            Ui.Field<C_TXT_DropDownList>(dialog, "dropJobs").SelectedValue = 2;
+            Ui.Field<C_TXT_DropDownList>(dialog, "droppost").SelectedValue = 3;
+        }
+
+        /// <summary>在 Mono 的文件对话框中输入文件名并确定</summary>
+        private static void ChooseFile(FileDialog dialog, Form form, string path)
+        {
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
+            form.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+        }
+
+        private static string WriteSheet(string[] headers, params string[][] rows)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "staff-" + Guid.NewGuid() + ".xlsx");
+            using (XSSFWorkbook workbook = new XSSFWorkbook())
+            {
+                NPOI.SS.UserModel.ISheet sheet = workbook.CreateSheet("Staff");
+                foreach (string[] cells in new[] { headers }.Concat(rows))
+                {
+                    NPOI.SS.UserModel.IRow row = sheet.CreateRow(sheet.PhysicalNumberOfRows);
+                    for (int i = 0; i < cells.Length; i++) row.CreateCell(i).SetCellValue(cells[i]);
+                }
+                using (FileStream stream = File.Create(path)) workbook.Write(stream);
+            }
+            return path;
+        }
+
+        private static C_DataGridView Grid(F_HR_0101 list)
+        {
+            return Ui.Field<C_DataGridView>(list, "dgvStaff");
+        }
+
+        private static string[] Codes(F_HR_0101 list)
+        {
+            return Grid(list).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["StaffCode"].Value)).ToArray();
+        }
+    }
+}
