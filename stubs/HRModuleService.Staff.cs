@@ -62,9 +62,9 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 row["StaffID"] = StubStore.NextId("Staff");
                 row["StaffStatus"] = staff.StaffStatus;
                 row["ValueFlag"] = staff.ValueFlag ? 1 : 0;
-                row["AccountID"] = Caller().AccountID;
+                row["AccountID"] = SessionUser().AccountID;
                 row["CreateTime"] = DateTime.Now;
-                row["CreateUserID"] = Caller().UserID;
+                row["CreateUserID"] = SessionUser().UserID;
                 WriteStaff(row, staff);
                 MarkUpdated(row);
                 table.Rows.Add(row);
@@ -187,9 +187,9 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     row["Post"] = source["职务"];
                     row["StaffStatus"] = source["StaffStatus"];
                     row["ValueFlag"] = (int)Constant.ValueFlag.Valid;
-                    row["AccountID"] = Caller().AccountID;
+                    row["AccountID"] = SessionUser().AccountID;
                     row["CreateTime"] = DateTime.Now;
-                    row["CreateUserID"] = Caller().UserID;
+                    row["CreateUserID"] = SessionUser().UserID;
                     MarkUpdated(row);
                     table.Rows.Add(row);
                     staffIDs.Add(staffID);
@@ -200,7 +200,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>调用的用户（进程内的会话即登录的用户）</summary>
-        private static UserEntity Caller()
+        private static UserEntity SessionUser()
         {
             return LogInUserInfo.CurrentUser?.CurrentUserEntity ?? new UserEntity();
         }
@@ -213,7 +213,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         private static void MarkUpdated(DataRow row)
         {
             row["UpdateTime"] = DateTime.Now;
-            row["UpdateUserID"] = Caller().UserID;
+            row["UpdateUserID"] = SessionUser().UserID;
             row["OPTimeStamp"] = StubStore.Stamp();
         }
 
@@ -274,17 +274,17 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 row["StaffID"] = staffID;
                 row["Thumbnail"] = Thumbnail(photo.Photo);
                 row["Photo"] = photo.Photo;
-                row["AccountID"] = Caller().AccountID;
+                row["AccountID"] = SessionUser().AccountID;
                 row["ValueFlag"] = (int)Constant.ValueFlag.Valid;
                 row["CreateTime"] = DateTime.Now;
-                row["CreateUserID"] = Caller().UserID;
+                row["CreateUserID"] = SessionUser().UserID;
                 MarkUpdated(row);
                 table.Rows.Add(row);
             }
         }
 
         /// <summary>缩略图：宽 ThumbnailWidth，高按原图比例，JPEG</summary>
-        internal static byte[] Thumbnail(byte[] photo)
+        private static byte[] Thumbnail(byte[] photo)
         {
             using (MemoryStream source = new MemoryStream(photo))
             using (Image image = Image.FromStream(source))
