@@ -25,6 +25,8 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
         private static readonly HashSet<Form> Seen = new HashSet<Form>();
         private static readonly HashSet<Form> Active = new HashSet<Form>();
         private static Exception AnswerError;
+        // Mono: a form is loaded once its Load handlers have returned
+        private static readonly FieldInfo FormLoaded = typeof(Form).GetField("is_loaded", BindingFlags.NonPublic | BindingFlags.Instance);
 
         /// <summary>Texts of the message boxes shown during the current run</summary>
         public static List<string> Messages { get; } = new List<string>();
@@ -65,7 +67,7 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
                     finally
                     {
                         timer.Dispose();
-                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+                        foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList()) { form.Close(); form.Dispose(); }
                         done.Set();
                     }
                 });
@@ -124,7 +126,8 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
             Seen.RemoveWhere(f => f.IsDisposed || !f.Visible);
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!form.Modal || !form.Visible || Active.Contains(form)) continue;
+                // a form still in its Load (which may pump messages through DoAsync) is answered once loaded
+                if (!form.Modal || !form.Visible || Active.Contains(form) || !(bool)FormLoaded.GetValue(form)) continue;
                 if (Seen.Contains(form))
                 {
                     // its answer is over but it is still open: cancel it
