@@ -167,10 +167,9 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             // form.
             if (-1 < e.RowIndex && -1 < e.ColumnIndex)
             {
-                // Double-click opens edit only while the download-template button is enabled and
-                // visible, so it follows that button's permission state rather than the edit
-                // button's.
-                if (tsbtnDownloadTemplate.Enabled && tsbtnDownloadTemplate.Visible)
+                // Double-click opens edit only while the edit button is enabled and visible, so it
+                // follows the edit button's permission state.
+                if (tsbtnEdit.Enabled && tsbtnEdit.Visible)
                 {
                     tsbtnEdit_Click(sender, e);
                 }

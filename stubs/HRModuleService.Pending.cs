@@ -31,7 +31,6 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         public HRResultEntity SaveTargetJobInfo(StaffRecordEntity record, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
         public HRResultEntity SaveTargetPostInfo(StaffRecordEntity record, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
         public HRResultEntity SaveTargetOrganizationInfo(StaffRecordEntity record, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
-        public DataSet SearcStaffDailyMealInfo(SearchDailyMealEntity condition) { throw new NotImplementedException(); }
         public DataSet GetStaffAttendanceInfoForExcel(DataTable excelData) { throw new NotImplementedException(); }
         public DataSet SearcStaffAttendance(SearchAttendanceEntity condition) { throw new NotImplementedException(); }
         public DataSet SearcStaffAttendanceForEdit(SearchAttendanceEntity condition) { throw new NotImplementedException(); }

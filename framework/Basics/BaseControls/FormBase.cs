@@ -25,6 +25,20 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// <summary>窗体的数据</summary>
         public DataSet DataSource { get; set; }
 
+        /// <summary>
+        /// 关闭时解除与所有者及所属窗体（如消息框）的关系：调用方不释放以模式对话框显示的窗体，Mono 的终结器释放窗体时
+        /// 会在终结器线程上解除所有者并重新布局所有者窗体，而其字体可能已被终结，异常使进程终止
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            foreach (Form owned in OwnedForms)
+            {
+                owned.Owner = null;
+            }
+            Owner = null;
+        }
+
         /// <summary>在工作线程上执行方法，期间窗体继续处理消息；返回其结果或重新抛出其异常</summary>
         public object DoAsync(BaseAsyncMethod method)
         {

@@ -45,6 +45,13 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             CancelButton = btnCancel;
         }
 
+        /// <summary>关闭时解除与所有者的关系（见 FormBase.OnFormClosed：调用方不释放本对话框）</summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            Owner = null;
+        }
+
         /// <summary>条件：设置时显示其中的值，确定后为新选的值</summary>
         public HR_CMN_StaffEntity StaffEntity
         {

@@ -39,6 +39,21 @@ namespace Brisalin.LANLEVO.PRD.WCF.DataModels.HRModule
         public int? Post { get; set; }
     }
 
+    /// <summary>一条报餐：员工、报餐日期、预定与用餐的早午晚餐、备注</summary>
+    [Serializable]
+    public class StaffDailyMealEntity
+    {
+        public int StaffID { get; set; }
+        public DateTime MealDate { get; set; }
+        public bool OrderBreakfast { get; set; }
+        public bool OrderLunch { get; set; }
+        public bool OrderDinner { get; set; }
+        public bool MealBreakfast { get; set; }
+        public bool MealLunch { get; set; }
+        public bool MealDinner { get; set; }
+        public string Remarks { get; set; }
+    }
+
     /// <summary>考勤查询条件</summary>
     [Serializable]
     public class SearchAttendanceEntity

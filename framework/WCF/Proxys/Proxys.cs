@@ -78,6 +78,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         HRResultEntity SaveTargetPostInfo(StaffRecordEntity record, WCFConstant.FormMode mode);
         HRResultEntity SaveTargetOrganizationInfo(StaffRecordEntity record, WCFConstant.FormMode mode);
         DataSet SearcStaffDailyMealInfo(SearchDailyMealEntity condition);
+        HRResultEntity SaveStaffDailyMealInfo(StaffDailyMealEntity meal, WCFConstant.FormMode mode);
         DataSet GetStaffAttendanceInfoForExcel(DataTable excelData);
         DataSet SearcStaffAttendance(SearchAttendanceEntity condition);
         DataSet SearcStaffAttendanceForEdit(SearchAttendanceEntity condition);
