@@ -433,7 +433,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             if (e.RowIndex > -1 && e.ColumnIndex > -1 && this.tsbtnEdit.Enabled && this.tsbtnEdit.Visible)
             {
                 int CurrentApprovalstatus = int.Parse(dgvStaff.Rows[dgvStaff.CurrentCell.RowIndex].Cells["ApprovalStatus"].Value.ToString());
-                // Only rejected records open the editor on double-click; other statuses that still
+                // Only unapproved records open the editor on double-click; other statuses that still
                 // allow editing must use the Edit button.
                 if (CurrentApprovalstatus == (int)Constant.ApprovalStatus.UnApproved)
                 {

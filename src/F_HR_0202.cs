@@ -288,8 +288,6 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         // The new id is recorded so that closing later reports DialogResult.OK
                         // even after several adds.
                         _staffIDList.Add(hr.HRStaffRecordID);
-                        // Close is called before the fields are cleared.
-                        this.Close();
                         InitializationForm();
                     }
                     else if (hr.OperateStatus == -1)

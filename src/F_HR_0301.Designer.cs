@@ -212,6 +212,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             this.dgvStaff.Tag = true;
             this.dgvStaff.TotalSumColumns = null;
             this.dgvStaff.ViewRowFilter = "";
+            this.dgvStaff.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvStaff_CellEnter);
             this.dgvStaff.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvStaff_CellMouseDoubleClick);
             // 
             // gbxCondition

@@ -104,6 +104,20 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         }
 
         /// <summary>
+        /// 行改变
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void dgvStaff_CellEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            if (dgvStaff.Rows.Count > 0)
+            {
+                // Remembers the current row, so a later search can select it again.
+                _selecedRow = dgvStaff.CurrentCell.RowIndex;
+            }
+        }
+
+        /// <summary>
         /// 关闭
         /// </summary>
         /// <param name="sender"></param>

@@ -509,9 +509,9 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             dataEntity.Recordtype = Constant.StaffRecordType.BecomePositive.GetHashCode();
             dataEntity.RValueflag = Constant.ValueFlag.Valid.GetHashCode();
             DataSet dg = HRModuleProxy.Service.SearchHrStaffAndRecord(dataEntity);
-            // Edit mode runs this same check, and it finds the record being edited, so an edit is
-            // refused while that record is valid.
-            if (dg != null && dg.Tables[0].Rows.Count > 0)
+            // Only a new request is refused here: in Edit mode the search finds the record being
+            // edited itself.
+            if (_editStatus == Constant.FormMode.Add && dg != null && dg.Tables[0].Rows.Count > 0)
             {
                 MessageBox.Show(string.Format(Messages.MSG_HR_W006, "申请转正", "员工"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dkStaffName.Focus();

@@ -649,7 +649,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             // 
             // ExProbationEndDate
             // 
-            this.ExProbationEndDate.DataPropertyName = "EXPROBATIONENDDATE1";
+            this.ExProbationEndDate.DataPropertyName = "EXPROBATIONENDDATE";
             this.ExProbationEndDate.HeaderText = "试用结束日期";
             this.ExProbationEndDate.Name = "ExProbationEndDate";
             this.ExProbationEndDate.ReadOnly = true;

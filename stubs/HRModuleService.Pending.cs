@@ -16,13 +16,6 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         public DataSet IsExistsStaffCode(string staffCode) { throw new NotImplementedException(); }
         public DataSet GetRowData(int staffID) { throw new NotImplementedException(); }
         public DataSet GetImageByStaffId(int staffID) { throw new NotImplementedException(); }
-        public HRResultEntity SetStaffRecordValueFlag(int staffRecordID) { throw new NotImplementedException(); }
-        public DataSet SearchHrStaffAndRecord(SearchStaffEntity condition) { throw new NotImplementedException(); }
-        public DataSet GetStaffRecorsRowData(int staffRecordID) { throw new NotImplementedException(); }
-        public HRResultEntity AddStaffRecord(StaffRecordEntity record) { throw new NotImplementedException(); }
-        public HRResultEntity EditStaffRecord(StaffRecordEntity record) { throw new NotImplementedException(); }
-        public DataSet SearchHrStaffApprove(SearchStaffEntity condition) { throw new NotImplementedException(); }
-        public HRResultEntity SaveHrStaffPositiveApprovalInfo(int staffID, DateTime opTimeStamp, StaffRecordEntity record, bool approved, string memo) { throw new NotImplementedException(); }
         public HRResultEntity SaveHRDimissionApprovalInfo(int staffID, DateTime opTimeStamp, StaffRecordEntity record, bool approved, string memo) { throw new NotImplementedException(); }
         public HRResultEntity SaveHRStaffJobsApprovalInfo(int staffID, DateTime opTimeStamp, StaffRecordEntity record, bool approved, string memo) { throw new NotImplementedException(); }
         public HRResultEntity SaveHRStaffPostApprovalInfo(int staffID, DateTime opTimeStamp, StaffRecordEntity record, bool approved, string memo) { throw new NotImplementedException(); }
