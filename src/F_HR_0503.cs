@@ -369,8 +369,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             DataConvert.Convert(this._staffEntity, staffEntity);
             staffEntity.StaffCode = this.txtStaffCode.Text.Trim();
             staffEntity.StaffName = this.txtStaffName.Text.Trim();
-            // The record type and value flag are fixed, so only change-registration records of
-            // this kind are listed whatever the user enters.
+            // The record type and value flag are fixed, so only valid job-type change records
+            // (AdjustJobs) are listed whatever the user enters.
             staffEntity.Recordtype = Convert.ToInt32(Constant.StaffRecordType.AdjustJobs);
             staffEntity.RValueflag = Convert.ToInt32(Constant.ValueFlag.Valid);
 
