@@ -189,6 +189,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
           MessageBox.Show(Messages.MSG_CMN_I002, this.Text,
             MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+        else if (dgvStaffRecord.DataSource != null)
+        {
+          // The remembered row also becomes current, so 审核 acts on the row shown selected.
+          this.dgvStaffRecord.CurrentCell = dgvStaffRecord.Rows[_selectedRowIndex].Cells["StaffCode"];
+        }
       }
       // 异常处理
       catch (Exception exp)
@@ -263,9 +268,9 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             HRResultEntity hrResultEntity = this.DoAsync(
               () => { return HRModuleProxy.Service.SaveHRStaffOrganizationApprovalInfo(intStaffID, sopTimeStamp, staffRecordEntity, bolState, strMemo); }) as HRResultEntity;
 
-            // A positive status means the save succeeded. The list is then searched again so the
-            // row shows its new approval state, and the stored row index keeps the selection near
-            // the same place.
+            // A positive status means the save succeeded. The list is then searched again, so the
+            // decided row leaves it, and the stored row index keeps the selected and current row
+            // near the same place.
             if (hrResultEntity.OperateStatus > 0)
             {
               MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "部门调整","审核"), this.Text,
