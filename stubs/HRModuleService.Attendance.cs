@@ -67,6 +67,31 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             }
         }
 
+        /// <summary>已保存的考勤：员工在 StartAttendanceDate 至 EndAttendanceDate 之间有记录的各天（条件为空时不过滤）</summary>
+        public DataSet SearcStaffAttendance(SearchAttendanceEntity condition)
+        {
+            lock (StubStore.SyncRoot)
+            {
+                DataTable result = AttendanceTable();
+                foreach (DataRow stored in StubStore.Table("StaffAttendance").Rows)
+                {
+                    DateTime day = Convert.ToDateTime(stored["AttendanceDate"]).Date;
+                    if (!Equal(stored["StaffID"], condition.StaffID) || day < (condition.StartAttendanceDate ?? day).Date
+                        || day > (condition.EndAttendanceDate ?? day).Date) continue;
+                    DataRow row = result.NewRow();
+                    FillStaff(row, StubStore.Table("Staff").Select("StaffID = " + stored["StaffID"]).First());
+                    foreach (string column in new[] { "AttendanceDate", "CardNumber", "AttendanceStatus", "AbsenceReason", "TardinessTimes", "Remarks" })
+                    {
+                        row[column] = stored[column];
+                    }
+                    SetSettlement(row, Convert.ToString(stored["SettlementFlag"]));
+                    result.Rows.Add(row);
+                }
+                result.AcceptChanges();
+                return SystemModuleService.Wrap(result);
+            }
+        }
+
         /// <summary>
         /// Excel 导入：表头为考勤表格的列标题（员工以「员工编码」识别），各行变为表格的行；下拉列的名称（或编码）变为编码，
         /// 空单元格取默认值。员工编码不存在、日期或名称无法识别时拒绝整张表。不保存。

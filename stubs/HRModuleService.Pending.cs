@@ -11,6 +11,5 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     {
         public HRResultEntity SaveHRStaffPostApprovalInfo(int staffID, DateTime opTimeStamp, StaffRecordEntity record, bool approved, string memo) { throw new NotImplementedException(); }
         public HRResultEntity SaveTargetPostInfo(StaffRecordEntity record, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
-        public DataSet SearcStaffAttendance(SearchAttendanceEntity condition) { throw new NotImplementedException(); }
     }
 }
