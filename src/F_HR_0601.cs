@@ -408,7 +408,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     if (dgvStaffRecord.CurrentRow.Cells["ApprovalStatus"].Value == null ||
                         dgvStaffRecord.CurrentRow.Cells["RecordType"].Value == null)
                     {
-                        MessageBox.Show(string.Format(RMsg.MSG_HR_W005, "工种调整"), Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                        MessageBox.Show(string.Format(RMsg.MSG_HR_W005, "职务调整"), Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                        return;
                     }
 
                     string ApprovalStatus = dgvStaffRecord.CurrentRow.Cells["ApprovalStatus"].Value.ToString();

@@ -192,6 +192,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 {
                     MessageBox.Show(Messages.MSG_CMN_I002, this.Text, MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
                 }
+                else
+                {
+                    // Approve reads CurrentRow, so the reselected row is made current as well.
+                    dgvStaffRecord.CurrentCell = dgvStaffRecord.Rows[_selectedRowIndex].Cells["StaffCode"];
+                }
             }
             catch (Exception ex)
             {

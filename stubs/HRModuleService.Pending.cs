@@ -11,11 +11,9 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     {
         public HRResultEntity SaveHRDimissionApprovalInfo(int staffID, DateTime opTimeStamp, StaffRecordEntity record, bool approved, string memo) { throw new NotImplementedException(); }
         public HRResultEntity SaveHRStaffJobsApprovalInfo(int staffID, DateTime opTimeStamp, StaffRecordEntity record, bool approved, string memo) { throw new NotImplementedException(); }
-        public HRResultEntity SaveHRStaffPostApprovalInfo(int staffID, DateTime opTimeStamp, StaffRecordEntity record, bool approved, string memo) { throw new NotImplementedException(); }
         public HRResultEntity SaveHRStaffOrganizationApprovalInfo(int staffID, DateTime opTimeStamp, StaffRecordEntity record, bool approved, string memo) { throw new NotImplementedException(); }
         public HRResultEntity SaveStaffRecordDimission(int staffID, DateTime opTimeStamp, StaffRecordEntity record, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
         public HRResultEntity SaveTargetJobInfo(StaffRecordEntity record, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
-        public HRResultEntity SaveTargetPostInfo(StaffRecordEntity record, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
         public HRResultEntity SaveTargetOrganizationInfo(StaffRecordEntity record, WCFConstant.FormMode mode) { throw new NotImplementedException(); }
         public DataSet SearcStaffAttendance(SearchAttendanceEntity condition) { throw new NotImplementedException(); }
     }
