@@ -101,7 +101,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             this.btnSave.Text = ButtonText.BTN_SAVE;
             this.btnCancel.Text = ButtonText.BTN_CANCEL;
             this.gbxCondition.Text = "查询条件";
-            this.dgvStaffAttendance.AutoGenerateColumns = false;
+            SetFromTitleInfo();
             #endregion
         }
 
