@@ -47,7 +47,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AttendanceTests.AddStaff(1, "S001", "张三");
+                Seed.Staff(1, "S001", "张三");
                 F_HR_1102 dialog = null;
                 string[] categories = null;
                 string reasonAfterSave = null;
@@ -60,16 +60,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
                         dialog = (F_HR_1102)form;
                         categories = ((DataTable)Ui.Field<ComboBox>(dialog, "comAdministrationType").DataSource).Rows.Cast<DataRow>().Select(r => r["DictionaryValue"].ToString()).ToArray();
                         Fill(dialog, "S001", "-1", "50", "迟到", "2");
-                        // save, then close, from the dialog's own message loop (a message box inside an answer is not answered)
-                        dialog.BeginInvoke(new Action(() =>
-                        {
-                            Ui.Field<Button>(dialog, "btnSave").PerformClick();
-                            reasonAfterSave = Ui.Field<TextBox>(dialog, "txtReason").Text;
-                            openAfterSave = dialog.Visible;
-                            Ui.Field<Button>(dialog, "btnCancel").PerformClick();
-                        }));
+                        Ui.Field<Button>(dialog, "btnSave").PerformClick();
+                        reasonAfterSave = Ui.Field<TextBox>(dialog, "txtReason").Text;
+                        openAfterSave = dialog.Visible;
+                        Ui.Field<Button>(dialog, "btnCancel").PerformClick();
                     });
-                    ((ToolStripMenuItem)((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems["mnuF_HR_1102"]).PerformClick();
+                    Ui.MenuItem(main, "mnuF_HR_1102").PerformClick();
                 }
                 Assert.Equal(new[] { "考勤", "纪律", "安全", "卫生", "其他" }, categories);
                 Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "行政奖惩", "保存") }, Ui.Messages);
@@ -88,7 +84,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AttendanceTests.AddStaff(1, "S001", "张三");
+                Seed.Staff(1, "S001", "张三");
                 AddRecord(1, 0);
                 AddRecord(2, 1);
                 F_HR_1102 form = Show(Constant.FormMode.Edit, 1);
@@ -116,7 +112,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AttendanceTests.AddStaff(1, "S001", "张三");
+                Seed.Staff(1, "S001", "张三");
                 F_HR_1102 form = Show(Constant.FormMode.Add, 0);
                 Fill(form, "S001", "1", "20", "", "1");
                 Ui.Field<Button>(form, "btnSave").PerformClick();
@@ -133,7 +129,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AttendanceTests.AddStaff(1, "S001", "张三");
+                Seed.Staff(1, "S001", "张三");
                 AddRecord(1, 0);
                 F_HR_1102 form = Show(Constant.FormMode.Edit, 1);
 

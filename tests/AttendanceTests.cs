@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Client.ApplicationManager;
@@ -10,7 +9,6 @@ using Brisalin.LANLEVO.PRD.Client.Controls;
 using Brisalin.LANLEVO.PRD.Client.HRModule;
 using Brisalin.LANLEVO.PRD.Stubs;
 using Brisalin.LANLEVO.PRD.Tests.Support;
-using NPOI.XSSF.UserModel;
 using Xunit;
 
 namespace Brisalin.LANLEVO.PRD.Tests
@@ -20,20 +18,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// <summary>The first day of last month: a whole past month.</summary>
         private static readonly DateTime LastMonth = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
 
-        internal static void AddStaff(int id, string code, string name)
-        {
-            DataTable staff = StubStore.Table("Staff");
-            DataRow row = staff.NewRow();
-            row["StaffID"] = id;
-            row["StaffCode"] = code;
-            row["StaffName"] = name;
-            row["IDCardNo"] = "37000019900101000" + id;
-            row["StaffStatus"] = 2;
-            row["ValueFlag"] = 1;
-            row["OPTimeStamp"] = new DateTime(2026, 1, 1);
-            staff.Rows.Add(row);
-            StubStore.Save();
-        }
+        /// <summary>The import sheet's header line.</summary>
+        private static readonly string[] Headers = { "员工编码", "考勤日期", "考勤卡号", "出勤状态", "缺勤原因", "迟到早退次数", "备注" };
 
         private static void AddAttendance(int staffID, DateTime day, string card, string status, string settlementFlag)
         {
@@ -76,7 +62,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三");
+                Seed.Staff(1, "S001", "张三");
                 AddAttendance(1, LastMonth.AddDays(4), "7", "3", "0");
                 using (MainForm main = new MainForm())
                 {
@@ -100,7 +86,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                         Assert.Equal(DateTime.Today.Day, grid.Rows.Count);
                         dialog.Close();
                     });
-                    ((ToolStripMenuItem)((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems["mnuF_HR_1002"]).PerformClick();
+                    Ui.MenuItem(main, "mnuF_HR_1002").PerformClick();
                 }
 
                 // after 清除条件 the search asks for an employee
@@ -117,16 +103,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void ImportTurnsTheSheetIntoGridRows()
         {
-            string path = Path.Combine(Path.GetTempPath(), "attendance-" + Guid.NewGuid() + ".xlsx");
+            string known = Seed.Workbook("考勤", Headers, new[] { "S001", "2026-11-03", "12", "半天", "事假", "2", "补" });
+            string unknown = Seed.Workbook("考勤", Headers, new[] { "S999", "2026-11-03", "12", "全天", "", "", "" });
             try
             {
                 Ui.Run(() =>
                 {
-                    AddStaff(1, "S001", "张三");
+                    Seed.Staff(1, "S001", "张三");
                     WithForm(form =>
                     {
-                        WriteSheet(path, new[] { "S001", "2026-11-03", "12", "半天", "事假", "2", "补" });
-                        ChooseFile(form, path);
+                        Ui.AnswerFile(Ui.Field<OpenFileDialog>(form, "oFileDialog"), known);
                         Ui.Call(form, "tsbtnImport_Click");
                         DataGridView grid = Ui.Field<DataGridView>(form, "dgvStaffAttendance");
                         Assert.Equal(1, grid.Rows.Count);
@@ -140,8 +126,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     // a sheet naming an unknown employee is refused (a new window: Ui answers each window once)
                     WithForm(form =>
                     {
-                        WriteSheet(path, new[] { "S999", "2026-11-03", "12", "全天", "", "", "" });
-                        ChooseFile(form, path);
+                        Ui.AnswerFile(Ui.Field<OpenFileDialog>(form, "oFileDialog"), unknown);
                         Ui.Call(form, "tsbtnImport_Click");
                         Assert.Contains("S999", Ui.Messages.Single());
                         Assert.Equal(0, Ui.Field<DataGridView>(form, "dgvStaffAttendance").Rows.Count);
@@ -150,32 +135,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
             }
             finally
             {
-                File.Delete(path);
+                File.Delete(known);
+                File.Delete(unknown);
             }
-        }
-
-        /// <summary>Answers the next open-file dialog of the form by typing the path and clicking 打开.</summary>
-        private static void ChooseFile(F_HR_1002 form, string path)
-        {
-            Ui.Answer(dialog =>
-            {
-                FileDialog files = Ui.Field<OpenFileDialog>(form, "oFileDialog");
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(files)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(files)).PerformClick();
-            });
-        }
-
-        private static void WriteSheet(string path, string[] values)
-        {
-            string[] headers = { "员工编码", "考勤日期", "考勤卡号", "出勤状态", "缺勤原因", "迟到早退次数", "备注" };
-            XSSFWorkbook workbook = new XSSFWorkbook();
-            NPOI.SS.UserModel.ISheet sheet = workbook.CreateSheet("考勤");
-            for (int r = 0; r < 2; r++)
-            {
-                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
-                for (int c = 0; c < headers.Length; c++) row.CreateCell(c).SetCellValue(r == 0 ? headers[c] : values[c]);
-            }
-            using (FileStream stream = File.Create(path)) workbook.Write(stream);
         }
 
         [Fact]
@@ -183,7 +145,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三");
+                Seed.Staff(1, "S001", "张三");
                 WithForm(form =>
                 {
                     DataGridView grid = Search(form, "S001", LastMonth);
@@ -212,7 +174,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三");
+                Seed.Staff(1, "S001", "张三");
                 WithForm(form =>
                 {
                     DataGridView grid = Search(form, "S001", LastMonth);
@@ -238,7 +200,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三");
+                Seed.Staff(1, "S001", "张三");
                 AddAttendance(1, LastMonth, "5", "2", "1");
                 WithForm(form =>
                 {
@@ -260,7 +222,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三");
+                Seed.Staff(1, "S001", "张三");
                 WithForm(form =>
                 {
                     DataGridView grid = Search(form, "S001", LastMonth);

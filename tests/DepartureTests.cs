@@ -2,16 +2,11 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.Library;
-using Brisalin.LANLEVO.PRD.Client.ApplicationManager;
 using Brisalin.LANLEVO.PRD.Client.HRModule;
-using Brisalin.LANLEVO.PRD.Stubs;
 using Brisalin.LANLEVO.PRD.Tests.Support;
-using NPOI.SS.UserModel;
-using NPOI.XSSF.UserModel;
 using Xunit;
 
 namespace Brisalin.LANLEVO.PRD.Tests
@@ -22,30 +17,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
     /// </summary>
     public class DepartureTests
     {
-        private static void AddStaff(int id, string code, string name, int status)
-        {
-            StubStore.Table("Staff").Rows.Add(id, code, name, "ID" + code, null, "1", 1, null, null, 1, 9, null, null, null, null, null, null, null,
-                false, false, null, null, null, null, null, status, 1, 2, 4, 2, null, null, 1, DateTime.Now, 1, DateTime.Now, 1, StubStore.Stamp());
-        }
-
-        private static DataRow Staff(int id)
-        {
-            return StubStore.Table("Staff").Select("StaffID = " + id).Single();
-        }
-
-        /// <summary>Opens the list from the start's menu, runs the body on it, then closes it.</summary>
-        private static void WithList(Action<F_HR_0401> body)
-        {
-            using (MainForm main = new MainForm())
-            {
-                main.Show();
-                ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems["mnuF_HR_0401"].PerformClick();
-                F_HR_0401 list = (F_HR_0401)main.MdiChildren.Single();
-                try { body(list); }
-                finally { list.Close(); }
-            }
-        }
-
         private static void Search(F_HR_0401 list)
         {
             Ui.Field<Button>(list, "btnSearch").PerformClick();
@@ -65,50 +36,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
         }
 
-        /// <summary>Answers the open/save file dialog by typing this path and pressing its open/save button.</summary>
-        private static void AnswerFile(FileDialog fileDialog, string path)
-        {
-            Ui.Answer(dialog =>
-            {
-                ((ComboBox)FileDialogPart(fileDialog, "fileNameComboBox")).Text = path;
-                ((Button)FileDialogPart(fileDialog, "openSaveButton")).PerformClick();
-            });
-        }
-
-        private static object FileDialogPart(FileDialog fileDialog, string name)
-        {
-            return typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fileDialog);
-        }
-
-        private static string Workbook(params object[][] lines)
-        {
-            string path = Path.Combine(Path.GetTempPath(), "departures-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            XSSFWorkbook workbook = new XSSFWorkbook();
-            ISheet sheet = workbook.CreateSheet("Staff");
-            ICellStyle dateStyle = workbook.CreateCellStyle();
-            dateStyle.DataFormat = workbook.CreateDataFormat().GetFormat("yyyy-mm-dd");
-            for (int r = 0; r < lines.Length; r++)
-            {
-                IRow row = sheet.CreateRow(r);
-                for (int c = 0; c < lines[r].Length; c++)
-                {
-                    ICell cell = row.CreateCell(c);
-                    if (lines[r][c] is DateTime) { cell.SetCellValue((DateTime)lines[r][c]); cell.CellStyle = dateStyle; }
-                    else cell.SetCellValue(Convert.ToString(lines[r][c]));
-                }
-            }
-            using (FileStream stream = File.Create(path)) workbook.Write(stream);
-            return path;
-        }
-
         [Fact]
         public void SearchListsTheStaffOfTheTickedStatusesWithTheirIDCardNo()
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三", 1);
-                AddStaff(2, "E002", "李四", 3);
-                WithList(list =>
+                Seed.Staff(1, "E001", "张三", 1);
+                Seed.Staff(2, "E002", "李四", 3);
+                Ui.WithList<F_HR_0401>(list =>
                 {
                     Search(list);
                     C_ValidCheckedBoxList statuses = Ui.Field<C_ValidCheckedBoxList>(list, "SelStaffStatus");
@@ -131,19 +66,19 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三", 1);
-                AddStaff(2, "E002", "李四", 2);
-                DateTime stamp = (DateTime)Staff(1)["OPTimeStamp"];
-                WithList(list =>
+                Seed.Staff(1, "E001", "张三", 1);
+                Seed.Staff(2, "E002", "李四", 2);
+                DateTime stamp = (DateTime)Seed.StaffRow(1)["OPTimeStamp"];
+                Ui.WithList<F_HR_0401>(list =>
                 {
                     Search(list);
                     Tick(list, "E001");
                     Ui.Field<ToolStripButton>(list, "tsbtnTurnover").PerformClick();
 
-                    Assert.Equal(3, Staff(1)["StaffStatus"]);
-                    Assert.Equal(DateTime.Today, Staff(1)["TurnoverDate"]);
-                    Assert.True((DateTime)Staff(1)["OPTimeStamp"] > stamp);
-                    Assert.Equal(2, Staff(2)["StaffStatus"]);
+                    Assert.Equal(3, Seed.StaffRow(1)["StaffStatus"]);
+                    Assert.Equal(DateTime.Today, Seed.StaffRow(1)["TurnoverDate"]);
+                    Assert.True((DateTime)Seed.StaffRow(1)["OPTimeStamp"] > stamp);
+                    Assert.Equal(2, Seed.StaffRow(2)["StaffStatus"]);
                     DataRow shown = Grid(list).Rows.Cast<DataRow>().Single();
                     Assert.Equal("已离职", shown["StaffStatusName"]);
                     // the reloaded table has its Sel column, so a second 离职 finds nothing ticked
@@ -159,22 +94,22 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三", 1);
-                AddStaff(2, "E002", "李四", 2);
-                WithList(list =>
+                Seed.Staff(1, "E001", "张三", 1);
+                Seed.Staff(2, "E002", "李四", 2);
+                Ui.WithList<F_HR_0401>(list =>
                 {
                     Search(list);
                     Tick(list, "E001");
                     Tick(list, "E002");
-                    Staff(2)["StaffStatus"] = 3;
-                    DateTime stamp = (DateTime)Staff(1)["OPTimeStamp"];
+                    Seed.StaffRow(2)["StaffStatus"] = 3;
+                    DateTime stamp = (DateTime)Seed.StaffRow(1)["OPTimeStamp"];
                     Ui.Field<ToolStripButton>(list, "tsbtnTurnover").PerformClick();
 
                     Assert.Contains(Ui.Messages, m => m.Contains("E002") && m.Contains("已经离职"));
-                    Assert.Equal(1, Staff(1)["StaffStatus"]);
-                    Assert.Equal(DBNull.Value, Staff(1)["TurnoverDate"]);
-                    Assert.Equal(stamp, Staff(1)["OPTimeStamp"]);
-                    Assert.Equal(DBNull.Value, Staff(2)["TurnoverDate"]);
+                    Assert.Equal(1, Seed.StaffRow(1)["StaffStatus"]);
+                    Assert.Equal(DBNull.Value, Seed.StaffRow(1)["TurnoverDate"]);
+                    Assert.Equal(stamp, Seed.StaffRow(1)["OPTimeStamp"]);
+                    Assert.Equal(DBNull.Value, Seed.StaffRow(2)["TurnoverDate"]);
                 });
             });
         }
@@ -184,8 +119,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(2, "E002", "李四", 3);
-                WithList(list =>
+                Seed.Staff(2, "E002", "李四", 3);
+                Ui.WithList<F_HR_0401>(list =>
                 {
                     Ui.Field<C_ValidCheckedBoxList>(list, "SelStaffStatus").SelectedValues = new object[] { 3 };
                     Search(list);
@@ -202,22 +137,22 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三", 1);
-                AddStaff(2, "E002", "李四", 2);
-                AddStaff(3, "E003", "王五", 2);
-                string path = Workbook(new object[] { "员工编码", "离职日期" },
+                Seed.Staff(1, "E001", "张三", 1);
+                Seed.Staff(2, "E002", "李四", 2);
+                Seed.Staff(3, "E003", "王五", 2);
+                string path = Seed.Workbook("Staff", new object[] { "员工编码", "离职日期" },
                     new object[] { "E001", new DateTime(2024, 5, 31) }, new object[] { "E003", "2024-06-15" });
-                WithList(list =>
+                Ui.WithList<F_HR_0401>(list =>
                 {
                     Search(list);
-                    AnswerFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), path);
+                    Ui.AnswerFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), path);
                     Ui.Field<ToolStripButton>(list, "tsbtnImport").PerformClick();
 
-                    Assert.Equal(new DateTime(2024, 5, 31), Staff(1)["TurnoverDate"]);
-                    Assert.Equal(new DateTime(2024, 6, 15), Staff(3)["TurnoverDate"]);
-                    Assert.Equal(3, Staff(1)["StaffStatus"]);
-                    Assert.Equal(3, Staff(3)["StaffStatus"]);
-                    Assert.Equal(2, Staff(2)["StaffStatus"]);
+                    Assert.Equal(new DateTime(2024, 5, 31), Seed.StaffRow(1)["TurnoverDate"]);
+                    Assert.Equal(new DateTime(2024, 6, 15), Seed.StaffRow(3)["TurnoverDate"]);
+                    Assert.Equal(3, Seed.StaffRow(1)["StaffStatus"]);
+                    Assert.Equal(3, Seed.StaffRow(3)["StaffStatus"]);
+                    Assert.Equal(2, Seed.StaffRow(2)["StaffStatus"]);
                     DataTable shown = Grid(list);
                     Assert.Equal(new[] { "E001", "E003" }, shown.Rows.Cast<DataRow>().Select(r => (string)r["StaffCode"]).OrderBy(c => c));
                     Assert.True(shown.Columns.Contains("Sel"));
@@ -231,18 +166,18 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三", 1);
-                string path = Workbook(new object[] { "员工编码", "离职日期" },
+                Seed.Staff(1, "E001", "张三", 1);
+                string path = Seed.Workbook("Staff", new object[] { "员工编码", "离职日期" },
                     new object[] { "E001", "2024-05-31" }, new object[] { "E999", "2024-05-31" });
-                WithList(list =>
+                Ui.WithList<F_HR_0401>(list =>
                 {
                     Search(list);
-                    AnswerFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), path);
+                    Ui.AnswerFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), path);
                     Ui.Field<ToolStripButton>(list, "tsbtnImport").PerformClick();
 
                     Assert.Contains(Ui.Messages, m => m.Contains("E999"));
-                    Assert.Equal(1, Staff(1)["StaffStatus"]);
-                    Assert.Equal(DBNull.Value, Staff(1)["TurnoverDate"]);
+                    Assert.Equal(1, Seed.StaffRow(1)["StaffStatus"]);
+                    Assert.Equal(DBNull.Value, Seed.StaffRow(1)["TurnoverDate"]);
                 });
                 File.Delete(path);
             });
@@ -254,10 +189,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Run(() =>
             {
                 string path = Path.Combine(Path.GetTempPath(), "template-" + Guid.NewGuid().ToString("N") + ".xlsx");
-                WithList(list =>
+                Ui.WithList<F_HR_0401>(list =>
                 {
                     Search(list);
-                    AnswerFile(Ui.Field<SaveFileDialog>(list, "sfDialogTemplet"), path);
+                    Ui.AnswerFile(Ui.Field<SaveFileDialog>(list, "sfDialogTemplet"), path);
                     Ui.Field<ToolStripButton>(list, "tsbtnDown").PerformClick();
                 });
                 DataTable sheet = ExcelLayer.GetDataTable(path, "Staff", 1);

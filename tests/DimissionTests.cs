@@ -21,23 +21,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
     {
         private static readonly DateTime LeavingDate = new DateTime(2026, 12, 31);
 
-        private static void AddStaff(int id, string code, string name, int status)
-        {
-            DataTable staff = StubStore.Table("Staff");
-            DataRow row = staff.NewRow();
-            row["StaffID"] = id;
-            row["StaffCode"] = code;
-            row["StaffName"] = name;
-            row["StaffStatus"] = status;
-            row["ValueFlag"] = 1;
-            row["OrganizationID"] = 2;
-            row["Jobs"] = 2;
-            row["Post"] = 4;
-            row["OPTimeStamp"] = StubStore.Stamp();
-            staff.Rows.Add(row);
-            StubStore.Save();
-        }
-
         /// <summary>A pending resignation request of the staff member, dated the leaving date.</summary>
         private static void AddRequest(int recordID, int staffID)
         {
@@ -59,19 +42,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
             StubStore.Save();
         }
 
-        private static DataRow Staff(int id)
-        {
-            return StubStore.Table("Staff").Select("StaffID = " + id).Single();
-        }
-
         private static DataRow[] Requests()
         {
             return StubStore.Table("StaffRecord").Select("RecordType = 3");
-        }
-
-        private static ToolStripMenuItem MenuItem(MainForm main, string name)
-        {
-            return (ToolStripMenuItem)((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems[name];
         }
 
         /// <summary>Opens the request dialog from the menu; the answer drives it, then it is closed.</summary>
@@ -85,7 +58,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     body((F_HR_0402)form);
                     Ui.Field<C_Button>(form, "btnCancel").PerformClick();
                 });
-                MenuItem(main, "mnuF_HR_0402").PerformClick();
+                Ui.MenuItem(main, "mnuF_HR_0402").PerformClick();
             }
         }
 
@@ -107,8 +80,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三", 1);
-                AddStaff(2, "E002", "李四", 2);
+                Seed.Staff(1, "E001", "张三", 1);
+                Seed.Staff(2, "E002", "李四", 2);
                 string[] shown = null;
                 string applicantAfterPick = null;
                 string codeAfterSave = null;
@@ -134,7 +107,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     new[] { "StaffID", "RecordDate", "Reason", "Suggestion", "Remarks", "Applicant", "ApprovalStatus", "ValueFlag", "OriginalStaffStatus", "TargetStaffStatus" }
                         .Select(column => stored[column]));
                 Assert.Equal(new[] { (int)stored["StaffRecordID"] }, opened.StaffIDList);
-                Assert.Equal(1, Staff(1)["StaffStatus"]);
+                Assert.Equal(1, Seed.StaffRow(1)["StaffStatus"]);
             });
         }
 
@@ -143,8 +116,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三", 2);
-                AddStaff(2, "E002", "李四", 2);
+                Seed.Staff(1, "E001", "张三", 2);
+                Seed.Staff(2, "E002", "李四", 2);
                 AddRequest(1, 1);
                 WithRequestDialog(dialog =>
                 {
@@ -152,7 +125,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Save(dialog);
                     Fill(dialog, "E002", "回乡");
                     // someone else changes the staff member after the pick
-                    Staff(2)["OPTimeStamp"] = StubStore.Stamp();
+                    Seed.StaffRow(2)["OPTimeStamp"] = StubStore.Stamp();
                     Save(dialog);
                 });
                 Assert.Equal(new[] { Messages.MSG_HR_W009, Messages.MSG_CMN_W012 }, Ui.Messages);
@@ -165,15 +138,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三", 2);
-                AddStaff(2, "E002", "李四", 1);
+                Seed.Staff(1, "E001", "张三", 2);
+                Seed.Staff(2, "E002", "李四", 1);
                 AddRequest(1, 1);
                 AddRequest(2, 2);
-                using (MainForm main = new MainForm())
+                Ui.WithList<F_HR_0403>(list =>
                 {
-                    main.Show();
-                    MenuItem(main, "mnuF_HR_0403").PerformClick();
-                    F_HR_0403 list = (F_HR_0403)main.MdiChildren.Single();
                     DataGridView grid = Ui.Field<DataGridView>(list, "dgvStaff");
                     Ui.Field<C_Button>(list, "btnSearch").PerformClick();
                     Assert.Equal(new[] { "E001", "E002" }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells["StaffCode"].Value));
@@ -196,12 +166,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
                         Ui.Find<Button>(dialog, "btnOK").PerformClick();
                     });
                     Ui.Call(list, "tsbtnApprover_Click");
-                    list.Close();
-                }
+                });
                 string approved = string.Format(Messages.MSG_CMN_I001, "员工离职", "审核");
                 Assert.Equal(new[] { approved, approved, Messages.MSG_CMN_I002 }, Ui.Messages);
-                Assert.Equal(new object[] { 3, LeavingDate }, new[] { "StaffStatus", "TurnoverDate" }.Select(column => Staff(1)[column]));
-                Assert.Equal(new object[] { 1, DBNull.Value }, new[] { "StaffStatus", "TurnoverDate" }.Select(column => Staff(2)[column]));
+                Assert.Equal(new object[] { 3, LeavingDate }, new[] { "StaffStatus", "TurnoverDate" }.Select(column => Seed.StaffRow(1)[column]));
+                Assert.Equal(new object[] { 1, DBNull.Value }, new[] { "StaffStatus", "TurnoverDate" }.Select(column => Seed.StaffRow(2)[column]));
                 DataRow[] records = Requests().OrderBy(row => row["StaffRecordID"]).ToArray();
                 Assert.Equal(new object[] { 1, "准予离职", 1 }, new[] { "ApprovalStatus", "ApprovalMemo", "Approver" }.Select(column => records[0][column]));
                 Assert.Equal(2, records[1]["ApprovalStatus"]);

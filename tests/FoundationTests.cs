@@ -15,12 +15,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
 {
     public class FoundationTests
     {
-        private static void AddStaff(int id, string code, string name, int status)
-        {
-            StubStore.Table("Staff").Rows.Add(id, code, name, null, null, "1", 1, null, null, 1, 9, null, null, null, null, null, null, null,
-                false, false, null, null, null, null, null, status, 1, 2, 4, 2, null, null, 1, DateTime.Now, 1, DateTime.Now, 1, StubStore.Stamp());
-        }
-
         [Fact]
         public void PermissionControlHidesAnItemTheUserLacks()
         {
@@ -56,8 +50,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三", 1);
-                AddStaff(2, "E002", "李四", 2);
+                Seed.Staff(1, "E001", "张三", 1);
+                Seed.Staff(2, "E002", "李四", 2);
                 using (Form host = new Form())
                 {
                     dkStaffSearchBox picker = new dkStaffSearchBox { WhereCondition = "TP_HR_Staff.StaffStatus = 2 And TP_HR_Staff.ValueFlag = 1" };

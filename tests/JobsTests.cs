@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Client.ApplicationManager;
 using Brisalin.LANLEVO.PRD.Client.Controls;
 using Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox;
 using Brisalin.LANLEVO.PRD.Client.HRModule;
@@ -21,16 +20,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
     {
         private static readonly DateTime EndDate = new DateTime(2026, 3, 31);
 
-        private static void AddStaff(int id, string code, string name, int status)
+        private static void SeedStaff(int staffStatus)
         {
-            StubStore.Table("Staff").Rows.Add(id, code, name, "ID" + code, null, "1", 1, null, null, 1, 9, null, null, null, null, null, null, null,
-                false, false, null, null, null, null, null, status, 1, 2, 4, 2, null, null, 1, DateTime.Now, 1, DateTime.Now, 1, StubStore.Stamp());
-        }
-
-        private static void Seed(int staffStatus)
-        {
-            AddStaff(1, "E001", "张三", staffStatus);
-            AddStaff(9, "E009", "王经理", 2);
+            Seed.Staff(1, "E001", "张三", staffStatus);
+            Seed.Staff(9, "E009", "王经理");
         }
 
         /// <summary>A job-type request of staff E001 from job 2 to job 3, as the dialog would have stored it.</summary>
@@ -41,23 +34,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 DateTime.Now, 1, DateTime.Now, 1, StubStore.Stamp());
         }
 
-        private static DataRow Row(string table, string key, int id)
+        /// <summary>Opens a list from the start's menu, searches, runs the body on it and its grid, then closes it.</summary>
+        private static void WithList<T>(Action<T, DataGridView> body) where T : Form
         {
-            return StubStore.Table(table).Select(key + " = " + id).Single();
-        }
-
-        /// <summary>Opens a list from the start's menu, searches, runs the body on it, then closes it.</summary>
-        private static void WithList(string formName, Action<Form, DataGridView> body)
-        {
-            using (MainForm main = new MainForm())
+            Ui.WithList<T>(list =>
             {
-                main.Show();
-                ((ToolStripMenuItem)((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems["mnu" + formName]).PerformClick();
-                Form list = main.MdiChildren.Single();
                 Ui.Field<Button>(list, "btnSearch").PerformClick();
-                try { body(list, Ui.Field<DataGridView>(list, "dgvStaffRecord")); }
-                finally { list.Close(); }
-            }
+                body(list, Ui.Field<DataGridView>(list, "dgvStaffRecord"));
+            });
         }
 
         private static void Click(Form form, string button)
@@ -80,10 +64,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                Seed(2);
+                SeedStaff(2);
                 AddRequest(1, 4, 0, 2);
                 AddRequest(2, 5, 0, 2);
-                WithList("F_HR_0501", (list, grid) =>
+                WithList<F_HR_0501>((list, grid) =>
                 {
                     DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
                     Assert.Equal(new object[] { "E001", "张三", "成型工", "烧成工", "王经理", "未审核", 1 },
@@ -115,9 +99,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                Seed(1);
-                Row("Staff", "StaffID", 1)["ExProbationEndDate"] = EndDate;
-                WithList("F_HR_0501", (list, grid) =>
+                SeedStaff(1);
+                Seed.StaffRow(1)["ExProbationEndDate"] = EndDate;
+                WithList<F_HR_0501>((list, grid) =>
                 {
                     Ui.Answer(dialog =>
                     {
@@ -136,7 +120,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                         new[] { "StaffID", "RecordType", "ApprovalStatus", "ValueFlag", "OriginalJobs", "OriginalStaffStatus", "OriginalOrganizationID",
                             "TargetJobs", "TargetStaffStatus", "ExProbationEndDate", "Applicant", "Reason" }.Select(c => stored[c]));
                     Assert.Equal("烧成工", grid.Rows.Cast<DataGridViewRow>().Single().Cells["RTargetJobsName"].Value);
-                    Assert.Equal(2, Row("Staff", "StaffID", 1)["Jobs"]);
+                    Assert.Equal(2, Seed.StaffRow(1)["Jobs"]);
                 });
             });
         }
@@ -146,9 +130,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                Seed(2);
+                SeedStaff(2);
                 DateTime stamp = (DateTime)AddRequest(1, 4, 0, 1)["OPTimeStamp"];
-                WithList("F_HR_0501", (list, grid) =>
+                WithList<F_HR_0501>((list, grid) =>
                 {
                     string[] loaded = null;
                     Ui.Answer(dialog =>
@@ -164,7 +148,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Click(list, "tsbtnEdit");
 
                     Assert.Equal(new[] { "张三", "成型工", "烧成工", "王经理", "技能提升", "True", "2026-03-31" }, loaded);
-                    DataRow stored = Row("StaffRecord", "StaffRecordID", 1);
+                    DataRow stored = Seed.RecordRow(1);
                     Assert.Equal(new object[] { 4, 2, DBNull.Value, "岗位需要", 2, 2, 0 },
                         new[] { "TargetJobs", "TargetStaffStatus", "ExProbationEndDate", "Reason", "OriginalJobs", "OriginalOrganizationID", "ApprovalStatus" }.Select(c => stored[c]));
                     Assert.True((DateTime)stored["OPTimeStamp"] > stamp);
@@ -178,9 +162,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                Seed(2);
+                SeedStaff(2);
                 DataRow request = AddRequest(1, 4, 0, 2);
-                WithList("F_HR_0501", (list, grid) =>
+                WithList<F_HR_0501>((list, grid) =>
                 {
                     Ui.Answer(dialog =>
                     {
@@ -202,11 +186,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                Seed(2);
+                SeedStaff(2);
                 AddRequest(1, 4, 0, 2);
                 AddRequest(2, 4, 1, 2);
-                DateTime staffStamp = (DateTime)Row("Staff", "StaffID", 1)["OPTimeStamp"];
-                WithList("F_HR_0503", (list, grid) =>
+                DateTime staffStamp = (DateTime)Seed.StaffRow(1)["OPTimeStamp"];
+                WithList<F_HR_0503>((list, grid) =>
                 {
                     Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Single().Cells["StaffRecordID"].Value);
                     Ui.Answer(approval =>
@@ -218,9 +202,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Click(list, "tsbtnApprover");
 
                     Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "工种调整", "审核"), Messages.MSG_CMN_I002 }, Ui.Messages);
-                    DataRow stored = Row("StaffRecord", "StaffRecordID", 1);
+                    DataRow stored = Seed.RecordRow(1);
                     Assert.Equal(new object[] { 2, "暂缓", 1 }, new[] { "ApprovalStatus", "ApprovalMemo", "Approver" }.Select(c => stored[c]));
-                    Assert.Equal(new object[] { 2, 2, staffStamp }, new[] { "Jobs", "StaffStatus", "OPTimeStamp" }.Select(c => Row("Staff", "StaffID", 1)[c]));
+                    Assert.Equal(new object[] { 2, 2, staffStamp }, new[] { "Jobs", "StaffStatus", "OPTimeStamp" }.Select(c => Seed.StaffRow(1)[c]));
                     Assert.Equal(0, grid.Rows.Count);
                 });
             });
@@ -231,15 +215,15 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                Seed(2);
+                SeedStaff(2);
                 AddRequest(1, 4, 0, 1);
-                WithList("F_HR_0503", (list, grid) =>
+                WithList<F_HR_0503>((list, grid) =>
                 {
                     Ui.Answer(approval => Ui.Find<Button>(approval, "btnOK").PerformClick());
                     Click(list, "tsbtnApprover");
 
-                    Assert.Equal(1, Row("StaffRecord", "StaffRecordID", 1)["ApprovalStatus"]);
-                    Assert.Equal(new object[] { 3, 1, EndDate }, new[] { "Jobs", "StaffStatus", "ExProbationEndDate" }.Select(c => Row("Staff", "StaffID", 1)[c]));
+                    Assert.Equal(1, Seed.RecordRow(1)["ApprovalStatus"]);
+                    Assert.Equal(new object[] { 3, 1, EndDate }, new[] { "Jobs", "StaffStatus", "ExProbationEndDate" }.Select(c => Seed.StaffRow(1)[c]));
                 });
             });
         }
@@ -249,17 +233,17 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                Seed(2);
+                SeedStaff(2);
                 AddRequest(1, 4, 0, 2);
-                WithList("F_HR_0503", (list, grid) =>
+                WithList<F_HR_0503>((list, grid) =>
                 {
-                    Row("Staff", "StaffID", 1)["OPTimeStamp"] = StubStore.Stamp();
+                    Seed.StaffRow(1)["OPTimeStamp"] = StubStore.Stamp();
                     Ui.Answer(approval => Ui.Find<Button>(approval, "btnOK").PerformClick());
                     Click(list, "tsbtnApprover");
 
                     Assert.Equal(Messages.MSG_CMN_W012, Ui.Messages.Last());
-                    Assert.Equal(0, Row("StaffRecord", "StaffRecordID", 1)["ApprovalStatus"]);
-                    Assert.Equal(2, Row("Staff", "StaffID", 1)["Jobs"]);
+                    Assert.Equal(0, Seed.RecordRow(1)["ApprovalStatus"]);
+                    Assert.Equal(2, Seed.StaffRow(1)["Jobs"]);
                 });
             });
         }
@@ -269,9 +253,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                Seed(2);
+                SeedStaff(2);
                 AddRequest(1, 4, 0, 2);
-                WithList("F_HR_0501", (list, grid) =>
+                WithList<F_HR_0501>((list, grid) =>
                 {
                     Ui.Answer(dialog =>
                     {
@@ -292,9 +276,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                Seed(2);
+                SeedStaff(2);
                 AddRequest(1, 4, 1, 2);
-                WithList("F_HR_0501", (list, grid) =>
+                WithList<F_HR_0501>((list, grid) =>
                 {
                     Assert.Equal("审核通过", grid.Rows[0].Cells["ApprovalStatusName"].Value);
                     Click(list, "tsbtnEdit");

@@ -16,17 +16,19 @@ namespace Brisalin.LANLEVO.PRD.Tests
     /// <summary>员工报餐：F_HR_0901 一览与 F_HR_0902 新建/编辑</summary>
     public class MealTests
     {
+        private const int Zhang = 1, Li = 2;
+
         [Fact]
         public void SearchFiltersByEmployeeDateBoxesAndMoreConditionsThenClears()
         {
             Ui.Run(() =>
             {
-                int zhang = AddStaff("S001", "张三", jobs: 2);
-                int li = AddStaff("S002", "李四", jobs: 3);
-                AddMeal(zhang, new DateTime(2024, 5, 1), "111000");
-                AddMeal(zhang, new DateTime(2024, 5, 2), "111111");
-                AddMeal(li, new DateTime(2024, 5, 2), "111111");
-                F_HR_0901 list = OpenList();
+                Seed.Staff(Zhang, "S001", "张三");
+                Seed.Staff(Li, "S002", "李四", jobs: 3);
+                AddMeal(Zhang, new DateTime(2024, 5, 1), "111000");
+                AddMeal(Zhang, new DateTime(2024, 5, 2), "111111");
+                AddMeal(Li, new DateTime(2024, 5, 2), "111111");
+                F_HR_0901 list = Ui.OpenList<F_HR_0901>(new MainForm());
 
                 Ui.Field<dkStaffSearchBox>(list, "dkStaffName").Search("S001");
                 Tick(list, "chkMealDinner", "_true");
@@ -59,10 +61,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                int zhang = AddStaff("S001", "张三");
-                AddMeal(zhang, new DateTime(2024, 5, 1), "100000");
-                AddMeal(zhang, new DateTime(2024, 5, 2), "000000");
-                F_HR_0901 list = OpenList();
+                Seed.Staff(Zhang, "S001", "张三");
+                AddMeal(Zhang, new DateTime(2024, 5, 1), "100000");
+                AddMeal(Zhang, new DateTime(2024, 5, 2), "000000");
+                F_HR_0901 list = Ui.OpenList<F_HR_0901>(new MainForm());
 
                 Tick(list, "chkOrderBreakfast", "_true");
                 Ui.Call(list, "btnSearch_Click");
@@ -79,11 +81,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                int zhang = AddStaff("S001", "张三");
-                AddMeal(zhang, new DateTime(2024, 5, 1), "000000");
-                AddMeal(zhang, new DateTime(2024, 5, 3), "000000");
-                AddMeal(zhang, new DateTime(2024, 5, 4), "000000");
-                F_HR_0901 list = OpenList();
+                Seed.Staff(Zhang, "S001", "张三");
+                AddMeal(Zhang, new DateTime(2024, 5, 1), "000000");
+                AddMeal(Zhang, new DateTime(2024, 5, 3), "000000");
+                AddMeal(Zhang, new DateTime(2024, 5, 4), "000000");
+                F_HR_0901 list = Ui.OpenList<F_HR_0901>(new MainForm());
 
                 Ui.Field<CheckBox>(list, "chkMealDate").Checked = true;
                 Ui.Field<DateTimePicker>(list, "dtpMealDateBegin").Value = new DateTime(2024, 5, 2, 15, 0, 0);
@@ -98,20 +100,20 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff("S001", "张三");
-                AddStaff("S002", "李四");
-                F_HR_0901 list = OpenList();
+                Seed.Staff(Zhang, "S001", "张三");
+                Seed.Staff(Li, "S002", "李四");
+                F_HR_0901 list = Ui.OpenList<F_HR_0901>(new MainForm());
 
                 Ui.Answer(dialog =>
                 {
                     Assert.Equal("新建员工报餐", dialog.Text);
                     Fill(dialog, "S001", new DateTime(2024, 5, 6), "chkOrderLunch", "chkMealLunch");
                     Ui.Find<TextBox>(dialog, "txtRemarks").Text = "加班";
-                    ClickAnswering(Ui.Find<Button>(dialog, "btnSave"));
+                    Ui.Find<Button>(dialog, "btnSave").PerformClick();
                     Assert.Null(Ui.Field<dkStaffSearchBox>(dialog, "dkUserName").UserID);
                     Assert.False(Ui.Find<CheckBox>(dialog, "chkOrderLunch").Checked);
                     Fill(dialog, "S002", new DateTime(2024, 5, 6), "chkOrderDinner");
-                    ClickAnswering(Ui.Find<Button>(dialog, "btnSave"));
+                    Ui.Find<Button>(dialog, "btnSave").PerformClick();
                     Ui.Find<Button>(dialog, "btnCancel").PerformClick();
                 });
                 Ui.Call(list, "tsbtnAdd_Click");
@@ -127,14 +129,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                int zhang = AddStaff("S001", "张三");
-                AddMeal(zhang, new DateTime(2024, 5, 6), "100000");
+                Seed.Staff(Zhang, "S001", "张三");
+                AddMeal(Zhang, new DateTime(2024, 5, 6), "100000");
                 DialogResult result = DialogResult.None;
                 Ui.Answer(dialog =>
                 {
                     Fill(dialog, "S001", new DateTime(2024, 5, 6), "chkOrderDinner");
-                    ClickAnswering(Ui.Find<Button>(dialog, "btnSave"));
-                    Assert.Equal(zhang, Ui.Field<dkStaffSearchBox>(dialog, "dkUserName").UserID);
+                    Ui.Find<Button>(dialog, "btnSave").PerformClick();
+                    Assert.Equal(Zhang, Ui.Field<dkStaffSearchBox>(dialog, "dkUserName").UserID);
                     Ui.Find<Button>(dialog, "btnCancel").PerformClick();
                 });
                 using (F_HR_0902 dialog = new F_HR_0902(Basics.BaseResources.Constant.FormMode.Add))
@@ -155,10 +157,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                int zhang = AddStaff("S001", "张三");
-                AddMeal(zhang, new DateTime(2024, 5, 1), "000000");
-                AddMeal(zhang, new DateTime(2024, 5, 2), "110100", "原备注");
-                F_HR_0901 list = OpenList();
+                Seed.Staff(Zhang, "S001", "张三");
+                AddMeal(Zhang, new DateTime(2024, 5, 1), "000000");
+                AddMeal(Zhang, new DateTime(2024, 5, 2), "110100", "原备注");
+                F_HR_0901 list = Ui.OpenList<F_HR_0901>(new MainForm());
                 Ui.Call(list, "btnSearch_Click");
                 ToolStripButton edit = Ui.Field<ToolStripButton>(list, "tsbtnEdit");
                 var cell = new DataGridViewCellMouseEventArgs(1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
@@ -183,7 +185,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
                     Ui.Find<CheckBox>(dialog, "chkOrderLunch").Checked = false;
                     Ui.Find<CheckBox>(dialog, "chkMealDinner").Checked = true;
-                    ClickAnswering(save);
+                    save.PerformClick();
                 });
                 Ui.Call(list, "dgvStaffDailyMeal_CellMouseDoubleClick", list, cell);
 
@@ -198,14 +200,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                F_HR_0901 list = OpenList();
+                F_HR_0901 list = Ui.OpenList<F_HR_0901>(new MainForm());
                 string path = Path.Combine(Path.GetTempPath(), "meal-" + Guid.NewGuid().ToString("N") + ".rar");
-                SaveFileDialog fileDialog = Ui.Field<SaveFileDialog>(list, "sfDialogTemplet");
-                Ui.Answer(dialog =>
-                {
-                    ((ComboBox)FileDialogPart(fileDialog, "fileNameComboBox")).Text = path;
-                    ((Button)FileDialogPart(fileDialog, "openSaveButton")).PerformClick();
-                });
+                Ui.AnswerFile(Ui.Field<SaveFileDialog>(list, "sfDialogTemplet"), path);
                 Ui.Call(list, "tsbtnDownloadTemplate_Click");
 
                 try
@@ -219,43 +216,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     File.Delete(path);
                 }
             });
-        }
-
-        /// <summary>
-        /// Clicks a button inside an answer, answering the message boxes it shows with their first button: the
-        /// shared answer timer does not fire again while an answer runs (mono's timer is not re-entered).
-        /// </summary>
-        private static void ClickAnswering(Button button)
-        {
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        Ui.Messages.Add(Ui.Field<string>(box, "msgbox_text"));
-                        Ui.Field<Button[]>(box, "buttons").First(b => b != null).PerformClick();
-                    }
-                };
-                timer.Start();
-                button.PerformClick();
-            }
-        }
-
-        private static object FileDialogPart(FileDialog fileDialog, string name)
-        {
-            return typeof(FileDialog).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(fileDialog);
-        }
-
-        private static F_HR_0901 OpenList()
-        {
-            // an earlier run disposed the list without closing it, so its cached instance is stale
-            typeof(F_HR_0901).GetField("_instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
-            MainForm main = new MainForm();
-            main.Show();
-            ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems["mnuF_HR_0901"].PerformClick();
-            Ui.Pump();
-            return F_HR_0901.Instance;
         }
 
         private static void Fill(Form dialog, string staffCode, DateTime mealDate, params string[] ticked)
@@ -283,23 +243,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 r.Cells["StaffName"].Value + " " + ((DateTime)r.Cells["MealDate"].Value).ToString("yyyy-MM-dd") + " " +
                 string.Concat(new[] { "OrderBreakfastName", "OrderLunchName", "OrderDinnerName", "MealBreakfastName", "MealLunchName", "MealDinnerName" }
                     .Select(c => r.Cells[c].Value))).ToArray();
-        }
-
-        private static int AddStaff(string code, string name, int jobs = 2)
-        {
-            DataTable staff = StubStore.Table("Staff");
-            int id = StubStore.NextId("Staff");
-            DataRow row = staff.NewRow();
-            row["StaffID"] = id;
-            row["StaffCode"] = code;
-            row["StaffName"] = name;
-            row["StaffStatus"] = 2;
-            row["ValueFlag"] = 1;
-            row["OrganizationID"] = 2;
-            row["Jobs"] = jobs;
-            row["Post"] = 1;
-            staff.Rows.Add(row);
-            return id;
         }
 
         /// <summary>flags: six 1/0 for 订早餐, 订午餐, 订晚餐, 吃早餐, 吃午餐, 吃晚餐</summary>

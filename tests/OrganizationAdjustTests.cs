@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
-using Brisalin.LANLEVO.PRD.Client.ApplicationManager;
 using Brisalin.LANLEVO.PRD.Client.Controls;
 using Brisalin.LANLEVO.PRD.Client.Controls.SearchBox;
 using Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox;
@@ -20,12 +19,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
     /// </summary>
     public class OrganizationAdjustTests
     {
-        private static void AddStaff(int id, string code, string name)
-        {
-            StubStore.Table("Staff").Rows.Add(id, code, name, "ID" + code, null, "1", 1, null, null, 1, 9, null, null, null, null, null, null, null,
-                false, false, null, null, null, null, null, 2, 1, 2, 4, 2, null, null, 1, DateTime.Now, 1, DateTime.Now, 1, StubStore.Stamp());
-        }
-
         /// <summary>A pending transfer of the staff member out of 生产部, applied for by himself.</summary>
         private static DataRow AddTransfer(int id, int staffID, int targetOrganization, int? targetJobs, int? targetPost, int recordType = 6)
         {
@@ -55,24 +48,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             return row;
         }
 
-        private static DataRow Row(string table, string key, int id)
-        {
-            return StubStore.Table(table).Select(key + " = " + id).Single();
-        }
-
-        /// <summary>Opens the list from the start's menu, runs the body on it, then closes it.</summary>
-        private static void WithList<T>(string menuItem, Action<T> body) where T : Form
-        {
-            using (MainForm main = new MainForm())
-            {
-                main.Show();
-                ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems[menuItem].PerformClick();
-                T list = (T)main.MdiChildren.Single();
-                try { body(list); }
-                finally { list.Close(); }
-            }
-        }
-
         private static DataGridView Grid(Form list)
         {
             return Ui.Field<DataGridView>(list, "dgvStaffRecord");
@@ -100,11 +75,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三");
-                AddStaff(2, "E002", "李四");
+                Seed.Staff(1, "E001", "张三");
+                Seed.Staff(2, "E002", "李四");
                 AddTransfer(1, 1, 3, 3, 2);
                 AddTransfer(2, 2, 4, null, null, 4);
-                WithList<F_HR_0701>("mnuF_HR_0701", list =>
+                Ui.WithList<F_HR_0701>(list =>
                 {
                     Ui.Field<Button>(list, "btnSearch").PerformClick();
 
@@ -123,9 +98,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三");
-                AddStaff(2, "E002", "李四");
-                WithList<F_HR_0701>("mnuF_HR_0701", list =>
+                Seed.Staff(1, "E001", "张三");
+                Seed.Staff(2, "E002", "李四");
+                Ui.WithList<F_HR_0701>(list =>
                 {
                     Ui.Answer(form =>
                     {
@@ -158,12 +133,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三");
-                AddStaff(2, "E002", "李四");
+                Seed.Staff(1, "E001", "张三");
+                Seed.Staff(2, "E002", "李四");
                 DataRow record = AddTransfer(1, 1, 3, 3, 2);
                 DataRow approved = AddTransfer(2, 2, 3, null, null);
                 approved["ApprovalStatus"] = 1;
-                WithList<F_HR_0701>("mnuF_HR_0701", list =>
+                Ui.WithList<F_HR_0701>(list =>
                 {
                     Ui.Field<Button>(list, "btnSearch").PerformClick();
                     Ui.Answer(form =>
@@ -204,29 +179,29 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三");
-                AddStaff(2, "E002", "李四");
-                AddStaff(3, "E003", "王五");
+                Seed.Staff(1, "E001", "张三");
+                Seed.Staff(2, "E002", "李四");
+                Seed.Staff(3, "E003", "王五");
                 AddTransfer(1, 1, 3, null, null);
                 AddTransfer(2, 2, 3, null, null);
                 AddTransfer(3, 3, 4, null, null);
-                WithList<F_HR_0703>("mnuF_HR_0703", list =>
+                Ui.WithList<F_HR_0703>(list =>
                 {
                     Ui.Field<Button>(list, "btnSearch").PerformClick();
                     Select(list, 1);
                     Approve(list, true);
 
-                    Assert.Equal(3, Row("Staff", "StaffID", 2)["OrganizationID"]);
-                    Assert.Equal(1, Row("StaffRecord", "StaffRecordID", 2)["ApprovalStatus"]);
-                    Assert.Equal("准", Row("StaffRecord", "StaffRecordID", 2)["ApprovalMemo"]);
+                    Assert.Equal(3, Seed.StaffRow(2)["OrganizationID"]);
+                    Assert.Equal(1, Seed.RecordRow(2)["ApprovalStatus"]);
+                    Assert.Equal("准", Seed.RecordRow(2)["ApprovalMemo"]);
                     // the approved row left the list; the row now at the remembered index is the current one
                     Assert.Equal(new[] { "E001", "E003" }, Grid(list).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StaffCode"].Value));
                     Assert.Equal(1, Grid(list).CurrentRow.Index);
 
                     Approve(list, false);
-                    Assert.Equal(2, Row("StaffRecord", "StaffRecordID", 3)["ApprovalStatus"]);
-                    Assert.Equal(2, Row("Staff", "StaffID", 3)["OrganizationID"]);
-                    Assert.Equal(0, Row("StaffRecord", "StaffRecordID", 1)["ApprovalStatus"]);
+                    Assert.Equal(2, Seed.RecordRow(3)["ApprovalStatus"]);
+                    Assert.Equal(2, Seed.StaffRow(3)["OrganizationID"]);
+                    Assert.Equal(0, Seed.RecordRow(1)["ApprovalStatus"]);
                     Assert.Equal("E001", Grid(list).Rows.Cast<DataGridViewRow>().Single().Cells["StaffCode"].Value);
                 });
             });
@@ -237,14 +212,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三");
+                Seed.Staff(1, "E001", "张三");
                 AddTransfer(1, 1, 3, null, null);
-                WithList<F_HR_0703>("mnuF_HR_0703", list =>
+                Ui.WithList<F_HR_0703>(list =>
                 {
                     Ui.Field<Button>(list, "btnSearch").PerformClick();
                     Approve(list, true);
 
-                    DataRow staff = Row("Staff", "StaffID", 1);
+                    DataRow staff = Seed.StaffRow(1);
                     Assert.Equal(new object[] { 3, 2, 4, 2 }, new[] { "OrganizationID", "Jobs", "Post", "StaffStatus" }.Select(c => staff[c]));
                 });
             });
@@ -255,16 +230,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "E001", "张三");
+                Seed.Staff(1, "E001", "张三");
                 DataRow record = AddTransfer(1, 1, 5, 3, 2);
                 record["TargetStaffStatus"] = 1;
                 record["ExProbationEndDate"] = new DateTime(2027, 3, 31);
-                WithList<F_HR_0703>("mnuF_HR_0703", list =>
+                Ui.WithList<F_HR_0703>(list =>
                 {
                     Ui.Field<Button>(list, "btnSearch").PerformClick();
                     Approve(list, true);
 
-                    DataRow staff = Row("Staff", "StaffID", 1);
+                    DataRow staff = Seed.StaffRow(1);
                     Assert.Equal(new object[] { 5, 3, 2, 1, new DateTime(2027, 3, 31) },
                         new[] { "OrganizationID", "Jobs", "Post", "StaffStatus", "ExProbationEndDate" }.Select(c => staff[c]));
                 });

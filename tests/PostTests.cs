@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Client.ApplicationManager;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Client.Controls;
 using Brisalin.LANLEVO.PRD.Client.HRModule;
@@ -20,46 +19,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
     /// </summary>
     public class PostTests
     {
-        /// <summary>A formal staff member of department 2 with this post.</summary>
-        private static void AddStaff(int id, string code, string name, int post)
-        {
-            StubStore.Table("Staff").Rows.Add(id, code, name, "ID" + code, null, "1", 1, null, null, 1, 9, null, null, null, null, null, null, null,
-                false, false, null, null, null, null, null, 2, 1, 2, post, 2, null, null, 1, DateTime.Now, 1, DateTime.Now, 1, StubStore.Stamp());
-        }
-
-        private static DataRow Staff(int id)
-        {
-            return StubStore.Table("Staff").Select("StaffID = " + id).Single();
-        }
-
-        private static DataRow Record(int id)
-        {
-            return StubStore.Table("StaffRecord").Select("StaffRecordID = " + id).Single();
-        }
-
         /// <summary>A pending post change request of the staff member to this post, as the dialog stores it.</summary>
         private static int Request(int staffID, int targetPost)
         {
-            DataRow staff = Staff(staffID);
+            DataRow staff = Seed.StaffRow(staffID);
             return new HRModuleService().SaveTargetPostInfo(new StaffRecordEntity
             {
                 StaffID = staffID, RecordType = 5, OriginalOrganizationID = 2, OriginalStaffStatus = 2, OriginalPost = (int)staff["Post"],
                 TargetOrganizationID = 2, TargetStaffStatus = 2, TargetPost = targetPost, Applicant = staffID, RecordDate = DateTime.Today,
                 Reason = "调岗", Suggestion = "同意", ApprovalStatus = 3, OPTimeStamp = (DateTime)staff["OPTimeStamp"]
             }, WCFConstant.FormMode.Add).HRStaffRecordID;
-        }
-
-        /// <summary>Opens a list from the start's menu, runs the body on it, then closes it.</summary>
-        private static void WithList<T>(string item, Action<T> body) where T : Form
-        {
-            using (MainForm main = new MainForm())
-            {
-                main.Show();
-                ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems[item].PerformClick();
-                T list = (T)main.MdiChildren.Single();
-                try { body(list); }
-                finally { list.Close(); }
-            }
         }
 
         private static DataGridView Search(Form list)
@@ -93,12 +62,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三", 4);
-                AddStaff(2, "S002", "李四", 3);
+                Seed.Staff(1, "S001", "张三", post: 4);
+                Seed.Staff(2, "S002", "李四", post: 3);
                 Request(1, 2);
                 Request(2, 1);
                 new HRModuleService().AddStaffRecord(new StaffRecordEntity { StaffID = 1, RecordType = 4, TargetJobs = 1, Applicant = 2, RecordDate = DateTime.Today });
-                WithList<F_HR_0601>("mnuF_HR_0601", list =>
+                Ui.WithList<F_HR_0601>(list =>
                 {
                     Ui.Field<TextBox>(list, "txtStaffCode").Text = "S001";
                     DataGridViewRow row = Search(list).Rows.Cast<DataGridViewRow>().Single();
@@ -114,10 +83,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三", 4);
-                AddStaff(2, "S002", "李四", 3);
+                Seed.Staff(1, "S001", "张三", post: 4);
+                Seed.Staff(2, "S002", "李四", post: 3);
                 string originalPost = null;
-                WithList<F_HR_0601>("mnuF_HR_0601", list =>
+                Ui.WithList<F_HR_0601>(list =>
                 {
                     Ui.Answer(form =>
                     {
@@ -136,7 +105,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 DataRow stored = StubStore.Table("StaffRecord").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { 1, 5, 0, 1, 4, 2, 2, 2, "调岗", "同意" },
                     new[] { "StaffID", "RecordType", "ApprovalStatus", "ValueFlag", "OriginalPost", "TargetPost", "TargetOrganizationID", "Applicant", "Reason", "Suggestion" }.Select(c => stored[c]));
-                Assert.Equal(4, Staff(1)["Post"]);
+                Assert.Equal(4, Seed.StaffRow(1)["Post"]);
             });
         }
 
@@ -145,8 +114,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三", 4);
-                AddStaff(2, "S002", "李四", 3);
+                Seed.Staff(1, "S001", "张三", post: 4);
+                Seed.Staff(2, "S002", "李四", post: 3);
                 Request(1, 2);
                 F_HR_0602 dialog = new F_HR_0602(Constant.FormMode.Add, -1, -1);
                 dialog.Show();
@@ -155,7 +124,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Ui.Field<Button>(dialog, "btnSave").PerformClick();
 
                 Fill(dialog, "S002", "经理", "S001");
-                Staff(2)["OPTimeStamp"] = StubStore.Stamp();
+                Seed.StaffRow(2)["OPTimeStamp"] = StubStore.Stamp();
                 Ui.Field<Button>(dialog, "btnSave").PerformClick();
 
                 Assert.Equal(new[] { Messages.MSG_HR_W009, Messages.MSG_CMN_W012 }, Ui.Messages);
@@ -168,13 +137,13 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三", 4);
-                AddStaff(2, "S002", "李四", 3);
+                Seed.Staff(1, "S001", "张三", post: 4);
+                Seed.Staff(2, "S002", "李四", post: 3);
                 int pending = Request(1, 2);
                 int approved = Request(2, 1);
-                Record(approved)["ApprovalStatus"] = 1;
+                Seed.RecordRow(approved)["ApprovalStatus"] = 1;
                 object[] loaded = null;
-                WithList<F_HR_0601>("mnuF_HR_0601", list =>
+                Ui.WithList<F_HR_0601>(list =>
                 {
                     DataGridView grid = Search(list);
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["StaffRecordID"].Value == pending).Cells["StaffCode"];
@@ -196,7 +165,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 });
                 Assert.Equal(new object[] { "职员", "主管", false }, loaded);
                 Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "职务调整", "保存"), string.Format(Messages.MSG_CMN_W007, "已经审核过的数据不能编辑") }, Ui.Messages);
-                DataRow stored = Record(pending);
+                DataRow stored = Seed.RecordRow(pending);
                 Assert.Equal(new object[] { 1, "改为经理", 0, 4, 2, 2 },
                     new[] { "TargetPost", "Reason", "ApprovalStatus", "OriginalPost", "TargetOrganizationID", "TargetStaffStatus" }.Select(c => stored[c]));
             });
@@ -207,7 +176,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三", 4);
+                Seed.Staff(1, "S001", "张三", post: 4);
                 Request(1, 2);
                 F_HR_0601 list = F_HR_0601.Instance;
                 list.Show();
@@ -226,9 +195,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三", 4);
+                Seed.Staff(1, "S001", "张三", post: 4);
                 int id = Request(1, 2);
-                WithList<F_HR_0603>("mnuF_HR_0603", list =>
+                Ui.WithList<F_HR_0603>(list =>
                 {
                     Search(list);
                     AnswerApproval(false, "不合适");
@@ -236,8 +205,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Assert.Equal(0, Ui.Field<DataGridView>(list, "dgvStaffRecord").Rows.Count);
                 });
                 Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "职务调整", "审核"), Messages.MSG_CMN_I002 }, Ui.Messages);
-                Assert.Equal(new object[] { 2, "不合适" }, new[] { "ApprovalStatus", "ApprovalMemo" }.Select(c => Record(id)[c]));
-                Assert.Equal(4, Staff(1)["Post"]);
+                Assert.Equal(new object[] { 2, "不合适" }, new[] { "ApprovalStatus", "ApprovalMemo" }.Select(c => Seed.RecordRow(id)[c]));
+                Assert.Equal(4, Seed.StaffRow(1)["Post"]);
             });
         }
 
@@ -246,19 +215,19 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三", 4);
+                Seed.Staff(1, "S001", "张三", post: 4);
                 int id = Request(1, 2);
-                DateTime stamp = (DateTime)Staff(1)["OPTimeStamp"];
-                WithList<F_HR_0603>("mnuF_HR_0603", list =>
+                DateTime stamp = (DateTime)Seed.StaffRow(1)["OPTimeStamp"];
+                Ui.WithList<F_HR_0603>(list =>
                 {
                     Search(list);
                     AnswerApproval(true, "同意调整");
                     Ui.Field<ToolStripButton>(list, "tsbtnApprover").PerformClick();
                 });
                 Assert.Equal(string.Format(Messages.MSG_CMN_I001, "职务调整", "审核"), Ui.Messages.First());
-                Assert.Equal(2, Staff(1)["Post"]);
-                Assert.True((DateTime)Staff(1)["OPTimeStamp"] > stamp);
-                Assert.Equal(1, Record(id)["ApprovalStatus"]);
+                Assert.Equal(2, Seed.StaffRow(1)["Post"]);
+                Assert.True((DateTime)Seed.StaffRow(1)["OPTimeStamp"] > stamp);
+                Assert.Equal(1, Seed.RecordRow(id)["ApprovalStatus"]);
             });
         }
 
@@ -267,11 +236,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "S001", "张三", 4);
-                AddStaff(2, "S002", "李四", 4);
-                AddStaff(3, "S003", "王五", 4);
+                Seed.Staff(1, "S001", "张三", post: 4);
+                Seed.Staff(2, "S002", "李四", post: 4);
+                Seed.Staff(3, "S003", "王五", post: 4);
                 int first = Request(1, 1), second = Request(2, 2), third = Request(3, 3);
-                WithList<F_HR_0603>("mnuF_HR_0603", list =>
+                Ui.WithList<F_HR_0603>(list =>
                 {
                     DataGridView grid = Search(list);
                     grid.CurrentCell = grid.Rows[1].Cells["StaffCode"];
@@ -285,8 +254,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     AnswerApproval(true, "");
                     Ui.Field<ToolStripButton>(list, "tsbtnApprover").PerformClick();
                 });
-                Assert.Equal(new object[] { 0, 1, 1 }, new[] { first, second, third }.Select(id => Record(id)["ApprovalStatus"]));
-                Assert.Equal(new object[] { 4, 2, 3 }, new[] { 1, 2, 3 }.Select(id => Staff(id)["Post"]));
+                Assert.Equal(new object[] { 0, 1, 1 }, new[] { first, second, third }.Select(id => Seed.RecordRow(id)["ApprovalStatus"]));
+                Assert.Equal(new object[] { 4, 2, 3 }, new[] { 1, 2, 3 }.Select(id => Seed.StaffRow(id)["Post"]));
             });
         }
     }

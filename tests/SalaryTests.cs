@@ -19,21 +19,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
         // March 2026 has 31 days, 9 of them Saturdays or Sundays (the seed's weekly rest days): 22 due days.
         private const decimal DueDays = 22m;
 
-        private static void AddStaff(int id, string name, int jobs, int status)
-        {
-            DataTable staff = StubStore.Table("Staff");
-            DataRow row = staff.NewRow();
-            row["StaffID"] = id;
-            row["StaffCode"] = "S" + id;
-            row["StaffName"] = name;
-            row["StaffStatus"] = status;
-            row["ValueFlag"] = 1;
-            row["OrganizationID"] = 2;
-            row["Post"] = 4;
-            row["Jobs"] = jobs;
-            staff.Rows.Add(row);
-        }
-
         /// <summary>A full day on every weekday of March, except the given days with their status ("2" half day, "3" absent).</summary>
         private static void AttendMarch(int staffID, params Tuple<int, string>[] except)
         {
@@ -54,9 +39,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// <summary>A (管理, 正式) manages B (成型工, 正式): B has piece-rate, a defect, scrap and a progress reward; C manages a member with no row.</summary>
         private static void SeedStaff()
         {
-            AddStaff(1, "张三", 1, 2);
-            AddStaff(2, "李四", 2, 2);
-            AddStaff(3, "王五", 4, 1);
+            Seed.Staff(1, "S1", "张三", jobs: 1);
+            Seed.Staff(2, "S2", "李四", jobs: 2);
+            Seed.Staff(3, "S3", "王五", 1, jobs: 4);
             AttendMarch(1);
             AttendMarch(2);
             StubStore.Table("ProcessPieceRate").Rows.Add(1, 2, 1, March.AddDays(4), 2, 2, 1, "B001", 1, 1, 100m, 1.5m);
@@ -97,7 +82,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 using (MainForm main = new MainForm())
                 {
                     main.Show();
-                    ToolStripMenuItem item = (ToolStripMenuItem)((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems["mnuF_HR_1202"];
+                    ToolStripMenuItem item = Ui.MenuItem(main, "mnuF_HR_1202");
                     Ui.Answer(form =>
                     {
                         Assert.True(Ui.Field<C_DateTimePicker>(form, "dtpStartTime").Enabled);
@@ -153,7 +138,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "张三", 1, 2);
+                Seed.Staff(1, "S1", "张三", jobs: 1);
                 AttendMarch(1, Tuple.Create(10, "2"), Tuple.Create(11, "3"));
                 using (F_HR_1202 form = Settle())
                 {
@@ -167,7 +152,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
-                AddStaff(1, "张三", 1, 2);
+                Seed.Staff(1, "S1", "张三", jobs: 1);
                 AttendMarch(1);
                 AddRap(1, 1, 30m, 2);
                 AddRap(1, -1, 150m, 1);

@@ -4,18 +4,15 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Basics.Library;
-using Brisalin.LANLEVO.PRD.Client.ApplicationManager;
 using Brisalin.LANLEVO.PRD.Client.Controls.SearchBox;
 using Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox;
 using Brisalin.LANLEVO.PRD.Client.HRModule;
 using Brisalin.LANLEVO.PRD.Stubs;
 using Brisalin.LANLEVO.PRD.Tests.Support;
-using NPOI.XSSF.UserModel;
 using Xunit;
 
 namespace Brisalin.LANLEVO.PRD.Tests
@@ -31,10 +28,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             WithList(list =>
             {
-                AddStaff("S001", "张一", 1, 2);
-                AddStaff("S002", "王二", 2, 1);
-                AddStaff("S003", "李三", 1, 2, 0);
-                AddStaff("S004", "赵四", 1, 3);
+                Seed.Staff(1, "S001", "张一", jobs: 1);
+                Seed.Staff(2, "S002", "王二", 1);
+                Seed.Staff(3, "S003", "李三", jobs: 1, valueFlag: 0);
+                Seed.Staff(4, "S004", "赵四", 3, jobs: 1);
                 Ui.Call(list, "btnSearch_Click");
                 Assert.Equal(new[] { "S001", "S002", "S004" }, Codes(list));
                 Assert.Equal("王二", Grid(list).Rows[1].Cells["StaffName"].Value);
@@ -56,9 +53,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             WithList(list =>
             {
-                AddStaff("S001", "张一", 1, 2);
-                AddStaff("S002", "王二", 2, 2);
-                Answer(form =>
+                Seed.Staff(1, "S001", "张一", jobs: 1);
+                Seed.Staff(2, "S002", "王二");
+                Ui.Answer(form =>
                 {
                     Ui.Find<dkJobsSearchBox>(form, "dkJobs").Search("成型工");
                     Ui.Find<Button>(form, "btnOK").PerformClick();
@@ -68,7 +65,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Ui.Call(list, "btnSearch_Click");
                 Assert.Equal(new[] { "S002" }, Codes(list));
 
-                Answer(form => Ui.Find<Button>(form, "btnCancel").PerformClick());
+                Ui.Answer(form => Ui.Find<Button>(form, "btnCancel").PerformClick());
                 Ui.Field<ToolStripButton>(list, "tsbtnMoreCondition").PerformClick();
                 Ui.Call(list, "btnSearch_Click");
                 Assert.Equal(new[] { "S002" }, Codes(list));
@@ -88,9 +85,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
             WithList(list =>
             {
                 string cleared = null;
-                Answer(dialog =>
+                Ui.Answer(dialog =>
                 {
-                    Answer(files => ChooseFile(Ui.Field<OpenFileDialog>(dialog, "odlgFile"), files, photo));
+                    Ui.AnswerFile(Ui.Field<OpenFileDialog>(dialog, "odlgFile"), photo);
                     Ui.Field<Button>(dialog, "btnUpload").PerformClick();
                     FillStaff(dialog, " S101 ", "新员工");
                     Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
@@ -120,8 +117,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             WithList(list =>
             {
-                AddStaff("S001", "张一", 1, 2, 0);
-                Answer(dialog =>
+                Seed.Staff(1, "S001", "张一", jobs: 1, valueFlag: 0);
+                Ui.Answer(dialog =>
                 {
                     FillStaff(dialog, " S001 ", "重复");
                     Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
@@ -137,14 +134,15 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             WithList(list =>
             {
-                int staffID = AddStaff("S001", "张一", 2, 1);
+                int staffID = 1;
+                Seed.Staff(staffID, "S001", "张一", 1);
                 byte[] photo;
                 using (Bitmap bitmap = new Bitmap(200, 100))
                 using (MemoryStream stream = new MemoryStream()) { bitmap.Save(stream, ImageFormat.Png); photo = stream.ToArray(); }
                 StubStore.Table("StaffPhoto").Rows.Add(1, staffID, photo, photo, 1, 1, DateTime.Now, 1, DateTime.Now, 1, DateTime.Now);
                 Ui.Call(list, "btnSearch_Click");
                 string[] shown = null;
-                Answer(dialog =>
+                Ui.Answer(dialog =>
                 {
                     shown = new[] { dialog.Text, Ui.Field<C_TextBox>(dialog, "txtStaffCode").Enabled.ToString(), Ui.Field<C_TextBox>(dialog, "txtStaffName").Text,
                         Ui.Field<C_TXT_DropDownList>(dialog, "dropJobs").Text, Ui.Field<C_Label>(dialog, "lblStaffStatusName").Text,
@@ -157,7 +155,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     new DataGridViewCellMouseEventArgs(1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
                 Assert.Equal(new[] { FormTitles.F_HR_0102_EDIT, "False", "张一", "成型工", "试用", new Size(200, 100).ToString() }, shown);
                 Assert.Equal("张一改", Grid(list).Rows[0].Cells["StaffName"].Value);
-                DataRow staff = StubStore.Table("Staff").Select("StaffID = " + staffID).Single();
+                DataRow staff = Seed.StaffRow(staffID);
                 Assert.Equal(1, staff["StaffStatus"]);
                 DataRow stored = StubStore.Table("StaffPhoto").Select("ValueFlag = 1 AND StaffID = " + staffID).Single();
                 using (Image image = Image.FromStream(new MemoryStream((byte[])stored["Photo"]))) Assert.Equal(new Size(16, 16), image.Size); // the placeholder nopic
@@ -169,17 +167,18 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             WithList(list =>
             {
-                int staffID = AddStaff("S001", "张一", 1, 2);
+                int staffID = 1;
+                Seed.Staff(staffID, "S001", "张一", jobs: 1);
                 Ui.Call(list, "btnSearch_Click");
-                Answer(dialog =>
+                Ui.Answer(dialog =>
                 {
-                    StubStore.Table("Staff").Select("StaffID = " + staffID).Single()["OPTimeStamp"] = StubStore.Stamp();
+                    Seed.StaffRow(staffID)["OPTimeStamp"] = StubStore.Stamp();
                     Ui.Field<C_TextBox>(dialog, "txtStaffName").Text = "张一改";
                     Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
                 });
                 Ui.Field<ToolStripButton>(list, "tsbtnEdit").PerformClick();
                 Assert.Contains(string.Format(Messages.MSG_CMN_W012, "编辑员工", "保存"), Ui.Messages);
-                Assert.Equal("张一", StubStore.Table("Staff").Select("StaffID = " + staffID).Single()["StaffName"]);
+                Assert.Equal("张一", Seed.StaffRow(staffID)["StaffName"]);
             });
         }
 
@@ -188,8 +187,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             WithList(list =>
             {
-                int free = AddStaff("S001", "张一", 1, 2);
-                int referred = AddStaff("S002", "王二", 1, 2);
+                int free = 1, referred = 2;
+                Seed.Staff(free, "S001", "张一", jobs: 1);
+                Seed.Staff(referred, "S002", "王二", jobs: 1);
                 DataRow record = StubStore.Table("StaffRecord").NewRow();
                 record["StaffRecordID"] = 1;
                 record["StaffID"] = referred;
@@ -200,26 +200,26 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 // 确认框的第一个按钮（是）
                 Ui.Field<ToolStripButton>(list, "tsbtnDisable").PerformClick();
                 Assert.Equal(new[] { "S002" }, Codes(list));
-                Assert.Equal(0, StubStore.Table("Staff").Select("StaffID = " + free).Single()["ValueFlag"]);
+                Assert.Equal(0, Seed.StaffRow(free)["ValueFlag"]);
 
                 Ui.Field<ToolStripButton>(list, "tsbtnDisable").PerformClick();
                 Assert.Contains(Messages.MSG_HR_W001, Ui.Messages);
-                Assert.Equal(1, StubStore.Table("Staff").Select("StaffID = " + referred).Single()["ValueFlag"]);
+                Assert.Equal(1, Seed.StaffRow(referred)["ValueFlag"]);
             });
         }
 
         [Fact]
         public void ImportAddsTheSheetsStaffWithTheChosenStatus()
         {
-            string sheet = WriteSheet(Headers,
+            string sheet = Seed.Workbook("Staff", Headers,
                 new[] { "S201", "张三", "", "1990/5/1", "女", "已婚", "", "", "", "本科", "", "", "", "172.5", "", "", "", "下岗职工", "", "", "", "", "", "", "001001", "J02", "班长" },
                 new[] { "S202", "李四" },
                 new[] { "", "无编码" });
             WithList(list =>
             {
-                Answer(files => ChooseFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), files, sheet));
+                Ui.AnswerFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), sheet);
                 object[] offered = null;
-                Answer(status =>
+                Ui.Answer(status =>
                 {
                     offered = ((DataTable)Ui.Field<C_ComboBox>(status, "cmbStaffStatus").DataSource).Rows.Cast<DataRow>().Select(r => r["StaffStatusName"]).ToArray();
                     Ui.Field<C_ComboBox>(status, "cmbStaffStatus").SelectedValue = 1;
@@ -244,11 +244,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void ImportOfASheetLackingAHeaderIsRefusedAndAddsNothing()
         {
-            string sheet = WriteSheet(Headers.Where(h => h != "职务").ToArray(), new[] { "S201", "张三" });
+            string sheet = Seed.Workbook("Staff", Headers.Where(h => h != "职务").ToArray(), new[] { "S201", "张三" });
             WithList(list =>
             {
-                Answer(files => ChooseFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), files, sheet));
-                Answer(status => Ui.Field<C_Button>(status, "btnOK").PerformClick());
+                Ui.AnswerFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), sheet);
+                Ui.Answer(status => Ui.Field<C_Button>(status, "btnOK").PerformClick());
                 Ui.Field<ToolStripButton>(list, "tsbtnUpdate").PerformClick();
                 Assert.Contains(string.Format(Messages.MSG_CMN_W007, "导入模板错误！"), Ui.Messages);
                 Assert.Equal(0, StubStore.Table("Staff").Rows.Count);
@@ -263,10 +263,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
             WithList(list =>
             {
                 string offered = null;
-                Answer(files =>
+                Ui.Answer(files =>
                 {
                     offered = Ui.Field<SaveFileDialog>(list, "sfDialogTemplet").FileName;
-                    ChooseFile(Ui.Field<SaveFileDialog>(list, "sfDialogTemplet"), files, target);
+                    Ui.ChooseFile(Ui.Field<SaveFileDialog>(list, "sfDialogTemplet"), target);
                 });
                 Ui.Field<ToolStripButton>(list, "tsbtnDown").PerformClick();
                 Assert.Equal("员工资料模板.xlsx", offered);
@@ -277,55 +277,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
             File.Delete(target);
         }
 
-        private static Exception _failure;
-
-        /// <summary>回答下一个模态窗口；回答中的异常在测试结束时抛出（不让模态窗口停住）</summary>
-        private static void Answer(Action<Form> answer)
-        {
-            Ui.Answer(form =>
-            {
-                try { answer(form); }
-                catch (Exception ex) { _failure = _failure ?? ex; form.DialogResult = DialogResult.Cancel; }
-            });
-        }
-
         /// <summary>从主窗口的菜单打开员工档案，执行后关闭</summary>
         private static void WithList(Action<F_HR_0101> body)
         {
-            Ui.Run(() =>
-            {
-                MainForm main = new MainForm();
-                main.Show();
-                ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems["mnuF_HR_0101"].PerformClick();
-                Ui.Pump();
-                F_HR_0101 list = F_HR_0101.Instance;
-                _failure = null;
-                try { body(list); }
-                finally { list.Close(); }
-                if (_failure != null) throw new InvalidOperationException("answer failed", _failure);
-            });
-        }
-
-        private static int AddStaff(string code, string name, int jobs, int status, int valueFlag = 1)
-        {
-            DataTable staff = StubStore.Table("Staff");
-            DataRow row = staff.NewRow();
-            row["StaffID"] = StubStore.NextId("Staff");
-            row["StaffCode"] = code;
-            row["StaffName"] = name;
-            row["Gender"] = "1";
-            row["MaritalStatus"] = 1;
-            row["National"] = 1;
-            row["Educational"] = 1;
-            row["LaidOff"] = row["Disability"] = false;
-            row["StaffStatus"] = status;
-            row["ValueFlag"] = valueFlag;
-            row["OrganizationID"] = 2;
-            row["Jobs"] = jobs;
-            row["Post"] = 1;
-            row["OPTimeStamp"] = StubStore.Stamp();
-            staff.Rows.Add(row);
-            return (int)row["StaffID"];
+            Ui.Run(() => Ui.WithList(body));
         }
 
         private static void FillStaff(Form dialog, string code, string name)
@@ -339,29 +294,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Field<ScbOrganization>(dialog, "scbOrganization").Search("生产部");
             Ui.Field<C_TXT_DropDownList>(dialog, "dropJobs").SelectedValue = 2;
             Ui.Field<C_TXT_DropDownList>(dialog, "droppost").SelectedValue = 3;
-        }
-
-        /// <summary>在 Mono 的文件对话框中输入文件名并确定</summary>
-        private static void ChooseFile(FileDialog dialog, Form form, string path)
-        {
-            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
-            form.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
-        }
-
-        private static string WriteSheet(string[] headers, params string[][] rows)
-        {
-            string path = Path.Combine(Path.GetTempPath(), "staff-" + Guid.NewGuid() + ".xlsx");
-            using (XSSFWorkbook workbook = new XSSFWorkbook())
-            {
-                NPOI.SS.UserModel.ISheet sheet = workbook.CreateSheet("Staff");
-                foreach (string[] cells in new[] { headers }.Concat(rows))
-                {
-                    NPOI.SS.UserModel.IRow row = sheet.CreateRow(sheet.PhysicalNumberOfRows);
-                    for (int i = 0; i < cells.Length; i++) row.CreateCell(i).SetCellValue(cells[i]);
-                }
-                using (FileStream stream = File.Create(path)) workbook.Write(stream);
-            }
-            return path;
         }
 
         private static C_DataGridView Grid(F_HR_0101 list)

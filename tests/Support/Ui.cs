@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Client.ApplicationManager;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Stubs;
 using Xunit;
@@ -93,6 +94,45 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
         {
             Button[] buttons = (Button[])messageBox.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(messageBox);
             buttons.First(b => b != null && (b.DialogResult == result || b.Text.Replace("&", "") == result.ToString())).PerformClick();
+        }
+
+        /// <summary>Types the path into Mono's file dialog (its private file name box) and presses its open/save button.</summary>
+        public static void ChooseFile(FileDialog dialog, string path)
+        {
+            // private fields of the base class FileDialog, which Field (on the derived type) does not see
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+        }
+
+        /// <summary>The next modal window, this file dialog, is answered with this path.</summary>
+        public static void AnswerFile(FileDialog dialog, string path)
+        {
+            Answer(form => ChooseFile(dialog, path));
+        }
+
+        /// <summary>The item of the main window's 人事管理 menu with this name.</summary>
+        public static ToolStripMenuItem MenuItem(MainForm main, string name)
+        {
+            return (ToolStripMenuItem)((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems[name];
+        }
+
+        /// <summary>Shows the main window and opens the list of this type from its menu item ("mnu" + the form's name).</summary>
+        public static T OpenList<T>(MainForm main) where T : Form
+        {
+            main.Show();
+            MenuItem(main, "mnu" + typeof(T).Name).PerformClick();
+            return (T)main.MdiChildren.Single();
+        }
+
+        /// <summary>Opens the list of this type from the main window's menu, runs the body on it, then closes it.</summary>
+        public static void WithList<T>(Action<T> body) where T : Form
+        {
+            using (MainForm main = new MainForm())
+            {
+                T list = OpenList<T>(main);
+                try { body(list); }
+                finally { list.Close(); }
+            }
         }
 
         /// <summary>Finds a control (or a tool-strip item's owner control) by name in a form.</summary>
