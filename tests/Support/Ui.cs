@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Stubs;
 using Xunit;
@@ -24,6 +25,7 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
         private static readonly Queue<Action<Form>> Answers = new Queue<Action<Form>>();
         private static readonly HashSet<Form> Seen = new HashSet<Form>();
         private static readonly HashSet<Form> Active = new HashSet<Form>();
+        private static Exception AnswerError;
 
         /// <summary>Texts of the message boxes shown during the current run</summary>
         public static List<string> Messages { get; } = new List<string>();
@@ -55,7 +57,9 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
                         StubStore.Reset();
                         LogInUserInfo.SignIn("admin");
                         timer.Start();
+                        AnswerError = null;
                         body();
+                        if (AnswerError != null) ExceptionDispatchInfo.Capture(AnswerError).Throw();
                         Assert.True(Answers.Count == 0, "a dialog the test expected was not shown");
                     }
                     catch (Exception ex) { error = ex; }
@@ -87,7 +91,7 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
         public static void Click(Form messageBox, DialogResult result)
         {
             Button[] buttons = (Button[])messageBox.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(messageBox);
-            buttons.First(b => b != null && b.DialogResult == result).PerformClick();
+            buttons.First(b => b != null && (b.DialogResult == result || b.Text.Replace("&", "") == result.ToString())).PerformClick();
         }
 
         /// <summary>Finds a control (or a tool-strip item's owner control) by name in a form.</summary>
@@ -118,6 +122,7 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
 
         private static void AnswerModal()
         {
+            Seen.RemoveWhere(f => f.IsDisposed || !f.Visible);
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Modal || !form.Visible || Active.Contains(form)) continue;
@@ -135,9 +140,19 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
                 }
                 if (Answers.Count > 0)
                 {
+                    // posted, so that the timer keeps answering the windows that the answer itself opens
+                    Action<Form> answer = Answers.Dequeue();
                     Active.Add(form);
-                    try { Answers.Dequeue()(form); }
-                    finally { Active.Remove(form); }
+                    Action post = null;
+                    post = () => form.BeginInvoke(new Action(() =>
+                    {
+                        // not while a DoAsync of the window (its Load, say) is still pumping messages below
+                        if (new System.Diagnostics.StackTrace().GetFrames().Any(f => f.GetMethod().DeclaringType == typeof(AsyncRunner))) { System.Threading.Tasks.Task.Delay(20).ContinueWith(t => post()); return; }
+                        try { answer(form); }
+                        catch (Exception ex) { if (AnswerError == null) AnswerError = ex; form.DialogResult = DialogResult.Cancel; }
+                        finally { Active.Remove(form); }
+                    }));
+                    post();
                 }
                 else if (isMessageBox)
                 {
