@@ -25,7 +25,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void EntrySearchFiltersByCodeNameMoreConditionsAndClears()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 int first = AddStaff("E001", "张一", 0, 2), second = AddStaff("E002", "李二", 0, 3);
                 AddRecord(first, Entry); AddRecord(second, Entry); AddRecord(second, BecomePositive);
@@ -58,7 +58,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void EntryAddStoresUnapprovedRecordKeepsDialogOpenAndListShowsIt()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 int staffID = AddStaff("E001", "张一", 0, 2);
                 AddStaff("P001", "试用者", 1, 2);
@@ -93,7 +93,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void EntryAddIsRefusedWhileAnEntryRecordIsPending()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 AddRecord(AddStaff("E001", "张一", 0, 2), Entry);
                 F_HR_0201 form = (F_HR_0201)OpenFromMenu("mnuF_HR_0201");
@@ -107,7 +107,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void EntryEditLoadsAndSavesTheRecord()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 int recordID = AddRecord(AddStaff("E001", "张一", 0, 2), Entry);
                 F_HR_0201 form = (F_HR_0201)OpenFromMenu("mnuF_HR_0201");
@@ -129,7 +129,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void EntryEditOfARecordChangedSinceItWasReadIsRefused()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 AddRecord(AddStaff("E001", "张一", 0, 2), Entry);
                 F_HR_0201 form = (F_HR_0201)OpenFromMenu("mnuF_HR_0201");
@@ -150,7 +150,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void EntryRecordApprovedInTheStoreIsLocked()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 int recordID = AddRecord(AddStaff("E001", "张一", 0, 2), Entry);
                 StubStore.Table("StaffRecord").Rows[0]["ApprovalStatus"] = 1;
@@ -172,7 +172,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void RegularizationSearchFiltersAndKeepsTheSelectedRow()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 int first = AddStaff("P001", "王一", 1, 2), second = AddStaff("P002", "赵二", 1, 3);
                 AddRecord(first, BecomePositive); AddRecord(second, BecomePositive); AddRecord(first, Entry);
@@ -202,7 +202,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void RegularizationAddStoresUnapprovedRequestForTheEmployee()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 int staffID = AddStaff("P001", "王一", 1, 2);
                 F_HR_0301 form = (F_HR_0301)OpenFromMenu("mnuF_HR_0301");
@@ -228,7 +228,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void RegularizationEditSavesTheRequest()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 AddRecord(AddStaff("P001", "王一", 1, 2), BecomePositive);
                 F_HR_0301 form = (F_HR_0301)OpenFromMenu("mnuF_HR_0301");
@@ -249,7 +249,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void ApprovalMakesTheEmployeeFormalAndTheRecordLeavesTheList()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 int staffID = AddStaff("P001", "王一", 1, 2);
                 int recordID = AddRecord(staffID, BecomePositive);
@@ -275,7 +275,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void RejectionByDoubleClickKeepsProbationAndLocksTheRequest()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 int staffID = AddStaff("P001", "王一", 1, 2);
                 AddRecord(staffID, BecomePositive);
@@ -298,7 +298,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void ApprovingARecordTwiceOrWithAStaleStaffIsRefused()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 int staffID = AddStaff("P001", "王一", 1, 2);
                 int recordID = AddRecord(staffID, BecomePositive);
@@ -324,7 +324,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void CancelInTheApprovalDialogChangesNothing()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 AddRecord(AddStaff("P001", "王一", 1, 2), BecomePositive);
                 object stamp = StubStore.Table("StaffRecord").Rows[0]["OPTimeStamp"];
@@ -340,38 +340,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
         // ---------- helpers ----------
 
-        /// <summary>
-        /// Ui.Run, closing the lists afterwards so that their Instance is cleared for the next test, and disposing the
-        /// dialogs that the forms leave undisposed (Mono's finalizer would dispose them after the display is gone).
-        /// </summary>
-        private static void Run(Action body)
-        {
-            Ui.Run(() =>
-            {
-                System.Collections.Generic.HashSet<Form> shown = new System.Collections.Generic.HashSet<Form>();
-                using (Timer watch = new Timer { Interval = 10 })
-                {
-                    watch.Tick += (s, e) => shown.UnionWith(Application.OpenForms.Cast<Form>());
-                    watch.Start();
-                    try { body(); }
-                    finally
-                    {
-                        foreach (MainForm main in Application.OpenForms.OfType<MainForm>().ToList())
-                        {
-                            foreach (Form child in main.MdiChildren) child.Close();
-                            main.Close();
-                        }
-                        foreach (Form form in shown) form.Dispose();
-                    }
-                }
-            });
-        }
-
         private static Form OpenFromMenu(string item)
         {
             MainForm main = Application.OpenForms.OfType<MainForm>().FirstOrDefault() ?? new MainForm();
             main.Show();
-            ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuHR"]).DropDownItems[item].PerformClick();
+            Ui.MenuItem(main, item).PerformClick();
             Ui.Pump();
             return main.ActiveMdiChild;
         }
@@ -400,13 +373,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
         private static int AddStaff(string code, string name, int status, int organizationID)
         {
-            DataTable staff = StubStore.Table("Staff");
-            int id = StubStore.NextId("Staff");
-            DataRow row = staff.NewRow();
-            row["StaffID"] = id; row["StaffCode"] = code; row["StaffName"] = name; row["StaffStatus"] = status; row["ValueFlag"] = 1;
-            row["OrganizationID"] = organizationID; row["Jobs"] = 2; row["Post"] = 4; row["AccountID"] = 1; row["OPTimeStamp"] = StubStore.Stamp();
-            staff.Rows.Add(row);
-            return id;
+            DataRow row = Seed.Staff(StubStore.NextId("Staff"), code, name, status);
+            row["OrganizationID"] = organizationID;
+            return (int)row["StaffID"];
         }
 
         private static int AddRecord(int staffID, int recordType)
