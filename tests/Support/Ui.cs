@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -34,6 +35,8 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
 
         static Ui()
         {
+            // Mono's file dialogs open on the desktop folder and warn in a message box when it is missing
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolderOption.DoNotVerify));
             Thread thread = new Thread(() => { foreach (Action action in Work.GetConsumingEnumerable()) action(); });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
