@@ -59,6 +59,10 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
                         Messages.Clear();
                         Seen.Clear();
                         Active.Clear();
+                        // Mono's fonts are not thread-safe: let the finalizer thread free the last test's windows now,
+                        // while this thread waits, rather than while the next test draws
+                        GC.Collect();
+                        GC.WaitForPendingFinalizers();
                         StubStore.Reset();
                         LogInUserInfo.SignIn("admin");
                         timer.Start();
