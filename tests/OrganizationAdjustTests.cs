@@ -129,6 +129,37 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void ARequestAfterASavedOneStoresNoTargetJobTypeOrPostWhenTheFormClearedThem()
+        {
+            Ui.Run(() =>
+            {
+                Seed.Staff(1, "E001", "张三");
+                Seed.Staff(2, "E002", "李四");
+                Ui.WithList<F_HR_0701>(list =>
+                {
+                    Ui.Answer(form =>
+                    {
+                        foreach (string staff in new[] { "E001", "E002" })
+                        {
+                            Ui.Field<dkStaffSearchBox>(form, "dkUserName").Search(staff);
+                            Ui.Field<ScbOrganization>(form, "scbTargetOrganization").Search("行政部");
+                            if (staff == "E001") Ui.Field<dkJobsSearchBox>(form, "dkTargetJobs").Search("烧成工");
+                            if (staff == "E001") Ui.Field<dkPostSearchBox>(form, "dkPostName").Search("主管");
+                            Ui.Field<dkStaffSearchBox>(form, "dkUserApplicant").Search("E002");
+                            Ui.Field<C_TextBox>(form, "txtReason").Text = "工作需要";
+                            Ui.Field<C_TextBox>(form, "txtSuggestion").Text = "同意";
+                            Ui.Field<C_Button>(form, "btnSave").PerformClick();
+                        }
+                        Ui.Field<C_Button>(form, "btnCancel").PerformClick();
+                    });
+                    Ui.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+                });
+                Assert.Equal(new object[] { 3, 2, DBNull.Value, DBNull.Value }, new[] { 1, 2 }.SelectMany(id =>
+                    StubStore.Table("StaffRecord").Select("StaffID = " + id).Select(r => new[] { r["TargetJobs"], r["TargetPost"] }).Single()));
+            });
+        }
+
+        [Fact]
         public void EditSavesAnUnapprovedTransferKeepsItsOriginalsAndRefusesAChangedOrApprovedOne()
         {
             Ui.Run(() =>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Client.Controls;
+using Brisalin.LANLEVO.PRD.Client.Controls.SearchBox;
 using Brisalin.LANLEVO.PRD.Client.HRModule;
 using Brisalin.LANLEVO.PRD.Stubs;
 using Brisalin.LANLEVO.PRD.Tests.Support;
@@ -55,6 +56,34 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Find<dkStaffSearchBox>(dialog, "dkUserApplicant").Search(applicantCode);
             Ui.Field<TextBox>(dialog, "txtReason").Text = "调岗";
             Ui.Field<TextBox>(dialog, "txtSuggestion").Text = "同意";
+        }
+
+        /// <summary>Sends an Enter key to the control as the message loop does: the window's key processing first, then the control.</summary>
+        private static void PressEnter(Control control)
+        {
+            Message key = Message.Create(control.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+            if (control.PreProcessControlMessage(ref key) != PreProcessControlState.MessageProcessed) Ui.Call(control, "WndProc", key);
+        }
+
+        [Fact]
+        public void EnterInAPickerOfMoreConditionsLooksTheCodeUpAndEnterOnOKConfirms()
+        {
+            Ui.Run(() =>
+            {
+                Ui.WithList<F_HR_0601>(list =>
+                {
+                    Ui.Answer(dialog =>
+                    {
+                        TextBox box = Ui.Find<ScbOrganization>(dialog, "scbOrganization").Controls.OfType<TextBox>().Single();
+                        box.Text = "001001001";
+                        PressEnter(box);
+                        Assert.Equal(DialogResult.None, dialog.DialogResult);
+                        PressEnter(Ui.Find<Button>(dialog, "btnOK"));
+                    });
+                    Ui.Field<ToolStripButton>(list, "tsbtnMoreCondition").PerformClick();
+                    Assert.Contains("成型车间", Ui.Field<TextBox>(list, "txtOther").Text);
+                });
+            });
         }
 
         [Fact]

@@ -41,6 +41,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
             return HRModuleProxy.Service.SearchHrStaff(new SearchStaffEntity()).Tables[0];
         }
 
+        protected override void ClearID() { _userID = null; }
+
         protected override void Pick(DataRow row)
         {
             DKStaffEntity entity = new DKStaffEntity();
@@ -79,6 +81,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         {
             return SystemModuleProxy.Service.GetPostData(0).Tables[0];
         }
+
+        protected override void ClearID() { PostID = null; }
 
         protected override void Pick(DataRow row)
         {

@@ -14,7 +14,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
     public abstract class SearchBoxBase : UserControl
     {
         private readonly Label _title = new Label();
-        private readonly TextBox _text = new TextBox();
+        private readonly TextBox _text = new EnterTextBox();
         private readonly Button _button = new Button();
 
         protected SearchBoxBase()
@@ -25,6 +25,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
             _button.Text = "…";
             _button.Width = 24;
             _text.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; Search(_text.Text.Trim()); } };
+            _text.TextChanged += (s, e) => { if (_text.Text.Length == 0) ClearID(); };
             _button.Click += (s, e) => Search(null);
             Controls.Add(_title);
             Controls.Add(_text);
@@ -49,6 +50,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         protected abstract string NameColumn { get; }
         /// <summary>选中一行</summary>
         protected abstract void Pick(DataRow row);
+        /// <summary>文本清空时清除选中的ID</summary>
+        protected abstract void ClearID();
         /// <summary>可选行的过滤条件（DataView.RowFilter）</summary>
         protected virtual string RowFilter => null;
 
@@ -109,6 +112,12 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         internal static object Value(DataRow row, string column)
         {
             return row.Table.Columns.Contains(column) && row[column] != DBNull.Value ? row[column] : null;
+        }
+
+        /// <summary>回车留给文本框查找编码，不交给窗口的 AcceptButton</summary>
+        private sealed class EnterTextBox : TextBox
+        {
+            protected override bool IsInputKey(Keys keyData) { return keyData == Keys.Enter || base.IsInputKey(keyData); }
         }
     }
 

@@ -33,6 +33,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchBox
             SearchedPKMember = 0;
         }
 
+        protected override void ClearID() { SearchedPKMember = 0; }
+
         protected override DataTable LoadRows()
         {
             UserEntity user = LogInUserInfo.CurrentUser.CurrentUserEntity;

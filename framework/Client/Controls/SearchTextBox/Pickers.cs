@@ -22,6 +22,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
             return SystemModuleProxy.Service.GetJobsData(0).Tables[0];
         }
 
+        protected override void ClearID() { JobsID = null; }
+
         protected override void Pick(DataRow row)
         {
             JobsID = Convert.ToInt32(row["JOBSID"]);
