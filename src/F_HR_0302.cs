@@ -506,6 +506,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             SearchStaffEntity dataEntity = new SearchStaffEntity();
             dataEntity.StaffCode = dkStaffName.UserCode;
             dataEntity.StaffName = dkStaffName.UserName;
+            dataEntity.StaffID = dkStaffName.UserID;
             dataEntity.Recordtype = Constant.StaffRecordType.BecomePositive.GetHashCode();
             dataEntity.RValueflag = Constant.ValueFlag.Valid.GetHashCode();
             DataSet dg = HRModuleProxy.Service.SearchHrStaffAndRecord(dataEntity);

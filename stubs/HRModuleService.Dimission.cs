@@ -25,11 +25,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         public HRResultEntity SaveHRDimissionApprovalInfo(int staffID, DateTime opTimeStamp, StaffRecordEntity record, bool approved, string memo)
         {
             return DecideStaffRecordRequest(staffID, opTimeStamp, record, (int)Constant.StaffRecordType.Dimission, approved, memo,
-                (request, staff) =>
-                {
-                    staff["StaffStatus"] = (int)Constant.StaffStatus.Dimission;
-                    staff["TurnoverDate"] = request["RecordDate"];
-                });
+                (request, staff) => staff["StaffStatus"] = (int)Constant.StaffStatus.Dimission);
         }
 
         /// <summary>写入离职申请的内容；原状态、原工种、原部门与原职务取自员工当前的资料，新状态为已离职</summary>

@@ -247,8 +247,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
 
         /// <summary>
         /// 审核一条申请：通过为审核通过，否则为审核不通过，并记录审核人、审核日期与审核意见；通过时 apply(履历行, 员工行)
-        /// 把申请应用到员工并更新员工的时间戳。返回 -1：履历已不在待审核状态；-2：履历已变更；-3：员工已变更；
-        /// 0：履历或员工不存在，或与所给的类型、员工不符。
+        /// 把申请应用到员工（离职与工种、职务、部门调整另把申请的日期记为员工的调整日期 TurnoverDate）并更新员工的时间戳。
+        /// 返回 -1：履历已不在待审核状态；-2：履历已变更；-3：员工已变更；0：履历或员工不存在，或与所给的类型、员工不符。
         /// </summary>
         internal static HRResultEntity DecideStaffRecordRequest(int staffID, DateTime staffTimeStamp, StaffRecordEntity request, int recordType,
             bool approved, string memo, Action<DataRow, DataRow> apply)
@@ -270,6 +270,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 if (approved)
                 {
                     apply(record, staff);
+                    if (recordType != (int)Constant.StaffRecordType.BecomePositive) staff["TurnoverDate"] = record["RecordDate"];
                     Touch(staff);
                 }
                 StubStore.Save();

@@ -229,6 +229,22 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AfterApprovalTheListShowsTheAdjustmentDate()
+        {
+            Ui.Run(() =>
+            {
+                SeedStaff(2);
+                AddRequest(1, 4, 0, 2);
+                WithList<F_HR_0503>((list, grid) =>
+                {
+                    Ui.Answer(approval => Ui.Find<Button>(approval, "btnOK").PerformClick());
+                    Click(list, "tsbtnApprover");
+                });
+                WithList<F_HR_0501>((list, grid) => Assert.Equal(new DateTime(2026, 1, 5), grid.Rows[0].Cells["TurnoverDate"].Value));
+            });
+        }
+
+        [Fact]
         public void ApprovalAfterTheStaffMemberChangedIsRefused()
         {
             Ui.Run(() =>

@@ -226,6 +226,27 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void RegularizationAddIsNotRefusedForTheRequestOfAStaffMemberWhoseCodeContainsThePickedOne()
+        {
+            Ui.Run(() =>
+            {
+                int staffID = AddStaff("BT0", "BAR0", 1, 2);
+                AddRecord(AddStaff("BT05", "BAR05", 1, 2), BecomePositive);
+                F_HR_0301 form = (F_HR_0301)OpenFromMenu("mnuF_HR_0301");
+                Ui.Answer(dialog =>
+                {
+                    Ui.Find<dkStaffSearchBox>(dialog, "dkStaffName").Search("BT0");
+                    Ui.Find<Control>(dialog, "txtPause").Text = "试用期满";
+                    Ui.Find<Control>(dialog, "txtSuggestion").Text = "同意";
+                    Ui.Find<Button>(dialog, "btnSave").PerformClick();
+                    Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                });
+                Ui.Call(form, "tsbtnAdd_Click");
+                Assert.Single(StubStore.Table("StaffRecord").Select("StaffID = " + staffID));
+            });
+        }
+
+        [Fact]
         public void RegularizationEditSavesTheRequest()
         {
             Ui.Run(() =>
