@@ -196,6 +196,32 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void DropDownCellsShowTheNamesAndAPickedNameIsStoredAsItsCode()
+        {
+            Ui.Run(() =>
+            {
+                Seed.Staff(1, "S001", "张三");
+                WithForm(form =>
+                {
+                    DataGridView grid = Search(form, "S001", LastMonth);
+                    Assert.Equal(new object[] { "全天", "其它", "0" },
+                        new[] { "AttendanceStatusName", "AbsenceReasonName", "TardinessTimes" }.Select(c => grid.Rows[0].Cells[c].FormattedValue));
+                    DataGridViewCell cell = grid.Rows[1].Cells["AbsenceReasonName"];
+                    Ui.ClickCell(grid, cell);
+                    grid.BeginEdit(false);
+                    ComboBox list = (ComboBox)grid.EditingControl;
+                    Assert.Equal("其它", list.Text);
+                    list.SelectedIndex = 1;
+                    Ui.ClickCell(grid, grid.Rows[2].Cells["Remarks"]);
+                    Assert.Equal("1", cell.Value);
+                    Assert.Equal("病假", cell.FormattedValue);
+                    Ui.Call(form, "btnSave_Click");
+                    Assert.Equal("1", Stored(1, LastMonth.AddDays(1))["AbsenceReason"]);
+                });
+            });
+        }
+
+        [Fact]
         public void SaveLeavesASettledDayAndReportsIt()
         {
             Ui.Run(() =>

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
@@ -256,6 +257,66 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Ui.Field<C_Button>(form, "btnSubmit").PerformClick();
                 }
                 Assert.Equal(new[] { 0, 1, 0 }, StubStore.Table("StaffSalary").Rows.Cast<DataRow>().Select(r => (int)r["AuditStatus"]));
+            });
+        }
+
+        /// <summary>Whether the grid, drawn to a bitmap, shows a tick (dark pixels) inside the cell's check box.</summary>
+        private static bool ShownTicked(DataGridView grid, DataGridViewCell cell)
+        {
+            Rectangle bounds = grid.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+            using (Bitmap bitmap = new Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+                Point middle = new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2);
+                return Enumerable.Range(-4, 9).Any(x => Enumerable.Range(-4, 9).Any(y => bitmap.GetPixel(middle.X + x, middle.Y + y).GetBrightness() < 0.3f));
+            }
+        }
+
+        [Fact]
+        public void AuditTickShowsOnceLeftAndASecondClickUnticks()
+        {
+            Ui.Run(() =>
+            {
+                int id = Submitted();
+                using (F_HR_1202 form = new F_HR_1202(id, Constant.FormMode.Audit))
+                {
+                    form.Show();
+                    C_DataGridView grid = Ui.Field<C_DataGridView>(form, "dgvSettlement");
+                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["StaffID"].Value == 2);
+                    foreach (int expected in new[] { 1, 0 })
+                    {
+                        Ui.ClickCell(grid, row.Cells["AuditStatus"]);
+                        Ui.ClickCell(grid, row.Cells["StaffName"]);
+                        Assert.Equal(expected, Salary(form, 2)["AuditStatus"]);
+                        Assert.Equal(expected == 1, ShownTicked(grid, row.Cells["AuditStatus"]));
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void ARefusedAdjustmentGoesBackToItsValueAndEnterLeavesTheCell()
+        {
+            Ui.Run(() =>
+            {
+                SeedStaff();
+                using (F_HR_1202 form = Settle())
+                {
+                    C_DataGridView grid = Ui.Field<C_DataGridView>(form, "dgvSettlement");
+                    DataGridViewCell cell = grid.Rows[0].Cells["AdjustmentAmount"];
+                    object before = cell.Value;
+                    // typed over the cell (as F2 and the keys do), then Enter through the grid's key handling
+                    foreach (string typed in new[] { "abc", "1000000" })
+                    {
+                        grid.CurrentCell = cell;
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = typed;
+                        Ui.Call(grid, "ProcessDialogKey", Keys.Enter);
+                        Assert.False(grid.IsCurrentCellInEditMode);
+                        Assert.Equal(1, grid.CurrentCell.RowIndex);
+                        Assert.Equal(before, cell.Value);
+                    }
+                }
             });
         }
 

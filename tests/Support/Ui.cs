@@ -103,6 +103,14 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
             buttons.First(b => b != null && (b.DialogResult == result || b.Text.Replace("&", "") == result.ToString())).PerformClick();
         }
 
+        /// <summary>Clicks the middle of a grid cell through the grid's own mouse handling (down, up, click).</summary>
+        public static void ClickCell(DataGridView grid, DataGridViewCell cell)
+        {
+            System.Drawing.Rectangle bounds = grid.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2, 0);
+            foreach (string step in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" }) Call(grid, step, e);
+        }
+
         /// <summary>Types the path into Mono's file dialog (its private file name box) and presses its open/save button.</summary>
         public static void ChooseFile(FileDialog dialog, string path)
         {

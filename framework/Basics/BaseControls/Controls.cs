@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using System.Windows.Forms.VisualStyles;
 
 namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 {
@@ -113,6 +115,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public decimal MaxValue { get; set; } = decimal.MaxValue;
         public decimal MinValue { get; set; } = decimal.MinValue;
 
+        public C_DGV_Column_Digital()
+        {
+            CellTemplate = new DigitalCell();
+        }
+
         public override object Clone()
         {
             C_DGV_Column_Digital column = (C_DGV_Column_Digital)base.Clone();
@@ -120,6 +127,22 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             column.MaxValue = MaxValue;
             column.MinValue = MinValue;
             return column;
+        }
+
+        /// <summary>数字单元格：非数字或超出列的 MinValue 与 MaxValue 的输入如 .NET 还原为原值（Mono 解析出错时留在编辑中）</summary>
+        private class DigitalCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                C_DGV_Column_Digital column = (C_DGV_Column_Digital)OwningColumn;
+                string text = Convert.ToString(formattedValue);
+                decimal value;
+                if (text.Length > 0 && (!decimal.TryParse(text, out value) || value < column.MinValue || value > column.MaxValue))
+                {
+                    return Value;
+                }
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
         }
     }
 
@@ -178,20 +201,6 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public string[] TotalSumColumns { get; set; }
         public string ViewRowFilter { get; set; } = "";
 
-        /// <summary>数字列的输入限定在列的 MinValue 与 MaxValue 之间</summary>
-        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
-        {
-            C_DGV_Column_Digital column = Columns[e.ColumnIndex] as C_DGV_Column_Digital;
-            string text = Convert.ToString(e.FormattedValue);
-            decimal value;
-            if (column != null && text.Length > 0
-                && (!decimal.TryParse(text, out value) || value < column.MinValue || value > column.MaxValue))
-            {
-                CancelEdit();
-            }
-            base.OnCellValidating(e);
-        }
-
         /// <summary>Mono 的网格在勾选复选框后不标记当前单元格已修改：此时为 true</summary>
         private bool _checkBoxDirty;
 
@@ -201,10 +210,19 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             get { return base.IsCurrentCellDirty || _checkBoxDirty; }
         }
 
-        /// <summary>点击复选框后如 .NET 一样引发 CurrentCellDirtyStateChanged（Mono 不引发）</summary>
+        /// <summary>
+        /// 点击复选框后如 .NET 一样引发 CurrentCellDirtyStateChanged（Mono 不引发）；
+        /// 值为 1 或 TrueValue 时如 .NET 取消勾选（Mono 只认 bool 值，总是勾选）
+        /// </summary>
         protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
+            DataGridViewCheckBoxCell box = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell : null;
+            bool untick = box != null && !box.EditingCellValueChanged && IsTicked(box, box.Value);
             base.OnCellContentClick(e);
+            if (untick && box.EditingCellValueChanged)
+            {
+                box.EditingCellFormattedValue = false;
+            }
             if (!base.IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell && CurrentCell.IsInEditMode
                 && CurrentCell.RowIndex == e.RowIndex && CurrentCell.ColumnIndex == e.ColumnIndex)
             {
@@ -212,6 +230,80 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 try { OnCurrentCellDirtyStateChanged(EventArgs.Empty); }
                 finally { _checkBoxDirty = false; }
             }
+        }
+
+        /// <summary>值为 1 或 TrueValue（不是 bool）的复选框如 .NET 画为勾选（Mono 只把 bool 值画为勾选）</summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            DataGridViewCheckBoxCell box = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell : null;
+            if (!e.Handled && box != null && !box.EditingCellValueChanged && !(e.Value is bool) && IsTicked(box, e.Value))
+            {
+                e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+                CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2), CheckBoxState.CheckedNormal);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>复选框的值是否为勾选（如 .NET）：bool true、非 0 的 int 或等于 TrueValue</summary>
+        private static bool IsTicked(DataGridViewCheckBoxCell box, object value)
+        {
+            return value is bool ? (bool)value : value is int ? (int)value != 0 : value != null && value.Equals(box.TrueValue);
+        }
+
+        /// <summary>有数据源的下拉列如 .NET 显示值所对应的显示文字（Mono 显示值本身）</summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            object text = ComboItem(e.ColumnIndex, e.Value, false);
+            if (!e.FormattingApplied && text != null)
+            {
+                e.Value = text;
+                e.FormattingApplied = true;
+            }
+        }
+
+        /// <summary>下拉编辑框如 .NET 选中单元格的值所对应的项（Mono 按显示文字找而找不到，停在第一项）</summary>
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            ComboBox combo = e.Control as ComboBox;
+            if (combo != null && ComboItem(CurrentCell.ColumnIndex, CurrentCell.Value, false) != null)
+            {
+                combo.SelectedValue = CurrentCell.Value;
+            }
+        }
+
+        /// <summary>Mono 把下拉框所选项的显示文字存为单元格的值：如 .NET 换为该项的值</summary>
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            object value = IsCurrentCellInEditMode && CurrentCell.RowIndex == e.RowIndex && CurrentCell.ColumnIndex == e.ColumnIndex
+                ? ComboItem(e.ColumnIndex, CurrentCell.Value, true) : null;
+            if (value != null && !value.Equals(CurrentCell.Value))
+            {
+                CurrentCell.Value = value;
+                return;
+            }
+            base.OnCellValueChanged(e);
+        }
+
+        /// <summary>有数据源、ValueMember 与 DisplayMember 的下拉列中，值（byText 时为显示文字）等于 key 的项的显示文字（byText 时为值）；没有时为 null</summary>
+        private object ComboItem(int columnIndex, object key, bool byText)
+        {
+            DataGridViewComboBoxColumn column = columnIndex >= 0 ? Columns[columnIndex] as DataGridViewComboBoxColumn : null;
+            if (column == null || column.DataSource == null || string.IsNullOrEmpty(column.ValueMember) || string.IsNullOrEmpty(column.DisplayMember))
+            {
+                return null;
+            }
+            foreach (object item in (IList)ListBindingHelper.GetList(column.DataSource))
+            {
+                PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(item);
+                if (Equals(properties[byText ? column.DisplayMember : column.ValueMember].GetValue(item), key))
+                {
+                    return properties[byText ? column.ValueMember : column.DisplayMember].GetValue(item);
+                }
+            }
+            return null;
         }
     }
 }
