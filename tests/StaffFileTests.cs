@@ -277,6 +277,34 @@ namespace Brisalin.LANLEVO.PRD.Tests
             File.Delete(target);
         }
 
+        [Fact]
+        public void TheGenderListShowsItsItemsAndDownReturnPicksOne()
+        {
+            WithList(list =>
+            {
+                bool shown = false;
+                object picked = null;
+                Ui.Answer(dialog =>
+                {
+                    C_TXT_DropDownList gender = Ui.Field<C_TXT_DropDownList>(dialog, "dropGender");
+                    ListBox items = Ui.Field<ListBox>(gender, "_listBox");
+                    Ui.Call(gender, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                    shown = items.Parent.ClientRectangle.Contains(items.Bounds) && items.GetItemRectangle(items.Items.Count - 1).Bottom <= items.ClientSize.Height;
+                    foreach (Keys key in new[] { Keys.Down, Keys.Down, Keys.Enter })
+                    {
+                        // Mono hands a key pressed while the list is open to the drop-down first
+                        Message press = Message.Create(items.Parent.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+                        items.Parent.PreProcessMessage(ref press);
+                    }
+                    picked = gender.SelectedValue;
+                    Ui.Field<C_Button>(dialog, "btnCancel").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+                Assert.True(shown, "the list's items lie outside the shown drop-down");
+                Assert.Equal("2", picked);
+            });
+        }
+
         /// <summary>从主窗口的菜单打开员工档案，执行后关闭</summary>
         private static void WithList(Action<F_HR_0101> body)
         {

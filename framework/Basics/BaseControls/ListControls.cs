@@ -172,7 +172,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
     public class C_TXT_DropDownList : C_TextBox
     {
         private readonly ListBox _listBox = new ListBox();
-        private readonly ToolStripDropDown _dropDown = new ToolStripDropDown();
+        private readonly ToolStripDropDown _dropDown;
         private object _selectedValue;
         private DataTable _dataSource;
 
@@ -185,8 +185,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             BackColor = SystemColors.Window;
             _listBox.BorderStyle = BorderStyle.None;
             _listBox.Click += (s, e) => PickListItem();
-            _listBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) PickListItem(); };
-            ToolStripControlHost host = new ToolStripControlHost(_listBox) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false };
+            _dropDown = new ListDropDown(_listBox, PickListItem);
+            _dropDown.Closed += (s, e) => Focus();
+            ToolStripControlHost host = new ToolStripControlHost(_listBox) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, ControlAlign = ContentAlignment.TopLeft };
             _dropDown.Padding = Padding.Empty;
             _dropDown.Items.Add(host);
         }
@@ -235,9 +236,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             return _dataSource.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[ValueMember]) == text);
         }
 
+        /// <summary>列表用文本框的字体定行高，按项数定高，靠左上放进下拉框</summary>
         private void ShowList()
         {
             if (!Enabled || _dataSource == null) return;
+            _listBox.Font = Font;
             _listBox.Items.Clear();
             foreach (DataRow row in _dataSource.Rows) _listBox.Items.Add(Convert.ToString(row[DisplayMember]));
             _listBox.Size = new Size(Width, Math.Min(200, Math.Max(1, _listBox.Items.Count) * _listBox.ItemHeight + 4));
@@ -252,6 +255,31 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             _dropDown.Close();
             if (index < 0) return;
             SelectedValue = _dataSource.Rows[index][ValueMember];
+        }
+
+        /// <summary>下拉框：Mono 的 ToolStripDropDown 自己处理方向键与回车，列表收不到；这里上下键移动列表的选择，回车选定</summary>
+        private sealed class ListDropDown : ToolStripDropDown
+        {
+            private readonly ListBox _list;
+            private readonly Action _pick;
+
+            public ListDropDown(ListBox list, Action pick) { _list = list; _pick = pick; }
+
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                int index = _list.SelectedIndex + (keyData == Keys.Down ? 1 : keyData == Keys.Up ? -1 : 0);
+                if (keyData == Keys.Enter) _pick();
+                else if (index != _list.SelectedIndex && index >= 0 && index < _list.Items.Count) _list.SelectedIndex = index;
+                else return base.ProcessDialogKey(keyData);
+                return true;
+            }
+
+            /// <summary>Mono 的 Close 不交还键盘，关闭后的键仍送到隐藏的下拉框；按单击项目的方式交还</summary>
+            protected override void OnClosed(ToolStripDropDownClosedEventArgs e)
+            {
+                base.OnClosed(e);
+                OnItemClicked(new ToolStripItemClickedEventArgs(Items[0]));
+            }
         }
     }
 }
