@@ -425,7 +425,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     // catch below.
                     string strBirthday = txtIDCardNo.Text.Substring(6, 8);
                     DateTime birthday = Convert.ToDateTime(strBirthday.Substring(0, 4) + "/" + strBirthday.Substring(4, 2) + "/" + strBirthday.Substring(6, 2));
-                    txtBirthday.Text = birthday.ToString();
+                    txtBirthday.Value = birthday;
                 }
             }
             catch

@@ -305,6 +305,25 @@ namespace Brisalin.LANLEVO.PRD.Tests
             });
         }
 
+        [Fact]
+        public void AValidIDNumberFillsInTheBirthday()
+        {
+            WithList(list =>
+            {
+                DateTime birthday = DateTime.MinValue;
+                Ui.Answer(dialog =>
+                {
+                    Ui.Field<C_TXT_IDCard>(dialog, "txtIDCardNo").Text = "110101198805201234";
+                    Ui.Call(dialog, "txtIDCardNo_Leave");
+                    birthday = Ui.Field<C_DateTimePicker>(dialog, "txtBirthday").Value;
+                    Ui.Field<C_Button>(dialog, "btnCancel").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+                Assert.Equal(new DateTime(1988, 5, 20), birthday);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
         /// <summary>从主窗口的菜单打开员工档案，执行后关闭</summary>
         private static void WithList(Action<F_HR_0101> body)
         {
