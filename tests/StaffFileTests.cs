@@ -324,6 +324,28 @@ namespace Brisalin.LANLEVO.PRD.Tests
             });
         }
 
+        [Fact]
+        public void SaveMarksTheFirstEmptyRequiredFieldUntilItIsFilled()
+        {
+            WithList(list =>
+            {
+                Color[] marks = null;
+                Ui.Answer(dialog =>
+                {
+                    C_TextBox code = Ui.Field<C_TextBox>(dialog, "txtStaffCode");
+                    Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
+                    Color empty = code.BackColor;
+                    code.Text = "S101";
+                    Ui.Field<C_TextBox>(dialog, "txtStaffName").Text = "新员工";
+                    Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
+                    marks = new[] { empty, code.BackColor, Ui.Field<C_TXT_DropDownList>(dialog, "dropGender").BackColor };
+                    Ui.Field<C_Button>(dialog, "btnCancel").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+                Assert.Equal(new[] { Color.Yellow, SystemColors.Window, Color.Yellow }, marks);
+            });
+        }
+
         /// <summary>从主窗口的菜单打开员工档案，执行后关闭</summary>
         private static void WithList(Action<F_HR_0101> body)
         {

@@ -19,13 +19,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
     }
 
-    /// <summary>文本框</summary>
+    /// <summary>文本框；必须输入项（IsMustInput）的背景显示为黄色，否则为 BackgroundColor</summary>
     public class C_TextBox : TextBox
     {
-        public Color BackgroundColor { get { return BackColor; } set { BackColor = value; } }
+        private Color _backgroundColor = SystemColors.Window;
+        private bool _isMustInput;
+        public Color BackgroundColor { get { return _backgroundColor; } set { _backgroundColor = value; IsMustInput = _isMustInput; } }
         public string ErrorMessage { get; set; } = "";
         public bool HasError { get; set; }
-        public bool IsMustInput { get; set; }
+        public bool IsMustInput { get { return _isMustInput; } set { _isMustInput = value; BackColor = value ? Color.Yellow : _backgroundColor; } }
         public int MinLength { get; set; }
         /// <summary>不允许输入的字符（正则表达式）</summary>
         public string RejectCharsPattern { get; set; }
