@@ -277,6 +277,75 @@ namespace Brisalin.LANLEVO.PRD.Tests
             File.Delete(target);
         }
 
+        [Fact]
+        public void TheGenderListShowsItsItemsAndDownReturnPicksOne()
+        {
+            WithList(list =>
+            {
+                bool shown = false;
+                object picked = null;
+                Ui.Answer(dialog =>
+                {
+                    C_TXT_DropDownList gender = Ui.Field<C_TXT_DropDownList>(dialog, "dropGender");
+                    ListBox items = Ui.Field<ListBox>(gender, "_listBox");
+                    Ui.Call(gender, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                    shown = items.Parent.ClientRectangle.Contains(items.Bounds) && items.GetItemRectangle(items.Items.Count - 1).Bottom <= items.ClientSize.Height;
+                    foreach (Keys key in new[] { Keys.Down, Keys.Down, Keys.Enter })
+                    {
+                        // Mono hands a key pressed while the list is open to the drop-down first
+                        Message press = Message.Create(items.Parent.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+                        items.Parent.PreProcessMessage(ref press);
+                    }
+                    picked = gender.SelectedValue;
+                    Ui.Field<C_Button>(dialog, "btnCancel").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+                Assert.True(shown, "the list's items lie outside the shown drop-down");
+                Assert.Equal("2", picked);
+            });
+        }
+
+        [Fact]
+        public void AValidIDNumberFillsInTheBirthday()
+        {
+            WithList(list =>
+            {
+                DateTime birthday = DateTime.MinValue;
+                Ui.Answer(dialog =>
+                {
+                    Ui.Field<C_TXT_IDCard>(dialog, "txtIDCardNo").Text = "110101198805201234";
+                    Ui.Call(dialog, "txtIDCardNo_Leave");
+                    birthday = Ui.Field<C_DateTimePicker>(dialog, "txtBirthday").Value;
+                    Ui.Field<C_Button>(dialog, "btnCancel").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+                Assert.Equal(new DateTime(1988, 5, 20), birthday);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void SaveMarksTheFirstEmptyRequiredFieldUntilItIsFilled()
+        {
+            WithList(list =>
+            {
+                Color[] marks = null;
+                Ui.Answer(dialog =>
+                {
+                    C_TextBox code = Ui.Field<C_TextBox>(dialog, "txtStaffCode");
+                    Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
+                    Color empty = code.BackColor;
+                    code.Text = "S101";
+                    Ui.Field<C_TextBox>(dialog, "txtStaffName").Text = "新员工";
+                    Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
+                    marks = new[] { empty, code.BackColor, Ui.Field<C_TXT_DropDownList>(dialog, "dropGender").BackColor };
+                    Ui.Field<C_Button>(dialog, "btnCancel").PerformClick();
+                });
+                Ui.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+                Assert.Equal(new[] { Color.Yellow, SystemColors.Window, Color.Yellow }, marks);
+            });
+        }
+
         /// <summary>从主窗口的菜单打开员工档案，执行后关闭</summary>
         private static void WithList(Action<F_HR_0101> body)
         {
