@@ -58,13 +58,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Field<TextBox>(dialog, "txtSuggestion").Text = "同意";
         }
 
-        /// <summary>Sends an Enter key to the control as the message loop does: the window's key processing first, then the control.</summary>
-        private static void PressEnter(Control control)
-        {
-            Message key = Message.Create(control.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
-            if (control.PreProcessControlMessage(ref key) != PreProcessControlState.MessageProcessed) Ui.Call(control, "WndProc", key);
-        }
-
         [Fact]
         public void EnterInAPickerOfMoreConditionsLooksTheCodeUpAndEnterOnOKConfirms()
         {
@@ -76,9 +69,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     {
                         TextBox box = Ui.Find<ScbOrganization>(dialog, "scbOrganization").Controls.OfType<TextBox>().Single();
                         box.Text = "001001001";
-                        PressEnter(box);
+                        Ui.PressKey(box, Keys.Enter);
                         Assert.Equal(DialogResult.None, dialog.DialogResult);
-                        PressEnter(Ui.Find<Button>(dialog, "btnOK"));
+                        Ui.PressKey(Ui.Find<Button>(dialog, "btnOK"), Keys.Enter);
                     });
                     Ui.Field<ToolStripButton>(list, "tsbtnMoreCondition").PerformClick();
                     Assert.Contains("成型车间", Ui.Field<TextBox>(list, "txtOther").Text);

@@ -290,12 +290,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     ListBox items = Ui.Field<ListBox>(gender, "_listBox");
                     Ui.Call(gender, "OnKeyDown", new KeyEventArgs(Keys.Down));
                     shown = items.Parent.ClientRectangle.Contains(items.Bounds) && items.GetItemRectangle(items.Items.Count - 1).Bottom <= items.ClientSize.Height;
-                    foreach (Keys key in new[] { Keys.Down, Keys.Down, Keys.Enter })
-                    {
-                        // Mono hands a key pressed while the list is open to the drop-down first
-                        Message press = Message.Create(items.Parent.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
-                        items.Parent.PreProcessMessage(ref press);
-                    }
+                    // Mono hands a key pressed while the list is open to the drop-down
+                    foreach (Keys key in new[] { Keys.Down, Keys.Down, Keys.Enter }) Ui.PressKey(items.Parent, key);
                     picked = gender.SelectedValue;
                     Ui.Field<C_Button>(dialog, "btnCancel").PerformClick();
                 });

@@ -111,6 +111,13 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
             foreach (string step in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" }) Call(grid, step, e);
         }
 
+        /// <summary>Sends a key to the control as the message loop does: the window's key processing first, then the control.</summary>
+        public static void PressKey(Control control, Keys key)
+        {
+            Message press = Message.Create(control.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (control.PreProcessControlMessage(ref press) != PreProcessControlState.MessageProcessed) Call(control, "WndProc", press);
+        }
+
         /// <summary>Types the path into Mono's file dialog (its private file name box) and presses its open/save button.</summary>
         public static void ChooseFile(FileDialog dialog, string path)
         {
