@@ -304,7 +304,6 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         private System.ComponentModel.IContainer components = null;
 
         private dkStaffSearchBox dkUserName;
-        private C_Label c_Label1;
         private C_Label c_Label2;
         private C_DateTimePicker dtpMealDate;
         private C_Label c_Label3;
@@ -337,7 +336,6 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         {
             DKStaffEntity dkStaffEntity1 = new DKStaffEntity();
             this.dkUserName = new dkStaffSearchBox();
-            this.c_Label1 = new C_Label();
             this.c_Label2 = new C_Label();
             this.dtpMealDate = new C_DateTimePicker();
             this.c_Label3 = new C_Label();
@@ -354,28 +352,15 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             this.btnCancel = new C_Button();
             this.SuspendLayout();
             // 
-            // c_Label1
-            // 
-            this.c_Label1.AutoSize = true;
-            this.c_Label1.BackColor = System.Drawing.Color.Transparent;
-            this.c_Label1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.c_Label1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(155)))), ((int)(((byte)(39)))), ((int)(((byte)(39)))));
-            this.c_Label1.IsMustInput = true;
-            this.c_Label1.Location = new System.Drawing.Point(10, 16);
-            this.c_Label1.Name = "c_Label1";
-            this.c_Label1.Size = new System.Drawing.Size(53, 12);
-            this.c_Label1.TabIndex = 0;
-            this.c_Label1.Text = "员工姓名";
-            // 
             // dkUserName
             // 
             this.dkUserName.DataSource = null;
             this.dkUserName.Enabled = true;
             this.dkUserName.IsMustInput = true;
-            this.dkUserName.Location = new System.Drawing.Point(70, 12);
+            this.dkUserName.Location = new System.Drawing.Point(10, 12);
             this.dkUserName.Name = "dkUserName";
             this.dkUserName.PurviewType = ((byte)(0));
-            this.dkUserName.Size = new System.Drawing.Size(147, 21);
+            this.dkUserName.Size = new System.Drawing.Size(207, 21);
             dkStaffEntity1.StaffCode = null;
             dkStaffEntity1.StaffID = 0;
             dkStaffEntity1.StaffName = null;
@@ -562,7 +547,6 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(447, 222);
-            this.Controls.Add(this.c_Label1);
             this.Controls.Add(this.dkUserName);
             this.Controls.Add(this.c_Label2);
             this.Controls.Add(this.dtpMealDate);

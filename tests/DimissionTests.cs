@@ -176,5 +176,46 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Assert.Equal(2, records[1]["ApprovalStatus"]);
             });
         }
+
+        [Fact]
+        public void RequestDialogStaffPickerShowsItsButtonBesideItsTextInsideThePicker()
+        {
+            Ui.Run(() =>
+            {
+                dkStaffSearchBox picker = null;
+                bool inside = false, beside = false, visible = false;
+                WithRequestDialog(dialog =>
+                {
+                    // the dialog was scaled to its font when it loaded
+                    picker = Ui.Field<dkStaffSearchBox>(dialog, "dkUserName");
+                    Button button = picker.Controls.OfType<Button>().Single();
+                    inside = picker.ClientRectangle.Contains(button.Bounds);
+                    beside = button.Left >= picker.Controls.OfType<TextBox>().Single().Right;
+                    visible = button.Visible;
+                });
+                Assert.True(inside, "the button lies outside the picker");
+                Assert.True(beside, "the text box covers the button");
+                Assert.True(visible);
+            });
+        }
+
+        [Fact]
+        public void RequestDialogStaffPickerIsTitledStaffNameInRedAndTheApplicantKeepsItsOwnTitle()
+        {
+            Ui.Run(() =>
+            {
+                string[] texts = null;
+                System.Drawing.Color[] colors = null;
+                WithRequestDialog(dialog =>
+                {
+                    Label[] titles = new[] { "dkUserName", "dkUserApplicant" }.Select(name => Ui.Field<dkStaffSearchBox>(dialog, name).Controls.OfType<Label>().Single()).ToArray();
+                    texts = titles.Select(title => title.Text).ToArray();
+                    colors = titles.Select(title => title.ForeColor).ToArray();
+                });
+                Assert.Equal(new[] { "员工姓名", "  申请人" }, texts);
+                Assert.Equal(System.Drawing.Color.Red, colors[0]);
+                Assert.NotEqual(System.Drawing.Color.Red, colors[1]);
+            });
+        }
     }
 }

@@ -18,6 +18,9 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         private string _userCode;
         private string _userName;
 
+        /// <summary>标题默认为“员工姓名”，窗口可另设</summary>
+        public dkStaffSearchBox() { Title = "员工姓名"; }
+
         /// <summary>选中员工后触发</summary>
         public event TextBoxChangedHandle UserValueChanged;
 

@@ -15,14 +15,14 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
     {
         private readonly Label _title = new Label();
         private readonly TextBox _text = new EnterTextBox();
-        private readonly Button _button = new Button();
+        private readonly Button _button = new DotsButton();
+        private bool _isMustInput;
 
         protected SearchBoxBase()
         {
             _title.AutoSize = true;
             _title.BackColor = Color.Transparent;
             _text.BackColor = SystemColors.Window;
-            _button.Text = "…";
             _button.Width = 24;
             _text.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; Search(_text.Text.Trim()); } };
             _text.TextChanged += (s, e) => { if (_text.Text.Length == 0) ClearID(); };
@@ -35,7 +35,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         }
 
         public DataTable DataSource { get; set; }
-        public bool IsMustInput { get; set; }
+        /// <summary>必须输入项的标题显示为红色</summary>
+        public bool IsMustInput { get { return _isMustInput; } set { _isMustInput = value; if (value) _title.ForeColor = Color.Red; } }
         public byte PurviewType { get; set; }
         public Color TxtUserBackColor { get { return _text.BackColor; } set { _text.BackColor = value; } }
         public string Title { get { return _title.Text; } set { _title.Text = value; LayoutParts(); } }
@@ -93,9 +94,10 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
             _text.Focus();
         }
 
-        protected override void OnResize(EventArgs e)
+        /// <summary>窗口缩放会移动各部分，每次布局时重新排列</summary>
+        protected override void OnLayout(LayoutEventArgs e)
         {
-            base.OnResize(e);
+            base.OnLayout(e);
             LayoutParts();
         }
 
@@ -118,6 +120,16 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         private sealed class EnterTextBox : TextBox
         {
             protected override bool IsInputKey(Keys keyData) { return keyData == Keys.Enter || base.IsInputKey(keyData); }
+        }
+
+        /// <summary>选择按钮“…”：Mono 的按钮低于约 24 像素时不画文字，由按钮自己画在中间</summary>
+        private sealed class DotsButton : Button
+        {
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                TextRenderer.DrawText(e.Graphics, "…", Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
         }
     }
 
