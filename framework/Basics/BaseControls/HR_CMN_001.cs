@@ -9,7 +9,7 @@ using Brisalin.LANLEVO.PRD.WCF.DataModels;
 namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 {
     /// <summary>更多条件：部门、工种、职务。确定时返回新的条件，取消时调用方的条件不变</summary>
-    public class HR_CMN_001 : Form
+    public class HR_CMN_001 : FormBase
     {
         private readonly ScbOrganization scbOrganization = new ScbOrganization();
         private readonly dkJobsSearchBox dkJobs = new dkJobsSearchBox();
@@ -43,13 +43,6 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             Controls.AddRange(new Control[] { scbOrganization, dkJobs, dkPost, btnOK, btnCancel });
             AcceptButton = btnOK;
             CancelButton = btnCancel;
-        }
-
-        /// <summary>关闭时解除与所有者的关系（见 FormBase.OnFormClosed：调用方不释放本对话框）</summary>
-        protected override void OnFormClosed(FormClosedEventArgs e)
-        {
-            base.OnFormClosed(e);
-            Owner = null;
         }
 
         /// <summary>条件：设置时显示其中的值，确定后为新选的值</summary>

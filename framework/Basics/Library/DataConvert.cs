@@ -27,18 +27,24 @@ namespace Brisalin.LANLEVO.PRD.Basics.Library
             if (table == null) return list;
             foreach (DataRow row in table.Rows)
             {
-                T item = new T();
-                foreach (DataColumn column in table.Columns)
-                {
-                    PropertyInfo property = typeof(T).GetProperty(column.ColumnName,
-                        BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-                    if (property == null || !property.CanWrite) continue;
-                    object value = row[column];
-                    property.SetValue(item, ChangeType(value == DBNull.Value ? null : value, property.PropertyType), null);
-                }
-                list.Add(item);
+                list.Add(RowConvertToObject<T>(row));
             }
             return list;
+        }
+
+        /// <summary>把一行转换为一个对象，列名与属性名相同（不区分大小写）</summary>
+        public static T RowConvertToObject<T>(DataRow row) where T : new()
+        {
+            T item = new T();
+            foreach (DataColumn column in row.Table.Columns)
+            {
+                PropertyInfo property = typeof(T).GetProperty(column.ColumnName,
+                    BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                if (property == null || !property.CanWrite) continue;
+                object value = row[column];
+                property.SetValue(item, ChangeType(value == DBNull.Value ? null : value, property.PropertyType), null);
+            }
+            return item;
         }
 
         private static object ChangeType(object value, Type type)

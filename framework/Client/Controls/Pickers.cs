@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Reflection;
+using Brisalin.LANLEVO.PRD.Basics.Library;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.DataModels.HRModule;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
@@ -48,14 +48,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
 
         protected override void Pick(DataRow row)
         {
-            DKStaffEntity entity = new DKStaffEntity();
-            foreach (PropertyInfo property in typeof(DKStaffEntity).GetProperties())
-            {
-                object value = Value(row, property.Name);
-                if (value == null) continue;
-                Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                property.SetValue(entity, Convert.ChangeType(value, type), null);
-            }
+            DKStaffEntity entity = DataConvert.RowConvertToObject<DKStaffEntity>(row);
             entity.UserID = entity.StaffID;
             entity.UserCode = entity.StaffCode;
             entity.UserName = entity.StaffName;

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 
 namespace Brisalin.LANLEVO.PRD.Client.Controls
 {
@@ -13,10 +14,9 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
     /// </summary>
     public abstract class SearchBoxBase : UserControl
     {
-        private readonly Label _title = new Label();
+        private readonly C_Label _title = new C_Label();
         private readonly TextBox _text = new EnterTextBox();
         private readonly Button _button = new DotsButton();
-        private bool _isMustInput;
 
         protected SearchBoxBase()
         {
@@ -36,7 +36,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
 
         public DataTable DataSource { get; set; }
         /// <summary>必须输入项的标题显示为红色</summary>
-        public bool IsMustInput { get { return _isMustInput; } set { _isMustInput = value; if (value) _title.ForeColor = Color.Red; } }
+        public bool IsMustInput { get { return _title.IsMustInput; } set { _title.IsMustInput = value; } }
         public byte PurviewType { get; set; }
         public Color TxtUserBackColor { get { return _text.BackColor; } set { _text.BackColor = value; } }
         public string Title { get { return _title.Text; } set { _title.Text = value; LayoutParts(); } }
