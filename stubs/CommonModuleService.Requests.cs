@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 
@@ -34,13 +33,11 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             request.Properties.TryGetValue("staffIDs", out staffIDs);
             lock (StubStore.SyncRoot)
             {
-                DataTable staff = StubStore.Table("Staff");
                 Dictionary<DataRow, DateTime> departures = new Dictionary<DataRow, DateTime>();
                 foreach (string text in Convert.ToString(staffIDs).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     int staffID;
-                    DataRow row = int.TryParse(text.Trim(), out staffID)
-                        ? staff.AsEnumerable().FirstOrDefault(r => Convert.ToInt32(r["StaffID"]) == staffID) : null;
+                    DataRow row = int.TryParse(text.Trim(), out staffID) ? HRModuleService.FindStaff(staffID) : null;
                     string refusal = Refusal(row, "ID " + text.Trim());
                     if (refusal != null) return Failure(refusal);
                     departures[row] = DateTime.Today;
@@ -108,15 +105,12 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// <summary>员工改为已离职，记下离职日期与新的时间戳</summary>
         private static ServiceResultEntity Depart(Dictionary<DataRow, DateTime> departures)
         {
-            LogInUserInfo user = LogInUserInfo.CurrentUser;
             foreach (KeyValuePair<DataRow, DateTime> departure in departures)
             {
                 DataRow row = departure.Key;
                 row["StaffStatus"] = (int)StaffStatus.Dimission;
                 row["TurnoverDate"] = departure.Value;
-                row["UpdateTime"] = DateTime.Now;
-                if (user != null) row["UpdateUserID"] = user.CurrentUserEntity.UserID;
-                row["OPTimeStamp"] = StubStore.Stamp();
+                HRModuleService.Touch(row);
             }
             StubStore.Save();
             return new ServiceResultEntity

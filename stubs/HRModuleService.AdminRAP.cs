@@ -1,21 +1,13 @@
 // Stand-in for the ERP's HR service, administrative reward and punishment part: saves and searches the StaffAdminRAP table.
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 
 namespace Brisalin.LANLEVO.PRD.Stubs
 {
     public partial class HRModuleService
     {
-        /// <summary>审核状态的名称</summary>
-        private static readonly Dictionary<int, string> AuditStatusNames = new Dictionary<int, string>
-        {
-            { 0, "未审核" }, { 1, "审核通过" }, { 2, "审核不通过" }, { 3, "审核中" }
-        };
-
         /// <summary>
         /// 保存行政奖惩。Add：新增（未审核、有效），返回新 RAPID；Edit：按 RAPID 修改，记录已审核时 -1，
         /// OPTimeStamp 与保存的不同（或记录已不存在）时 -2。RAPID 在 HRStaffID 中返回。
@@ -24,7 +16,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             lock (StubStore.SyncRoot)
             {
-                if (!StubStore.Table("Staff").Rows.Cast<DataRow>().Any(s => Convert.ToInt32(s["StaffID"]) == rap.StaffID))
+                if (FindStaff(rap.StaffID) == null)
                 {
                     return new HRResultEntity { OperateStatus = 0 };
                 }
@@ -35,7 +27,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     row = table.NewRow();
                     row["RAPID"] = StubStore.NextId("StaffAdminRAP");
                     row["CreateTime"] = DateTime.Now;
-                    row["CreateUserID"] = LogInUserInfo.CurrentUser == null ? (object)DBNull.Value : LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
+                    row["CreateUserID"] = SessionUser().UserID;
                     table.Rows.Add(row);
                 }
                 else
@@ -73,22 +65,16 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             lock (StubStore.SyncRoot)
             {
-                DataTable result = StubStore.Table("StaffAdminRAP").Clone();
-                foreach (DataRow row in StubStore.Table("StaffAdminRAP").Rows)
-                {
-                    if ((condition.IDList == null || condition.IDList.Length == 0 || condition.IDList.Contains(Convert.ToInt32(row["RAPID"])))
-                        && (string.IsNullOrEmpty(condition.ValueFlag) || Convert.ToString(row["ValueFlag"]) == condition.ValueFlag))
-                    {
-                        result.ImportRow(row);
-                    }
-                }
+                DataTable result = Rows("StaffAdminRAP", row =>
+                    (condition.IDList == null || condition.IDList.Length == 0 || condition.IDList.Contains(Convert.ToInt32(row["RAPID"])))
+                    && (string.IsNullOrEmpty(condition.ValueFlag) || Convert.ToString(row["ValueFlag"]) == condition.ValueFlag));
                 AddName(result, "StaffCode", "StaffID", "Staff", "StaffID", "StaffCode");
                 AddName(result, "StaffName", "StaffID", "Staff", "StaffID", "StaffName");
                 AddName(result, "AdministrationTypeName", "AdministrationType", "DataDictionary", "DictionaryID", "DictionaryName");
                 result.Columns.Add("AuditStatusName", typeof(string));
                 foreach (DataRow row in result.Rows)
                 {
-                    row["AuditStatusName"] = AuditStatusNames[Convert.ToInt32(row["AuditStatus"])];
+                    row["AuditStatusName"] = NameAt(ApprovalStatusNames, row["AuditStatus"]);
                 }
                 result.AcceptChanges();
                 return SystemModuleService.Wrap(result);

@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Basics.Library;
-using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.DataModels.HRModule;
 
@@ -40,9 +39,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             lock (StubStore.SyncRoot)
             {
-                DataTable records = StubStore.Table("StaffRecord");
-                DataTable result = records.Clone();
-                foreach (DataRow row in records.Select("StaffRecordID = " + staffRecordID)) result.ImportRow(row);
+                DataTable result = StubStore.Select("StaffRecord", "StaffRecordID = " + staffRecordID);
                 AddName(result, "StaffCode", "StaffID", "Staff", "StaffID", "StaffCode");
                 AddName(result, "StaffName", "StaffID", "Staff", "StaffID", "StaffName");
                 AddName(result, "organizationname", "OriginalOrganizationID", "Organization", "OrganizationID", "OrganizationName");
@@ -186,7 +183,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             lock (StubStore.SyncRoot)
             {
                 DataTable records = StubStore.Table("StaffRecord");
-                DataRow staff = StubStore.Table("Staff").Select("StaffID = " + request.StaffID).FirstOrDefault();
+                DataRow staff = FindStaff(request.StaffID);
                 if (staff == null) return RecordResult(0, null);
                 if (staffTimeStamp.HasValue && !SameStamp(staff["OPTimeStamp"], staffTimeStamp.Value)) return RecordResult(-3, null);
                 DataRow record = null;
@@ -208,7 +205,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     record = records.NewRow();
                     record["StaffRecordID"] = recordID;
                     record["CreateTime"] = DateTime.Now;
-                    record["CreateUserID"] = OperatorUserID();
+                    record["CreateUserID"] = SessionUser().UserID;
                 }
                 write(record, request);
                 record["StaffID"] = request.StaffID;
@@ -256,14 +253,14 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             lock (StubStore.SyncRoot)
             {
                 DataRow record = StubStore.Table("StaffRecord").Select("StaffRecordID = " + request.StaffRecordID).FirstOrDefault();
-                DataRow staff = StubStore.Table("Staff").Select("StaffID = " + staffID).FirstOrDefault();
+                DataRow staff = FindStaff(staffID);
                 if (record == null || staff == null || Convert.ToInt32(record["RecordType"]) != recordType
                     || Convert.ToInt32(record["StaffID"]) != staffID) return RecordResult(0, null);
                 if (!IsPending(record)) return RecordResult(-1, null);
                 if (!SameStamp(record["OPTimeStamp"], request.OPTimeStamp)) return RecordResult(-2, null);
                 if (!SameStamp(staff["OPTimeStamp"], staffTimeStamp)) return RecordResult(-3, null);
                 record["ApprovalStatus"] = approved ? (int)Constant.ApprovalStatus.Approved : (int)Constant.ApprovalStatus.DisableApprove;
-                record["Approver"] = OperatorUserID();
+                record["Approver"] = SessionUser().UserID;
                 record["ApprovalDate"] = DateTime.Now;
                 record["ApprovalMemo"] = memo ?? string.Empty;
                 Touch(record);
@@ -285,17 +282,11 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 && Convert.ToInt32(record["ApprovalStatus"]) == (int)Constant.ApprovalStatus.UnApproved;
         }
 
-        /// <summary>当前操作的用户（登录用户）</summary>
-        internal static int OperatorUserID()
-        {
-            return LogInUserInfo.CurrentUser == null ? 0 : LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
-        }
-
         /// <summary>设置修改时间、修改人与新的时间戳</summary>
         internal static void Touch(DataRow row)
         {
             row["UpdateTime"] = DateTime.Now;
-            row["UpdateUserID"] = OperatorUserID();
+            row["UpdateUserID"] = SessionUser().UserID;
             row["OPTimeStamp"] = StubStore.Stamp();
         }
 

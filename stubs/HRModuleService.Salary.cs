@@ -312,18 +312,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     }
                     return result;
                 }
-                DataTable staffSalary = StubStore.Table("StaffSalary").Clone();
-                foreach (DataRow row in StubStore.Table("StaffSalary").Select("SalarySettlementID = " + salarySettlementID, "StaffSalaryID"))
-                {
-                    staffSalary.ImportRow(row);
-                }
-                DataTable main = StubStore.Table("SalarySettlement").Clone();
-                foreach (DataRow row in StubStore.Table("SalarySettlement").Select("SalarySettlementID = " + salarySettlementID))
-                {
-                    main.ImportRow(row);
-                }
-                result.Tables.Add(staffSalary);
-                result.Tables.Add(main);
+                result.Tables.Add(StubStore.Select("StaffSalary", "SalarySettlementID = " + salarySettlementID, "StaffSalaryID"));
+                result.Tables.Add(StubStore.Select("SalarySettlement", "SalarySettlementID = " + salarySettlementID));
                 return result;
             }
         }

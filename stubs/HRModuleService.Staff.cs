@@ -29,7 +29,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     .Any(r => Convert.ToInt32(r["StaffID"]) == staffID && Convert.ToInt32(r["ValueFlag"]) == (int)Constant.ValueFlag.Valid);
                 if (inUse) return new HRResultEntity { OperateStatus = -4, HRStaffID = staffID };
                 staff["ValueFlag"] = 0;
-                MarkUpdated(staff);
+                Touch(staff);
                 StubStore.Save();
                 return new HRResultEntity { OperateStatus = staffID, HRStaffID = staffID };
             }
@@ -40,14 +40,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             lock (StubStore.SyncRoot)
             {
-                DataTable staff = StubStore.Table("Staff");
-                DataTable result = staff.Clone();
                 string code = (staffCode ?? string.Empty).Trim();
-                foreach (DataRow row in staff.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["StaffCode"]) == code))
-                {
-                    result.ImportRow(row);
-                }
-                return SystemModuleService.Wrap(result);
+                return SystemModuleService.Wrap(Rows("Staff", r => Convert.ToString(r["StaffCode"]) == code));
             }
         }
 
@@ -66,7 +60,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 row["CreateTime"] = DateTime.Now;
                 row["CreateUserID"] = SessionUser().UserID;
                 WriteStaff(row, staff);
-                MarkUpdated(row);
+                Touch(row);
                 table.Rows.Add(row);
                 int staffID = Convert.ToInt32(row["StaffID"]);
                 SavePhotos(staffID, photos);
@@ -94,7 +88,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     return new HRResultEntity { OperateStatus = -1, HRStaffID = staff.StaffID };
                 }
                 WriteStaff(row, staff);
-                MarkUpdated(row);
+                Touch(row);
                 SavePhotos(staff.StaffID, photos);
                 StubStore.Save();
                 return new HRResultEntity { OperateStatus = staff.StaffID, HRStaffID = staff.StaffID };
@@ -190,7 +184,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     row["AccountID"] = SessionUser().AccountID;
                     row["CreateTime"] = DateTime.Now;
                     row["CreateUserID"] = SessionUser().UserID;
-                    MarkUpdated(row);
+                    Touch(row);
                     table.Rows.Add(row);
                     staffIDs.Add(staffID);
                 }
@@ -200,21 +194,14 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>调用的用户（进程内的会话即登录的用户）</summary>
-        private static UserEntity SessionUser()
+        internal static UserEntity SessionUser()
         {
             return LogInUserInfo.CurrentUser?.CurrentUserEntity ?? new UserEntity();
         }
 
-        private static DataRow FindStaff(int staffID)
+        internal static DataRow FindStaff(int staffID)
         {
             return StubStore.Table("Staff").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt32(r["StaffID"]) == staffID);
-        }
-
-        private static void MarkUpdated(DataRow row)
-        {
-            row["UpdateTime"] = DateTime.Now;
-            row["UpdateUserID"] = SessionUser().UserID;
-            row["OPTimeStamp"] = StubStore.Stamp();
         }
 
         /// <summary>新建与编辑共有的基本资料</summary>
@@ -265,7 +252,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             foreach (DataRow old in PhotosOf(staffID))
             {
                 old["ValueFlag"] = 0;
-                MarkUpdated(old);
+                Touch(old);
             }
             foreach (StaffPhotoEntity photo in photos.Where(p => p.Photo != null && p.Photo.Length > 0))
             {
@@ -278,7 +265,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 row["ValueFlag"] = (int)Constant.ValueFlag.Valid;
                 row["CreateTime"] = DateTime.Now;
                 row["CreateUserID"] = SessionUser().UserID;
-                MarkUpdated(row);
+                Touch(row);
                 table.Rows.Add(row);
             }
         }

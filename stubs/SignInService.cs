@@ -16,15 +16,13 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             {
                 DataRow user = StubStore.Table("Users").Select(string.Format("UserCode = '{0}' AND ValueFlag = 1", (userCode ?? "").Replace("'", "''"))).FirstOrDefault();
                 if (user == null) return null;
-                DataTable rights = StubStore.Table("UserRights").Clone();
-                foreach (DataRow row in StubStore.Table("UserRights").Select("UserID = " + user["UserID"])) rights.ImportRow(row);
                 return new UserEntity
                 {
                     UserID = Convert.ToInt32(user["UserID"]),
                     UserCode = Convert.ToString(user["UserCode"]),
                     UserName = Convert.ToString(user["UserName"]),
                     AccountID = Convert.ToInt32(user["AccountID"]),
-                    UserRightData = rights,
+                    UserRightData = StubStore.Select("UserRights", "UserID = " + user["UserID"]),
                     FunctionData = StubStore.Table("Functions").Copy()
                 };
             }

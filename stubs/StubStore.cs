@@ -70,6 +70,15 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             return Data.Tables[name];
         }
 
+        /// <summary>一张表中满足过滤式（DataTable.Select）的行的副本，按 sort 排序</summary>
+        public static DataTable Select(string table, string filter, string sort = null)
+        {
+            DataTable source = Table(table);
+            DataTable result = source.Clone();
+            foreach (DataRow row in source.Select(filter, sort)) result.ImportRow(row);
+            return result;
+        }
+
         /// <summary>表中第一列（主键）的下一个值</summary>
         public static int NextId(string table)
         {

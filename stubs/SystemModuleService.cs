@@ -62,10 +62,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             lock (StubStore.SyncRoot)
             {
-                DataTable users = StubStore.Table("Users");
-                DataTable result = users.Clone();
-                foreach (DataRow row in users.Select("UserID = " + userID)) result.ImportRow(row);
-                return Wrap(result);
+                return Wrap(StubStore.Select("Users", "UserID = " + userID));
             }
         }
 

@@ -18,29 +18,21 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             lock (StubStore.SyncRoot)
             {
                 DataSet result = new DataSet();
-                result.Tables.Add(Valid("StrategyBasic", "ValueFlag = 1", "JobsID, SalaryType"));
-                result.Tables.Add(Valid("StrategyOption", "ValueFlag = 1", "JobsId, StrategyOptionID"));
+                result.Tables.Add(StubStore.Select("StrategyBasic", "ValueFlag = 1", "JobsID, SalaryType"));
+                result.Tables.Add(StubStore.Select("StrategyOption", "ValueFlag = 1", "JobsId, StrategyOptionID"));
                 string inUse = string.Format(CultureInfo.InvariantCulture, "ValueFlag = 1 AND BeginDate <= #{0:MM/dd/yyyy}# AND WagesType = ", start);
-                DataTable processWages = Valid("StrategyWages", inUse + 1, "BeginDate DESC");
+                DataTable processWages = StubStore.Select("StrategyWages", inUse + 1, "BeginDate DESC");
                 processWages.TableName = "StrategyProcessWages";
                 result.Tables.Add(processWages);
-                DataTable qualityWages = Valid("StrategyWages", inUse + 2, "BeginDate DESC");
+                DataTable qualityWages = StubStore.Select("StrategyWages", inUse + 2, "BeginDate DESC");
                 qualityWages.TableName = "StrategyQualityWages";
                 result.Tables.Add(qualityWages);
-                result.Tables.Add(Valid("StrategyDefect", "ValueFlag = 1", "StrategyDefectID"));
-                result.Tables.Add(Valid("StrategyAdmin", "ValueFlag = 1", "AdministrationID"));
-                result.Tables.Add(Valid("StrategyProgress", "ValueFlag = 1", "ProgressID"));
-                result.Tables.Add(Valid("StrategyManager", "ValueFlag = 1", "ManagerSalaryID"));
+                result.Tables.Add(StubStore.Select("StrategyDefect", "ValueFlag = 1", "StrategyDefectID"));
+                result.Tables.Add(StubStore.Select("StrategyAdmin", "ValueFlag = 1", "AdministrationID"));
+                result.Tables.Add(StubStore.Select("StrategyProgress", "ValueFlag = 1", "ProgressID"));
+                result.Tables.Add(StubStore.Select("StrategyManager", "ValueFlag = 1", "ManagerSalaryID"));
                 return result;
             }
-        }
-
-        private static DataTable Valid(string table, string filter, string sort)
-        {
-            DataTable source = StubStore.Table(table);
-            DataTable result = source.Clone();
-            foreach (DataRow row in source.Select(filter, sort)) result.ImportRow(row);
-            return result;
         }
     }
 }
