@@ -151,20 +151,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
                         new[] { "ApplicantName", "Reason", "ApprovalStatusName" }.Select(column => grid.Rows[0].Cells[column].Value));
 
                     grid.CurrentCell = grid.Rows[0].Cells["StaffCode"];
-                    Ui.Answer(dialog =>
-                    {
-                        Ui.Find<TextBox>(dialog, "txtApprovalMemo").Text = "准予离职";
-                        Ui.Find<Button>(dialog, "btnOK").PerformClick();
-                    });
+                    Ui.AnswerApproval(true, "准予离职");
                     Ui.Call(list, "tsbtnApprover_Click");
                     Assert.Equal(new[] { "E002" }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells["StaffCode"].Value));
 
                     grid.CurrentCell = grid.Rows[0].Cells["StaffCode"];
-                    Ui.Answer(dialog =>
-                    {
-                        Ui.Find<RadioButton>(dialog, "rdoDisagree").Checked = true;
-                        Ui.Find<Button>(dialog, "btnOK").PerformClick();
-                    });
+                    Ui.AnswerApproval(false, "");
                     Ui.Call(list, "tsbtnApprover_Click");
                 });
                 string approved = string.Format(Messages.MSG_CMN_I001, "员工离职", "审核");

@@ -193,12 +193,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 WithList<F_HR_0503>((list, grid) =>
                 {
                     Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Single().Cells["StaffRecordID"].Value);
-                    Ui.Answer(approval =>
-                    {
-                        Ui.Find<RadioButton>(approval, "rdoDisagree").Checked = true;
-                        Ui.Find<TextBox>(approval, "txtApprovalMemo").Text = "暂缓";
-                        Ui.Find<Button>(approval, "btnOK").PerformClick();
-                    });
+                    Ui.AnswerApproval(false, "暂缓");
                     Click(list, "tsbtnApprover");
 
                     Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "工种调整", "审核"), Messages.MSG_CMN_I002 }, Ui.Messages);

@@ -61,12 +61,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// <summary>Clicks 审核 on the current row and answers the approval dialog.</summary>
         private static void Approve(F_HR_0703 list, bool agree)
         {
-            Ui.Answer(dialog =>
-            {
-                Ui.Field<RadioButton>(dialog, agree ? "rdoAgree" : "rdoDisagree").Checked = true;
-                Ui.Field<TextBox>(dialog, "txtApprovalMemo").Text = agree ? "准" : "不准";
-                Ui.Field<Button>(dialog, "btnOK").PerformClick();
-            });
+            Ui.AnswerApproval(agree, agree ? "准" : "不准");
             Ui.Field<ToolStripButton>(list, "tsbtnApprover").PerformClick();
         }
 

@@ -38,17 +38,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             return Ui.Field<DataGridView>(list, "dgvStaffRecord");
         }
 
-        /// <summary>Answers the next 审核 dialog with agree or disagree and a memo.</summary>
-        private static void AnswerApproval(bool agree, string memo)
-        {
-            Ui.Answer(form =>
-            {
-                Ui.Find<RadioButton>(form, agree ? "rdoAgree" : "rdoDisagree").Checked = true;
-                Ui.Find<TextBox>(form, "txtApprovalMemo").Text = memo;
-                Ui.Find<Button>(form, "btnOK").PerformClick();
-            });
-        }
-
         private static void Fill(F_HR_0602 dialog, string staffCode, string post, string applicantCode)
         {
             if (staffCode != null) Ui.Find<dkStaffSearchBox>(dialog, "dkUserName").Search(staffCode);
@@ -222,7 +211,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Ui.WithList<F_HR_0603>(list =>
                 {
                     Search(list);
-                    AnswerApproval(false, "不合适");
+                    Ui.AnswerApproval(false, "不合适");
                     Ui.Field<ToolStripButton>(list, "tsbtnApprover").PerformClick();
                     Assert.Equal(0, Ui.Field<DataGridView>(list, "dgvStaffRecord").Rows.Count);
                 });
@@ -243,7 +232,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Ui.WithList<F_HR_0603>(list =>
                 {
                     Search(list);
-                    AnswerApproval(true, "同意调整");
+                    Ui.AnswerApproval(true, "同意调整");
                     Ui.Field<ToolStripButton>(list, "tsbtnApprover").PerformClick();
                 });
                 Assert.Equal(string.Format(Messages.MSG_CMN_I001, "职务调整", "审核"), Ui.Messages.First());
@@ -266,14 +255,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 {
                     DataGridView grid = Search(list);
                     grid.CurrentCell = grid.Rows[1].Cells["StaffCode"];
-                    AnswerApproval(true, "");
+                    Ui.AnswerApproval(true, "");
                     Ui.Field<ToolStripButton>(list, "tsbtnApprover").PerformClick();
                     Assert.Equal(2, grid.Rows.Count);
                     DataGridViewRow highlighted = grid.SelectedRows.Cast<DataGridViewRow>().Single();
                     Assert.Equal(third, highlighted.Cells["StaffRecordID"].Value);
                     Assert.Same(highlighted, grid.CurrentRow);
 
-                    AnswerApproval(true, "");
+                    Ui.AnswerApproval(true, "");
                     Ui.Field<ToolStripButton>(list, "tsbtnApprover").PerformClick();
                 });
                 Assert.Equal(new object[] { 0, 1, 1 }, new[] { first, second, third }.Select(id => Seed.RecordRow(id)["ApprovalStatus"]));

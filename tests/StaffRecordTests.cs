@@ -278,7 +278,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 F_HR_0303 form = (F_HR_0303)OpenFromMenu("mnuF_HR_0303");
                 Ui.Call(form, "btnSearch_Click");
                 Assert.Equal(2, Rows(form).Count);
-                Ui.Answer(dialog => Decide(dialog, true, "合格", DialogResult.OK));
+                Ui.AnswerApproval(true, "合格");
                 Ui.Call(form, "tsbtnApprover_Click");
                 Assert.Equal("P002", Rows(form).Single()["StaffCode"]);
                 DataRow record = StubStore.Table("StaffRecord").Select("StaffRecordID = " + recordID)[0];
@@ -302,7 +302,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 AddRecord(staffID, BecomePositive);
                 F_HR_0303 form = (F_HR_0303)OpenFromMenu("mnuF_HR_0303");
                 Ui.Call(form, "btnSearch_Click");
-                Ui.Answer(dialog => Decide(dialog, false, "不合格", DialogResult.OK));
+                Ui.AnswerApproval(false, "不合格");
                 Ui.Call(form, "dgvStaff_CellMouseDoubleClick", form, new DataGridViewCellMouseEventArgs(2, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
                 Assert.Equal(2, StubStore.Table("StaffRecord").Rows[0]["ApprovalStatus"]);
                 Assert.Equal(1, StubStore.Table("Staff").Select("StaffID = " + staffID)[0]["StaffStatus"]);
@@ -327,7 +327,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 F_HR_0303 form = (F_HR_0303)OpenFromMenu("mnuF_HR_0303");
                 Ui.Call(form, "btnSearch_Click");
                 staff["OPTimeStamp"] = StubStore.Stamp();
-                Ui.Answer(dialog => Decide(dialog, true, "", DialogResult.OK));
+                Ui.AnswerApproval(true, "");
                 Ui.Call(form, "tsbtnApprover_Click");
                 Assert.Contains(Messages.MSG_CMN_W012, Ui.Messages);
                 Assert.Equal(0, StubStore.Table("StaffRecord").Rows[0]["ApprovalStatus"]);
@@ -336,7 +336,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 DataRow record = StubStore.Table("StaffRecord").Rows[0];
                 StaffRecordEntity request = new StaffRecordEntity { StaffRecordID = recordID, StaffID = staffID, OPTimeStamp = (DateTime)record["OPTimeStamp"] };
                 Assert.Equal(1, new HRModuleService().SaveHrStaffPositiveApprovalInfo(staffID, (DateTime)staff["OPTimeStamp"], request, true, "").OperateStatus);
-                Ui.Answer(dialog => Decide(dialog, true, "", DialogResult.OK));
+                Ui.AnswerApproval(true, "");
                 Ui.Call(form, "tsbtnApprover_Click");
                 Assert.Contains(string.Format(Messages.MSG_HR_W006, "员工转正", "审核"), Ui.Messages);
             });
@@ -351,7 +351,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 object stamp = StubStore.Table("StaffRecord").Rows[0]["OPTimeStamp"];
                 F_HR_0303 form = (F_HR_0303)OpenFromMenu("mnuF_HR_0303");
                 Ui.Call(form, "btnSearch_Click");
-                Ui.Answer(dialog => Decide(dialog, true, "合格", DialogResult.Cancel));
+                Ui.AnswerApproval(true, "合格", DialogResult.Cancel);
                 Ui.Call(form, "tsbtnApprover_Click");
                 Assert.Empty(Ui.Messages);
                 Assert.Equal(new object[] { 0, stamp }, new[] { StubStore.Table("StaffRecord").Rows[0]["ApprovalStatus"], StubStore.Table("StaffRecord").Rows[0]["OPTimeStamp"] });
@@ -383,13 +383,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Find<C_TXT_DropDownList>(dialog, "droppost").SelectedValue = 4;
             Ui.Find<Control>(dialog, "txtPause").Text = "新招";
             Ui.Find<Control>(dialog, "txtSuggestion").Text = "同意";
-        }
-
-        private static void Decide(Form dialog, bool agree, string memo, DialogResult button)
-        {
-            Ui.Find<RadioButton>(dialog, agree ? "rdoAgree" : "rdoDisagree").Checked = true;
-            Ui.Find<TextBox>(dialog, "txtApprovalMemo").Text = memo;
-            Ui.Find<Button>(dialog, button == DialogResult.OK ? "btnOK" : "btnCancel").PerformClick();
         }
 
         private static int AddStaff(string code, string name, int status, int organizationID)

@@ -96,6 +96,17 @@ namespace Brisalin.LANLEVO.PRD.Tests.Support
             Answer(form => Click(form, result));
         }
 
+        /// <summary>The next modal window, the 审核 dialog, is answered with agree or disagree, this memo and this button.</summary>
+        public static void AnswerApproval(bool agree, string memo, DialogResult button = DialogResult.OK)
+        {
+            Answer(dialog =>
+            {
+                Find<RadioButton>(dialog, agree ? "rdoAgree" : "rdoDisagree").Checked = true;
+                Find<TextBox>(dialog, "txtApprovalMemo").Text = memo;
+                Find<Button>(dialog, button == DialogResult.OK ? "btnOK" : "btnCancel").PerformClick();
+            });
+        }
+
         /// <summary>Clicks the message box button that gives this result.</summary>
         public static void Click(Form messageBox, DialogResult result)
         {
