@@ -17,7 +17,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             bool add = mode == WCFConstant.FormMode.Add;
             return SaveStaffRecordRequest(record, (int)Constant.StaffRecordType.AdjustJobs, add, null,
-                add ? (DateTime?)null : record.OPTimeStamp, add ? (Action<DataRow, StaffRecordEntity>)WriteStaffRecordRequest : WriteTargetJob);
+                add ? (DateTime?)null : record.OPTimeStamp, add ? (Action<DataRow, StaffRecordEntity>)WriteStaffRecordRequest
+                    : WriteRequestKeeping("TargetUserID", "TargetUserCode", "TargetOrganizationID", "TargetPost"));
         }
 
         /// <summary>工种调整审核：通过时员工得到调整后的工种与状态（调整为试用时连同试用结束日期）</summary>
@@ -33,19 +34,6 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                         staff["ExProbationEndDate"] = request["ExProbationEndDate"];
                     }
                 });
-        }
-
-        /// <summary>修改时写入对话框可改的内容（调整后工种与状态、试用结束日期、申请人、日期、原因、意见、备注）</summary>
-        private static void WriteTargetJob(DataRow record, StaffRecordEntity request)
-        {
-            record["RecordDate"] = request.RecordDate;
-            record["ExProbationEndDate"] = (object)request.ExProbationEndDate ?? DBNull.Value;
-            record["TargetStaffStatus"] = (object)request.TargetStaffStatus ?? DBNull.Value;
-            record["TargetJobs"] = (object)request.TargetJobs ?? DBNull.Value;
-            record["Reason"] = (object)request.Reason ?? DBNull.Value;
-            record["Suggestion"] = (object)request.Suggestion ?? DBNull.Value;
-            record["Remarks"] = (object)request.Remarks ?? DBNull.Value;
-            record["Applicant"] = request.Applicant;
         }
     }
 }

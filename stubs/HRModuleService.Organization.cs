@@ -1,10 +1,8 @@
 // Stand-in for the ERP's HR service, department transfers (部门调整): storing a transfer request and approving it.
 using System;
 using System.Data;
-using System.Linq;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
-using Brisalin.LANLEVO.PRD.WCF.DataModels.HRModule;
 
 namespace Brisalin.LANLEVO.PRD.Stubs
 {
@@ -12,9 +10,6 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     {
         /// <summary>审核时表示“不变”的工种、职务</summary>
         private const int UnchangedTarget = -1000;
-
-        private static readonly string[] OriginalColumns =
-            { "OriginalStaffStatus", "OriginalJobs", "OriginalOrganizationID", "OriginalPost", "OriginalUserID", "OriginalUserCode" };
 
         /// <summary>
         /// 部门调整申请：新建时连同原部门、工种、职务以未审核状态保存（该员工已有未审核的部门调整时为 -1）；
@@ -27,7 +22,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             {
                 return SaveStaffRecordRequest(record, recordType, true, null, null, WriteStaffRecordRequest);
             }
-            return SaveStaffRecordRequest(record, recordType, false, null, record.OPTimeStamp, WriteOrganizationRequestKeepingOriginals);
+            return SaveStaffRecordRequest(record, recordType, false, null, record.OPTimeStamp, WriteRequestKeeping());
         }
 
         /// <summary>部门调整审核：通过时员工调入新部门，并在申请给出时取新工种（及员工状态、试用期结束日期）与新职务</summary>
@@ -51,14 +46,6 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     }
                     if (record.TargetPost.HasValue && record.TargetPost.Value != UnchangedTarget) staff["Post"] = record.TargetPost.Value;
                 });
-        }
-
-        /// <summary>修改时对话框不送原值：写入申请的内容，原值保持不变</summary>
-        private static void WriteOrganizationRequestKeepingOriginals(DataRow record, StaffRecordEntity request)
-        {
-            object[] originals = OriginalColumns.Select(column => record[column]).ToArray();
-            WriteStaffRecordRequest(record, request);
-            for (int i = 0; i < OriginalColumns.Length; i++) record[OriginalColumns[i]] = originals[i];
         }
     }
 }

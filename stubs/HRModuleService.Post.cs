@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
-using Brisalin.LANLEVO.PRD.WCF.DataModels.HRModule;
 
 namespace Brisalin.LANLEVO.PRD.Stubs
 {
@@ -11,13 +10,15 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     {
         /// <summary>
         /// 保存职务调整申请（新建或修改），以未审核状态保存。申请带的是员工的时间戳，员工已变更时为 -3；
-        /// 该员工已有另一条未审核的职务调整申请、或所改的申请已不在待审核状态时为 -1。
+        /// 该员工已有另一条未审核的职务调整申请、或所改的申请已不在待审核状态时为 -1。修改时只写新职务、申请人、申请日期、
+        /// 原因、意见与备注：其余各项在修改时不随申请送来，保留新建时的值。
         /// </summary>
         public HRResultEntity SaveTargetPostInfo(StaffRecordEntity record, WCFConstant.FormMode mode)
         {
             bool add = mode == WCFConstant.FormMode.Add;
             return SaveStaffRecordRequest(record, (int)Constant.StaffRecordType.PostAdjustment, add, record.OPTimeStamp, null,
-                add ? (Action<DataRow, StaffRecordEntity>)WriteStaffRecordRequest : WritePostRequestChanges);
+                add ? (Action<DataRow, StaffRecordEntity>)WriteStaffRecordRequest
+                    : WriteRequestKeeping("TargetUserID", "TargetUserCode", "TargetStaffStatus", "TargetJobs", "TargetOrganizationID", "ExProbationEndDate"));
         }
 
         /// <summary>职务调整审核：通过时员工的职务改为申请的新职务</summary>
@@ -25,20 +26,6 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             return DecideStaffRecordRequest(staffID, opTimeStamp, record, (int)Constant.StaffRecordType.PostAdjustment, approved, memo,
                 (request, staff) => staff["Post"] = request["TargetPost"]);
-        }
-
-        /// <summary>
-        /// 修改时只写新职务、申请人、申请日期、原因、意见与备注：原部门、原状态、原职务及随之复制的新部门、新状态
-        /// 在修改时不随申请送来，保留新建时的值。
-        /// </summary>
-        private static void WritePostRequestChanges(DataRow record, StaffRecordEntity request)
-        {
-            record["TargetPost"] = (object)request.TargetPost ?? DBNull.Value;
-            record["Applicant"] = request.Applicant;
-            record["RecordDate"] = request.RecordDate;
-            record["Reason"] = (object)request.Reason ?? DBNull.Value;
-            record["Suggestion"] = (object)request.Suggestion ?? DBNull.Value;
-            record["Remarks"] = (object)request.Remarks ?? DBNull.Value;
         }
     }
 }

@@ -16,6 +16,10 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         private static readonly string[] ApprovalStatusNames = { "未审核", "审核通过", "审核不通过", "审核中" };
         private static readonly string[] RecordTypeNames = { "", "入职", "转正", "离职", "工种调整", "职务调整", "部门调整" };
 
+        /// <summary>申请的原值（原状态、工种、部门、职务、用户）：修改时对话框不送，保留新建时的值</summary>
+        private static readonly string[] OriginalColumns =
+            { "OriginalStaffStatus", "OriginalJobs", "OriginalOrganizationID", "OriginalPost", "OriginalUserID", "OriginalUserCode" };
+
         /// <summary>员工履历：每条履历一行，连接其员工（S… 为员工的列，R… 为履历的列）</summary>
         public DataSet SearchHrStaffAndRecord(SearchStaffEntity condition)
         {
@@ -240,6 +244,18 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             record["Suggestion"] = (object)request.Suggestion ?? DBNull.Value;
             record["Remarks"] = (object)request.Remarks ?? DBNull.Value;
             record["Applicant"] = request.Applicant;
+        }
+
+        /// <summary>修改时的写入：如 WriteStaffRecordRequest 写入申请的内容，但原值及 kept 中的列保留保存时的值</summary>
+        internal static Action<DataRow, StaffRecordEntity> WriteRequestKeeping(params string[] kept)
+        {
+            string[] columns = OriginalColumns.Concat(kept).ToArray();
+            return (record, request) =>
+            {
+                object[] values = columns.Select(column => record[column]).ToArray();
+                WriteStaffRecordRequest(record, request);
+                for (int i = 0; i < columns.Length; i++) record[columns[i]] = values[i];
+            };
         }
 
         /// <summary>
