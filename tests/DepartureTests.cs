@@ -119,15 +119,22 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Ui.Run(() =>
             {
+                Seed.Staff(1, "E001", "张三", 2);
                 Seed.Staff(2, "E002", "李四", 3);
                 Ui.WithList<F_HR_0401>(list =>
                 {
-                    Ui.Field<C_ValidCheckedBoxList>(list, "SelStaffStatus").SelectedValues = new object[] { 3 };
+                    Ui.Field<C_ValidCheckedBoxList>(list, "SelStaffStatus").SelectedValues = new object[] { 2, 3 };
                     Search(list);
                     Tick(list, "E002");
 
                     Assert.Equal(new[] { "不能选择已经离职的员工" }, Ui.Messages);
-                    Assert.Equal(0, Grid(list).Rows[0]["Sel"]);
+                    // leaving the refused cell, as a click on another row does, must not tick it again
+                    DataGridView grid = Ui.Field<DataGridView>(list, "dgvStaff");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["StaffCode"].Value == "E001").Cells["StaffCode"];
+                    Assert.Equal(0, Grid(list).Select("StaffCode = 'E002'")[0]["Sel"]);
+                    Ui.Messages.Clear();
+                    Ui.Field<ToolStripButton>(list, "tsbtnTurnover").PerformClick();
+                    Assert.Equal(new[] { "未选择任何数据" }, Ui.Messages);
                 });
             });
         }

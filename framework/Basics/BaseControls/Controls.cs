@@ -276,15 +276,23 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
         }
 
-        /// <summary>Mono 把下拉框所选项的显示文字存为单元格的值：如 .NET 换为该项的值</summary>
+        /// <summary>
+        /// Mono 把下拉框所选项的显示文字存为单元格的值：如 .NET 换为该项的值；
+        /// 提交后又赋值的复选框，Mono 在离开单元格时把勾选写回：如 .NET 保留所赋的值
+        /// </summary>
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
-            object value = IsCurrentCellInEditMode && CurrentCell.RowIndex == e.RowIndex && CurrentCell.ColumnIndex == e.ColumnIndex
-                ? ComboItem(e.ColumnIndex, CurrentCell.Value, true) : null;
+            bool current = IsCurrentCellInEditMode && CurrentCell.RowIndex == e.RowIndex && CurrentCell.ColumnIndex == e.ColumnIndex;
+            object value = current ? ComboItem(e.ColumnIndex, CurrentCell.Value, true) : null;
             if (value != null && !value.Equals(CurrentCell.Value))
             {
                 CurrentCell.Value = value;
                 return;
+            }
+            DataGridViewCheckBoxCell box = current ? CurrentCell as DataGridViewCheckBoxCell : null;
+            if (box != null && box.EditingCellFormattedValue is bool && (bool)box.EditingCellFormattedValue != IsTicked(box, box.Value))
+            {
+                box.EditingCellFormattedValue = IsTicked(box, box.Value);
             }
             base.OnCellValueChanged(e);
         }
