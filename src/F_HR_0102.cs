@@ -559,10 +559,9 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffEntity.Address = this.txtAddress.Text;
             staffEntity.LaidOff = this.chkLaidOff.Checked;
             staffEntity.Disability = this.chkDisability.Checked;
-            // The join-party date uses the same "1900" rule as Birthday. The test reads the picker
-            // text, not cbJoinPartyDate, so an unchecked box with a non-1900 value still sends the
-            // date.
-            if (!txtJoinPartyDate.Text.Trim().Contains("1900")) staffEntity.JoinPartyDate = this.txtJoinPartyDate.Value;            
+            // The join-party date uses the same "1900" rule as Birthday, and is sent only while
+            // cbJoinPartyDate is checked.
+            if (cbJoinPartyDate.Checked && !txtJoinPartyDate.Text.Trim().Contains("1900")) staffEntity.JoinPartyDate = this.txtJoinPartyDate.Value;            
             
             staffEntity.Email = this.txtEmail.Text.Trim();
             staffEntity.OpeningBank = this.txtOpeningBank.Text.Trim();

@@ -90,9 +90,13 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Ui.AnswerFile(Ui.Field<OpenFileDialog>(dialog, "odlgFile"), photo);
                     Ui.Field<Button>(dialog, "btnUpload").PerformClick();
                     FillStaff(dialog, " S101 ", "新员工");
+                    Ui.Field<C_CheckBox>(dialog, "cbJoinPartyDate").Checked = true;
+                    Ui.Field<C_DateTimePicker>(dialog, "txtJoinPartyDate").Value = new DateTime(2001, 7, 1);
                     Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
                     cleared = Ui.Field<C_TextBox>(dialog, "txtStaffCode").Text;
                     FillStaff(dialog, "S102", "又一个");
+                    Ui.Field<C_DateTimePicker>(dialog, "txtJoinPartyDate").Value = new DateTime(2002, 7, 1);
+                    Ui.Field<C_CheckBox>(dialog, "cbJoinPartyDate").Checked = false;
                     Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
                     Ui.Field<C_Button>(dialog, "btnCancel").PerformClick();
                 });
@@ -105,6 +109,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Assert.Equal("新员工", staff["StaffName"]);
                 Assert.Equal(2, staff["StaffStatus"]);
                 Assert.Equal(1, staff["ValueFlag"]);
+                Assert.Equal(new DateTime(2001, 7, 1), staff["JoinPartyDate"]);
+                Assert.Equal(DBNull.Value, StubStore.Table("Staff").Select("StaffCode = 'S102'").Single()["JoinPartyDate"]);
                 DataRow stored = StubStore.Table("StaffPhoto").Select("StaffID = " + staff["StaffID"]).Single();
                 using (Image image = Image.FromStream(new MemoryStream((byte[])stored["Photo"]))) Assert.Equal(new Size(200, 100), image.Size);
                 using (Image image = Image.FromStream(new MemoryStream((byte[])stored["Thumbnail"]))) Assert.Equal(new Size(100, 50), image.Size);
