@@ -216,11 +216,13 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         {
                             _selectedRowIndex = selectedRowIndex;
                             this.dgvStaffRecord.Rows[selectedRowIndex].Selected = true;
+                            this.dgvStaffRecord.CurrentCell = this.dgvStaffRecord.Rows[selectedRowIndex].Cells["StaffCode"];
                         }
                         else if (this.dgvStaffRecord.Rows.Count <= selectedRowIndex)
                         {
                             _selectedRowIndex = this.dgvStaffRecord.Rows.Count - 1;
                             this.dgvStaffRecord.Rows[this.dgvStaffRecord.Rows.Count - 1].Selected = true;
+                            this.dgvStaffRecord.CurrentCell = this.dgvStaffRecord.Rows[this.dgvStaffRecord.Rows.Count - 1].Cells["StaffCode"];
                         }
                         this.SetToolStripButtonEnable();
                         this.dgvStaffRecord.ReadOnly = true;

@@ -121,6 +121,41 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AfterAddingTheRestoredRowIsTheOneEditOpens()
+        {
+            Ui.Run(() =>
+            {
+                for (int id = 1; id <= 4; id++) Seed.Staff(id, "S00" + id, "员工" + id, post: 4);
+                Request(1, 1);
+                Request(2, 2);
+                Ui.WithList<F_HR_0601>(list =>
+                {
+                    DataGridView grid = Search(list);
+                    grid.CurrentCell = grid.Rows[1].Cells["StaffCode"];
+                    Ui.Answer(form =>
+                    {
+                        F_HR_0602 dialog = (F_HR_0602)form;
+                        Fill(dialog, "S003", "主管", "S001");
+                        Ui.Field<Button>(dialog, "btnSave").PerformClick();
+                        Fill(dialog, "S004", "主管", "S001");
+                        Ui.Field<Button>(dialog, "btnSave").PerformClick();
+                        Ui.Field<Button>(dialog, "btnCancel").PerformClick();
+                    });
+                    Ui.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+                    Assert.True(grid.Rows[1].Selected);
+                    string opened = null;
+                    Ui.Answer(form =>
+                    {
+                        opened = Ui.Find<dkStaffSearchBox>(form, "dkUserName").Text;
+                        form.Close();
+                    });
+                    Ui.Field<ToolStripButton>(list, "tsbtnEdit").PerformClick();
+                    Assert.Equal(grid.Rows[1].Cells["StaffName"].Value, opened);
+                });
+            });
+        }
+
+        [Fact]
         public void AddRefusesASecondPendingRequestAndAStaffMemberChangedSinceTheyWerePicked()
         {
             Ui.Run(() =>
