@@ -207,7 +207,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
       this.txtStaffName.ErrorMessage = "";
       this.txtStaffName.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
       this.txtStaffName.Location = new System.Drawing.Point(333, 20);
-      this.txtStaffName.MinLength = 20;
+      this.txtStaffName.MinLength = 0;
       this.txtStaffName.Name = "txtStaffName";
       this.txtStaffName.Size = new System.Drawing.Size(196, 21);
       this.txtStaffName.TabIndex = 3;
