@@ -479,11 +479,13 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         {
                             _selectedRowIndex = _selectRecord;
                             dgvStaffRecord.Rows[_selectRecord].Selected = true;
+                            dgvStaffRecord.CurrentCell = dgvStaffRecord.Rows[_selectRecord].Cells["StaffCode"];
                         }
                         else if (dgvStaffRecord.Rows.Count <= _selectRecord)
                         {
                             _selectedRowIndex = dgvStaffRecord.Rows.Count - 1;
                             dgvStaffRecord.Rows[dgvStaffRecord.Rows.Count - 1].Selected = true;
+                            dgvStaffRecord.CurrentCell = dgvStaffRecord.Rows[dgvStaffRecord.Rows.Count - 1].Cells["StaffCode"];
                         }
                         // Rows exist here, so the current cell is normally set and Edit becomes
                         // enabled.

@@ -498,11 +498,13 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         {
                             this._selectedRowIndex = selectRowIndex;
                             dgvStaffRecord.Rows[selectRowIndex].Selected = true;
+                            dgvStaffRecord.CurrentCell = dgvStaffRecord.Rows[selectRowIndex].Cells["StaffCode"];
                         }
                         else if (dgvStaffRecord.Rows.Count <= selectRowIndex)
                         {
                             this._selectedRowIndex = dgvStaffRecord.Rows.Count - 1;
                             dgvStaffRecord.Rows[this.dgvStaffRecord.Rows.Count - 1].Selected = true;
+                            dgvStaffRecord.CurrentCell = dgvStaffRecord.Rows[this.dgvStaffRecord.Rows.Count - 1].Cells["StaffCode"];
                         }
                         SetToolStripButtonEnable();
                         dgvStaffRecord.ReadOnly = true;
