@@ -63,7 +63,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         #region 公共属性
         private HR_CMN_StaffEntity _staffEntity = new HR_CMN_StaffEntity();
         private int _selecedRow = 0;
-        private int _staffID = 0;
+        private int _staffRecordID = 0;
         private int[] _staffIDList;
         #endregion
         #region 事件处理区
@@ -317,13 +317,13 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 DialogResult dialogResult = MessageBox.Show(string.Format(Messages.MSG_CMN_Q002, "该员工", "停用"), this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
                 {
-                    // The selected row's STAFFRECORDID is copied into _staffID so the background
+                    // The selected row's STAFFRECORDID is copied into _staffRecordID so the background
                     // call reads it as a field.
                     int staffrecordid = Convert.ToInt32(this.dgvStaff.CurrentRow.Cells["STAFFRECORDID"].Value);
-                    _staffID = staffrecordid;
+                    _staffRecordID = staffrecordid;
                     HRResultEntity hrresultEntity = (HRResultEntity)DoAsync(() =>
                     {                       
-                        return HRModuleProxy.Service.SetStaffRecordValueFlag( _staffID);
+                        return HRModuleProxy.Service.SetStaffRecordValueFlag( _staffRecordID);
                         
                     });
                     dgvStaff.ReadOnly = true;

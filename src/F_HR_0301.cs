@@ -30,7 +30,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
         private int _selecedRow;
 
-        private int _staffID;
+        private int _staffRecordID;
 
         private int[] _staffIDList;
 
@@ -358,11 +358,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                         // The flag call uses the record ID from the hidden STAFFRECORDID column,
                         // not StaffID.
-                        int staffID = Convert.ToInt32(this.dgvStaff.CurrentRow.Cells["STAFFRECORDID"].Value);
-                        _staffID = staffID;
-                        // The lambda reads the field _staffID, so the ID is stored in that field
+                        int staffRecordID = Convert.ToInt32(this.dgvStaff.CurrentRow.Cells["STAFFRECORDID"].Value);
+                        _staffRecordID = staffRecordID;
+                        // The lambda reads the field _staffRecordID, so the ID is stored in that field
                         // before the call runs.
-                        HRResultEntity increase=(HRResultEntity)DoAsync(new AsyncMethod(()=>{return HRModuleProxy.Service.SetStaffRecordValueFlag(_staffID);}));
+                        HRResultEntity increase=(HRResultEntity)DoAsync(new AsyncMethod(()=>{return HRModuleProxy.Service.SetStaffRecordValueFlag(_staffRecordID);}));
                         this.dgvStaff.ReadOnly = true;
                         // A positive status counts as success and reruns the full search. -5 gets
                         // its own warning, and every other value gets the generic failure message.

@@ -46,7 +46,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         /// Record ID of the row being disabled. It is kept in a field so the delegate passed to
         /// DoAsync can read it.
         /// </summary>
-        private int _staffID;
+        private int _staffRecordID;
 
         #endregion
 
@@ -172,9 +172,9 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     // Disabling acts on the current row only, not on the ticked rows, and it uses
                     // the record ID rather than the staff ID.
                     int staffRecordID = Convert.ToInt32(dgvStaff.CurrentRow.Cells["StaffRecordID"].Value);
-                    _staffID = staffRecordID;
+                    _staffRecordID = staffRecordID;
                     HRResultEntity resultEntity =
-                    (HRResultEntity)DoAsync(delegate() {return HRModuleProxy.Service.SetStaffRecordValueFlag(_staffID); });
+                    (HRResultEntity)DoAsync(delegate() {return HRModuleProxy.Service.SetStaffRecordValueFlag(_staffRecordID); });
 
                     //提示停用是否成功
                     if (resultEntity.OperateStatus > 0)

@@ -241,11 +241,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         {
             try {
                 //显示工种调整画面
-                F_HR_0502 f_HR_0501_StaffRecord = new F_HR_0502(Constant.FormMode.Add, -1, -1);
-                if (f_HR_0501_StaffRecord.ShowDialog().Equals(DialogResult.OK)) {
+                F_HR_0502 frmF_HR_0502 = new F_HR_0502(Constant.FormMode.Add, -1, -1);
+                if (frmF_HR_0502.ShowDialog().Equals(DialogResult.OK)) {
                     // The list holds the IDs the dialog saved. The refresh then shows only those
                     // records, which highlights the new requests.
-                    _staffIDList = f_HR_0501_StaffRecord.StaffIDList.ToArray();
+                    _staffIDList = frmF_HR_0502.StaffIDList.ToArray();
                     GetDataGridViewInfo();
                 }
             }
@@ -288,14 +288,14 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         // These IDs come from the hidden columns bound to the row.
                         int staffId = Convert.ToInt32(dgvStaffRecord.CurrentRow.Cells["StaffID"].Value);
                         int staffRecordId = Convert.ToInt32(dgvStaffRecord.CurrentRow.Cells["StaffRecordID"].Value);
-                        F_HR_0502 f_HR_0501_StaffRecord =
+                        F_HR_0502 frmF_HR_0502 =
                             new F_HR_0502(Constant.FormMode.Edit, staffId, staffRecordId);
 
-                        if (f_HR_0501_StaffRecord.ShowDialog().Equals(DialogResult.OK))
+                        if (frmF_HR_0502.ShowDialog().Equals(DialogResult.OK))
                         {
                             // The list is replaced only on OK. After a cancel, the previous filter
                             // stays in place.
-                            _staffIDList = f_HR_0501_StaffRecord.StaffIDList.ToArray();
+                            _staffIDList = frmF_HR_0502.StaffIDList.ToArray();
                             GetDataGridViewInfo();
                         }
                     }
@@ -349,8 +349,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 DialogResult result = MessageBox.Show(string.Format(Messages.MSG_CMN_Q002, "该工种调整申请", "停用"), this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    int staffid = Convert.ToInt32(dgvStaffRecord.CurrentRow.Cells["StaffRecordID"].Value);
-                    HRResultEntity hrResultEntity = DoAsync(() => { return HRModuleProxy.Service.SetStaffRecordValueFlag(staffid); }) as HRResultEntity;
+                    int staffRecordID = Convert.ToInt32(dgvStaffRecord.CurrentRow.Cells["StaffRecordID"].Value);
+                    HRResultEntity hrResultEntity = DoAsync(() => { return HRModuleProxy.Service.SetStaffRecordValueFlag(staffRecordID); }) as HRResultEntity;
                     dgvStaffRecord.ReadOnly = true;
 
                     // A positive status means the record was disabled, and the list is refreshed

@@ -491,11 +491,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                                                           MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    // Despite the local name, the value sent is the StaffRecordID of the current
-                    // row, so only that single request is flagged.
-                    int staffid = Convert.ToInt32(this.dgvStaffRecord.CurrentRow.Cells["StaffRecordID"].Value);
+                    // The value sent is the StaffRecordID of the current row, so only that single
+                    // request is flagged.
+                    int staffRecordID = Convert.ToInt32(this.dgvStaffRecord.CurrentRow.Cells["StaffRecordID"].Value);
                     HRResultEntity resultEntity = DoAsync(() => HRModuleProxy.Service.SetStaffRecordValueFlag
-                        (staffid)) as HRResultEntity;
+                        (staffRecordID)) as HRResultEntity;
                     this.dgvStaffRecord.ReadOnly = true;
                     // A positive status means success and triggers a full re-search; -5 has its
                     // own message, and any other value is a generic failure.

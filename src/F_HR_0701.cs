@@ -235,12 +235,12 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         {
             try
             {
-                F_HR_0702 f8605 = new F_HR_0702(Constant.FormMode.Add, -1,-1);
-                if (f8605.ShowDialog().Equals(DialogResult.OK))
+                F_HR_0702 frmF_HR_0702 = new F_HR_0702(Constant.FormMode.Add, -1,-1);
+                if (frmF_HR_0702.ShowDialog().Equals(DialogResult.OK))
                 {
                     // Only the records saved by the dialog are reloaded, because
                     // GetDataGridViewInfo filters on this list while it is non-empty.
-                    _staffIDList = f8605.StaffIDList.ToArray();
+                    _staffIDList = frmF_HR_0702.StaffIDList.ToArray();
                     //获取Grid数据
                     GetDataGridViewInfo();
                 }
@@ -284,10 +284,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         // dialog opens with.
                         int staffID = Convert.ToInt32(dgvStaffRecord.CurrentRow.Cells["StaffID"].Value);
                         int staffRecordID = Convert.ToInt32(dgvStaffRecord.CurrentRow.Cells["StaffRecordID"].Value);
-                        F_HR_0702 f8605 = new F_HR_0702(Constant.FormMode.Edit, staffID, staffRecordID);
-                        if (f8605.ShowDialog().Equals(DialogResult.OK))
+                        F_HR_0702 frmF_HR_0702 = new F_HR_0702(Constant.FormMode.Edit, staffID, staffRecordID);
+                        if (frmF_HR_0702.ShowDialog().Equals(DialogResult.OK))
                         {
-                            _staffIDList = f8605.StaffIDList.ToArray();
+                            _staffIDList = frmF_HR_0702.StaffIDList.ToArray();
                             //获取Grid数据
                             GetDataGridViewInfo();
                         }
@@ -340,12 +340,12 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 if (dlg == DialogResult.Yes)
                 {
                     //获取调岗记录id
-                    int staffid = Convert.ToInt32(this.dgvStaffRecord.CurrentRow.Cells["StaffRecordID"].Value);
+                    int staffRecordID = Convert.ToInt32(this.dgvStaffRecord.CurrentRow.Cells["StaffRecordID"].Value);
                     // The service call runs through DoAsync, and its object result is cast back to
                     // the result entity.
                     HRResultEntity resultEntity = (HRResultEntity)base.DoAsync(new AsyncMethod(() =>
                            {
-                               return HRModuleProxy.Service.SetStaffRecordValueFlag(staffid);
+                               return HRModuleProxy.Service.SetStaffRecordValueFlag(staffRecordID);
                            }));
                     dgvStaffRecord.ReadOnly = true;
                     // A positive status means success and triggers a fresh search. The value -5
