@@ -948,8 +948,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 }
 
                 //验证生日
-                string dateString = dr["生日"].ToString();
-                if (string.IsNullOrWhiteSpace(dateString))
+                string cellText = dr["生日"].ToString();
+                if (string.IsNullOrWhiteSpace(cellText))
                 {
                     dr["生日"] = DBNull.Value;
                 }
@@ -958,7 +958,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     DateTime myDate;
                     // TryParse uses the current culture. A valid date is rewritten as text in
                     // yyyy-MM-dd form, for example "2001/3/5" becomes "2001-03-05".
-                    if (DateTime.TryParse(dateString, out myDate))
+                    if (DateTime.TryParse(cellText, out myDate))
                     {
                         dr["生日"] = myDate.ToString("yyyy-MM-dd");
                     }
@@ -970,15 +970,15 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 }
 
                 //验证入党日期
-                dateString = dr["入党日期"].ToString();
-                if (string.IsNullOrWhiteSpace(dateString))
+                cellText = dr["入党日期"].ToString();
+                if (string.IsNullOrWhiteSpace(cellText))
                 {
                     dr["入党日期"] = DBNull.Value;
                 }
                 else
                 {
                     DateTime myDate;
-                    if (DateTime.TryParse(dateString, out myDate))
+                    if (DateTime.TryParse(cellText, out myDate))
                     {
                         dr["入党日期"] = myDate.ToString("yyyy-MM-dd");
                     }
@@ -990,19 +990,19 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 }
 
                 //验证身高
-                dateString = dr["身高(CM)"].ToString();
+                cellText = dr["身高(CM)"].ToString();
                 // An empty height or weight becomes DBNull. A value that is not a number stops the
                 // import, and a decimal such as "172.5" is kept as it is.
-                if (string.IsNullOrWhiteSpace(dateString))
+                if (string.IsNullOrWhiteSpace(cellText))
                 {
                     dr["身高(CM)"] = DBNull.Value;
                 }
                 else
                 {
-                    decimal myDate;
-                    if (decimal.TryParse(dateString, out myDate))
+                    decimal height;
+                    if (decimal.TryParse(cellText, out height))
                     {
-                        dr["身高(CM)"] = myDate;
+                        dr["身高(CM)"] = height;
                     }
                     else
                     {
@@ -1011,17 +1011,17 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     }
                 }
                 //验证体重
-                dateString = dr["体重(KG)"].ToString();
-                if (string.IsNullOrWhiteSpace(dateString))
+                cellText = dr["体重(KG)"].ToString();
+                if (string.IsNullOrWhiteSpace(cellText))
                 {
                     dr["体重(KG)"] = DBNull.Value;
                 }
                 else
                 {
-                    decimal myDate;
-                    if (decimal.TryParse(dateString, out myDate))
+                    decimal weight;
+                    if (decimal.TryParse(cellText, out weight))
                     {
-                        dr["体重(KG)"] = myDate;
+                        dr["体重(KG)"] = weight;
                     }
                     else
                     {

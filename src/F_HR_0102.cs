@@ -78,11 +78,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 dropGender.ValueMember = "GenderCode";
                 dropGender.DataSource = dtGender;
            
-             System.Data.DataTable dtMantasate = (DataTable)DoAsync(new BaseAsyncMethod(GetSystemParameterByNameMaritalStatu));
+             System.Data.DataTable dtMaritalStatus = (DataTable)DoAsync(new BaseAsyncMethod(GetSystemParameterByNameMaritalStatu));
             
                 dropMaritalStatus.DisplayMember = "maritalstatusname";
                 dropMaritalStatus.ValueMember = "maritalstatusid";
-                dropMaritalStatus.DataSource = dtMantasate;
+                dropMaritalStatus.DataSource = dtMaritalStatus;
            
             System.Data.DataTable dtNational =(DataTable)DoAsync(new BaseAsyncMethod(GetSystemParameterByNameNational));
             
@@ -959,16 +959,16 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         /// <returns></returns>
         private DataTable GetSystemParameterByNameMaritalStatu()
         {
-            DataTable dtMantasate = null;
+            DataTable dtMaritalStatus = null;
             try
             {
-                dtMantasate = LogInUserInfo.CurrentUser.GetSystemParameterByName(SysCacheTable.MaritalStatus, "displayno ASC");
+                dtMaritalStatus = LogInUserInfo.CurrentUser.GetSystemParameterByName(SysCacheTable.MaritalStatus, "displayno ASC");
             }
             catch (Exception exp)
             {
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, exp);
             }
-            return dtMantasate;
+            return dtMaritalStatus;
         }
         /// <summary>
         /// 从系统缓存表中获取民族信息
@@ -976,17 +976,17 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         /// <returns></returns>
         private DataTable GetSystemParameterByNameNational()
         {
-            DataTable dtMantasate = null;
+            DataTable dtNational = null;
             try
             {
-                dtMantasate = LogInUserInfo.CurrentUser.GetSystemParameterByName(SysCacheTable.NationalType, "displayno ASC");
+                dtNational = LogInUserInfo.CurrentUser.GetSystemParameterByName(SysCacheTable.NationalType, "displayno ASC");
             }
             catch (Exception exp)
             {
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, exp);
-                return dtMantasate;
+                return dtNational;
             }
-            return dtMantasate;
+            return dtNational;
         }
         /// <summary>
         /// 从系统缓存表中获取学历信息
