@@ -30,7 +30,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         /// <summary>
         /// 考勤月份
         /// </summary>
-        public DateTime? _smouth;
+        public DateTime? _accountMonth;
 
         /// <summary>
         /// 是否结算
@@ -65,7 +65,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         /// <summary>
         /// 当月天数
         /// </summary>
-        public int _mouthDay;
+        public int _monthDays;
 
         /// <summary>
         /// 结算总金额
@@ -296,7 +296,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     }
 
                     GetSalaryEntity model = new GetSalaryEntity();
-                    model.AccountMonth = this._smouth;
+                    model.AccountMonth = this._accountMonth;
                     model.SalaryDateS = this._salaryDateS;
                     model.SalaryDateE = this._salaryDateE;
                     model.SettlementAmount = this._salaryTotalMoney;
@@ -406,7 +406,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     {
                         this.dtpStartTime.Enabled = false;
                         this.dtpStartTime.Value = Convert.ToDateTime(dsTime.Tables[0].Rows[0]["DateValue"]);
-                        this._smouth = Convert.ToDateTime(dsTime.Tables[0].Rows[0]["DateValue"]);
+                        this._accountMonth = Convert.ToDateTime(dsTime.Tables[0].Rows[0]["DateValue"]);
                     }
                     else
                     {
@@ -453,21 +453,21 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     }
                 }
 
-                DateTime timeSmouth;
+                DateTime monthStart;
 
-                if (this._smouth != null)
+                if (this._accountMonth != null)
                 {
                     // Moves the chosen date back to the first of its month. Example: the 17th
                     // minus (17 - 1) days is the 1st.
-                    timeSmouth = Convert.ToDateTime(this._smouth).AddDays(-Convert.ToDateTime(this._smouth).Day + 1);
+                    monthStart = Convert.ToDateTime(this._accountMonth).AddDays(-Convert.ToDateTime(this._accountMonth).Day + 1);
                 }
                 else
                 {
-                    timeSmouth = this.dtpStartTime.Value.Date.AddDays(-this.dtpStartTime.Value.Date.Day + 1);
-                    this._smouth = timeSmouth;
+                    monthStart = this.dtpStartTime.Value.Date.AddDays(-this.dtpStartTime.Value.Date.Day + 1);
+                    this._accountMonth = monthStart;
                 }
 
-                DateTime timeStart = timeSmouth;
+                DateTime timeStart = monthStart;
 
                 // monthDay is only set when setting S_CMN_0003 is "月末". Otherwise it stays 0, and
                 // the period runs from the first of the month to that same day.
@@ -476,11 +476,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 model.SalaryDateS = timeStart;
                 // The server query gets an inclusive end on the last day at 23:59:59, while
                 // _salaryDateE keeps the exclusive first day of the next month. Example: March
-                // gives start 1 Mar, timeEnd 1 Apr, query end 31 Mar 23:59:59 and _mouthDay 31.
+                // gives start 1 Mar, timeEnd 1 Apr, query end 31 Mar 23:59:59 and _monthDays 31.
                 model.SalaryDateE = timeEnd.AddHours(23).AddMinutes(59).AddSeconds(59).AddDays(-1);
                 this._salaryDateS = timeStart;
                 this._salaryDateE = timeEnd;
-                this._mouthDay = (timeEnd - timeStart).Days;
+                this._monthDays = (timeEnd - timeStart).Days;
 
                 DataSet dsStrategy = TATModuleProxy.Service.GetAllUseStrategy(timeStart);
                 this._dsStrategy = dsStrategy;
@@ -740,16 +740,16 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         {
                             DataRow drCon = dtConditions1.Rows[0];
 
-                            DataRow dddr = this._dtDefectFine.NewRow();
-                            dddr["StaffID"] = staffId;
-                            dddr["StaffStatus"] = dr["StaffStatus"];
-                            dddr["JobsID"] = dr["UJobsID"];
-                            dddr["SalaryType"] = Convert.ToInt32(dr["StaffStatus"]) - 1;
-                            dddr["BeginDate"] = this._salaryDateS;
-                            dddr["EndDate"] = this._salaryDateE;
-                            dddr["BarCode"] = dr["BarCode"];
-                            dddr["DefectFine"] = dr["DefectFine"];
-                            dddr["FineType"] = drCon["FineType"];
+                            DataRow defectFineRow = this._dtDefectFine.NewRow();
+                            defectFineRow["StaffID"] = staffId;
+                            defectFineRow["StaffStatus"] = dr["StaffStatus"];
+                            defectFineRow["JobsID"] = dr["UJobsID"];
+                            defectFineRow["SalaryType"] = Convert.ToInt32(dr["StaffStatus"]) - 1;
+                            defectFineRow["BeginDate"] = this._salaryDateS;
+                            defectFineRow["EndDate"] = this._salaryDateE;
+                            defectFineRow["BarCode"] = dr["BarCode"];
+                            defectFineRow["DefectFine"] = dr["DefectFine"];
+                            defectFineRow["FineType"] = drCon["FineType"];
 
                             // FineType 2 is a fixed amount, looked up by job, goods and salary
                             // type. If no rule matches, the detail row is still written but
@@ -757,11 +757,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                             if (Convert.ToInt32(drCon["FineType"]) == 2)
                             {
                                 dtConditions1.DefaultView.RowFilter = " JobsID = " + dr["UJobsID"] + " and GoodsID = " + dr["GoodsID"] + " and SalaryType = " + (Convert.ToInt32(dr["StaffStatus"]) - 1);
-                                DataTable dtC12 = dtConditions1.DefaultView.ToTable();
-                                if (dtC12.Rows.Count != 0)
+                                DataTable dtFixedFine = dtConditions1.DefaultView.ToTable();
+                                if (dtFixedFine.Rows.Count != 0)
                                 {
-                                    defectFine += Convert.ToDecimal(dtC12.Rows[0]["FineAmount"]);
-                                    dddr["FineAmount"] = Convert.ToDecimal(dtC12.Rows[0]["FineAmount"]);
+                                    defectFine += Convert.ToDecimal(dtFixedFine.Rows[0]["FineAmount"]);
+                                    defectFineRow["FineAmount"] = Convert.ToDecimal(dtFixedFine.Rows[0]["FineAmount"]);
                                 }
                             }
                             else
@@ -778,20 +778,20 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                                 if (qualityWages.Rows.Count != 0)
                                 {
                                     defectFine += Convert.ToDecimal(qualityWages.Rows[0]["Wages"]) * Convert.ToDecimal(drCon["Coefficient"]) / 100;
-                                    dddr["FineAmount"] = Convert.ToDecimal(qualityWages.Rows[0]["Wages"]) * Convert.ToDecimal(drCon["Coefficient"]) / 100;
+                                    defectFineRow["FineAmount"] = Convert.ToDecimal(qualityWages.Rows[0]["Wages"]) * Convert.ToDecimal(drCon["Coefficient"]) / 100;
                                 }
                                 else if (processWages.Rows.Count != 0)
                                 {
                                     defectFine += Convert.ToDecimal(processWages.Rows[0]["Wages"]) * Convert.ToDecimal(drCon["Coefficient"]) / 100;
-                                    dddr["FineAmount"] = Convert.ToDecimal(processWages.Rows[0]["Wages"]) * Convert.ToDecimal(drCon["Coefficient"]) / 100;
+                                    defectFineRow["FineAmount"] = Convert.ToDecimal(processWages.Rows[0]["Wages"]) * Convert.ToDecimal(drCon["Coefficient"]) / 100;
                                 }
                                 else
                                 {
-                                    dddr["FineAmount"] = 0;
+                                    defectFineRow["FineAmount"] = 0;
                                 }
 
                             }
-                            this._dtDefectFine.Rows.Add(dddr);
+                            this._dtDefectFine.Rows.Add(defectFineRow);
                         }
                         else
                         {
@@ -827,28 +827,28 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                     #endregion
 
-                    DataRow defectRow = this._dtStaffSalary.NewRow();
-                    defectRow["StaffID"] = staffId;
-                    defectRow["StaffName"] = dt["StaffName"];
-                    defectRow["OrganizationName"] = dt["OrganizationName"];
-                    defectRow["PostName"] = dt["PostName"];
-                    defectRow["AccountMonth"] = this._smouth;
-                    defectRow["AccountDateFrom"] = this._salaryDateS;
-                    defectRow["AccountDateTo"] = this._salaryDateE;
-                    defectRow["BasicSalary"] = bSalary;
-                    defectRow["WagesSalary"] = wagesSalary;
-                    defectRow["DefectFine"] = defectFine;
-                    defectRow["ScrapFine"] = scrapFine;
-                    defectRow["AdminSalary"] = aSalary;
-                    defectRow["ProgressSalary"] = pSalary;
-                    defectRow["AuditStatus"] = 0;
+                    DataRow salaryRow = this._dtStaffSalary.NewRow();
+                    salaryRow["StaffID"] = staffId;
+                    salaryRow["StaffName"] = dt["StaffName"];
+                    salaryRow["OrganizationName"] = dt["OrganizationName"];
+                    salaryRow["PostName"] = dt["PostName"];
+                    salaryRow["AccountMonth"] = this._accountMonth;
+                    salaryRow["AccountDateFrom"] = this._salaryDateS;
+                    salaryRow["AccountDateTo"] = this._salaryDateE;
+                    salaryRow["BasicSalary"] = bSalary;
+                    salaryRow["WagesSalary"] = wagesSalary;
+                    salaryRow["DefectFine"] = defectFine;
+                    salaryRow["ScrapFine"] = scrapFine;
+                    salaryRow["AdminSalary"] = aSalary;
+                    salaryRow["ProgressSalary"] = pSalary;
+                    salaryRow["AuditStatus"] = 0;
                     // Settlement = basic + piece − defect − scrap + admin + progress. Adjustment
                     // starts at 0, so total and settlement start out equal.
-                    defectRow["TotalAmount"] = bSalary + wagesSalary - defectFine - scrapFine + aSalary + pSalary;
-                    defectRow["SettlementAmount"] = bSalary + wagesSalary - defectFine - scrapFine + aSalary + pSalary;
-                    defectRow["AdjustmentAmount"] = 0;
+                    salaryRow["TotalAmount"] = bSalary + wagesSalary - defectFine - scrapFine + aSalary + pSalary;
+                    salaryRow["SettlementAmount"] = bSalary + wagesSalary - defectFine - scrapFine + aSalary + pSalary;
+                    salaryRow["AdjustmentAmount"] = 0;
 
-                    this._dtStaffSalary.Rows.Add(defectRow);
+                    this._dtStaffSalary.Rows.Add(salaryRow);
                     this._salaryTotalMoney += bSalary + wagesSalary - defectFine - scrapFine + aSalary + pSalary;
                 }
 
@@ -878,7 +878,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         // Members with no salary row are skipped.
                         if (salaryType == 1)
                         {
-                            int flag = 0;
+                            int memberCount = 0;
                             decimal basicSalary = 0;
 
                             foreach (DataRow dm in dtManager1.Rows)
@@ -889,10 +889,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                                 if (dtStaffSalary1.Rows.Count != 0)
                                 {
                                     basicSalary += Convert.ToDecimal(dtStaffSalary1.Rows[0]["SettlementAmount"]);
-                                    flag++;
+                                    memberCount++;
                                 }
                             }
-                            basicMoney = flag > 0 ? basicSalary / flag : 0;
+                            basicMoney = memberCount > 0 ? basicSalary / memberCount : 0;
                         }
                         else if (salaryType == 2)
                         {
@@ -1027,11 +1027,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                 decimal subsidy = 0;             //基本补贴
 
-                DataTable dtBsjony = this._dsStrategy.Tables[0].Copy();
+                DataTable dtStrategy = this._dsStrategy.Tables[0].Copy();
                 // Strategy rows key salary type as staff status minus 1. This same mapping is used
                 // for admin, progress and defect rules.
-                dtBsjony.DefaultView.RowFilter = "salarytype = " + (JobsStatus - 1) + " and JobsID = " + JobsId;
-                DataTable dtBaisc = dtBsjony.DefaultView.ToTable();
+                dtStrategy.DefaultView.RowFilter = "salarytype = " + (JobsStatus - 1) + " and JobsID = " + JobsId;
+                DataTable dtBaisc = dtStrategy.DefaultView.ToTable();
 
                 // With no basic-salary rule for this job and salary type, or no option row for the
                 // job, the segment pays nothing and no detail row is written.
@@ -1046,7 +1046,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     subsidy = Convert.ToDecimal(dtBaisc.Rows[0]["Subsidy"]);
                 }
 
-                decimal banlance = 0;               //日薪
+                decimal dailyWage = 0;               //日薪
 
                 int restDays = 0;                   //区间内休息天数
                 int resAllDays = 0;                 //休息总天数
@@ -1126,11 +1126,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 // Due working days are the whole settlement month less its rest days, not just
                 // this job segment. The daily rate is therefore the same for every segment of the
                 // month.
-                int monRestDays = this._mouthDay - resAllDays;        //应出勤天数
+                int dueWorkDays = this._monthDays - resAllDays;        //应出勤天数
 
                 // Example: a basic salary of 3100 over 31 days with 4 rest days gives 3100 / 27 =
                 // 114.81 per day after rounding to 2 places.
-                banlance = Math.Round(Convert.ToDecimal(eSalary / monRestDays), 2);     //日薪
+                dailyWage = Math.Round(Convert.ToDecimal(eSalary / dueWorkDays), 2);     //日薪
 
                 DataTable dtAtte = this._dsBase.Tables[1].Copy();
                 dtAtte.DefaultView.RowFilter = " StaffID = " + StaffId;
@@ -1139,7 +1139,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 double attendanceDay = 0;         //出勤天数
                 foreach (DataRow dRow in dtAtte1.Rows)
                 {
-                    int monA = Convert.ToInt32(dRow["AttendanceStatus"]);
+                    int attendanceStatus = Convert.ToInt32(dRow["AttendanceStatus"]);
                     DateTime aDate = Convert.ToDateTime(dRow["AttendanceDate"]);
 
                     // Attendance is counted in the half-open range [StartTime, EndTime), so a day
@@ -1147,12 +1147,12 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     if (aDate >= StartTime && aDate < EndTime)
                     {
                         //出勤
-                        if (monA == 1)
+                        if (attendanceStatus == 1)
                         {
                             attendanceDay += 1;
                         }
                         //半天出勤
-                        else if (monA == 2)
+                        else if (attendanceStatus == 2)
                         {
                             attendanceDay += 0.5;
                         }
@@ -1163,7 +1163,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 // removed. Example: 31 days, 25.5 attended and 4 rest days give 31 - 25.5 - 4 =
                 // 1.5 chargeable days.
                 double absenceDays = monthDay - attendanceDay;                //缺勤
-                double checedDays = absenceDays - restDays;                   //缺勤天数(扣除休息天数)
+                double chargedAbsenceDays = absenceDays - restDays;                   //缺勤天数(扣除休息天数)
                 decimal fineMoney = 0;
 
                 // Mode 1 pays pro rata: full salary once attendance reaches the due days, else
@@ -1171,18 +1171,18 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 // is not taken from salary again.
                 if (punishMode == 1)
                 {
-                    if (monRestDays <= Convert.ToDecimal(attendanceDay))
+                    if (dueWorkDays <= Convert.ToDecimal(attendanceDay))
                     {
                         salary += eSalary;
                     }
                     else
                     {
-                        salary += Convert.ToDecimal(attendanceDay) * banlance;
+                        salary += Convert.ToDecimal(attendanceDay) * dailyWage;
                     }
 
-                    if (checedDays > 0)
+                    if (chargedAbsenceDays > 0)
                     {
-                        fineMoney = Convert.ToDecimal(checedDays) * banlance;
+                        fineMoney = Convert.ToDecimal(chargedAbsenceDays) * dailyWage;
                     }
                     else
                     {
@@ -1197,21 +1197,21 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     // in a band of 50 gives salary - 100.
                     decimal punishMoney = 0;
 
-                    if (checedDays > 0)
+                    if (chargedAbsenceDays > 0)
                     {
                         foreach (DataRow dr in dtOption1.Rows)
                         {
                             int punishStart = Convert.ToInt32(dr["BeginAbsentDays"]);
                             int punishEnd = Convert.ToInt32(dr["EndAbsentDays"]);
 
-                            if (checedDays >= punishStart && checedDays <= punishEnd)
+                            if (chargedAbsenceDays >= punishStart && chargedAbsenceDays <= punishEnd)
                             {
                                 punishMoney = Convert.ToDecimal(dr["PunishAmount"]);
                             }
                         }
 
-                        salary += eSalary - (punishMoney*Convert.ToDecimal(checedDays));
-                        fineMoney += punishMoney * Convert.ToDecimal(checedDays);
+                        salary += eSalary - (punishMoney*Convert.ToDecimal(chargedAbsenceDays));
+                        fineMoney += punishMoney * Convert.ToDecimal(chargedAbsenceDays);
                     }
                     else
                     {
@@ -1228,10 +1228,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 drAtte["EndDate"] = EndTime;
                 drAtte["BasicSalary"] = salary;
                 drAtte["Subsidy"] = subsidy;
-                drAtte["CheckedDays"] = monRestDays;      //考勤天数(应出勤天数)
+                drAtte["CheckedDays"] = dueWorkDays;      //考勤天数(应出勤天数)
                 drAtte["AttendanceDays"] = attendanceDay;
                 // Negative absence, from attending more than the due days, is stored as 0.
-                drAtte["AbsenceDays"] = checedDays > 0 ? checedDays : 0;    //缺勤天数
+                drAtte["AbsenceDays"] = chargedAbsenceDays > 0 ? chargedAbsenceDays : 0;    //缺勤天数
                 drAtte["FineAmount"] = fineMoney;
                 drAtte["TotalAmount"] = salary + subsidy;
                 this._dtBasicSalary.Rows.Add(drAtte);
