@@ -372,8 +372,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 sfDialogTemplet.Filter = "Excel文件（*.xlsx）|*.xlsx";
                 if (sfDialogTemplet.ShowDialog() == DialogResult.OK)
                 {
-                    string FilePath = sfDialogTemplet.FileName.ToString();
-                    File.WriteAllBytes(FilePath, TempletFileEntity.FileContent);
+                    File.WriteAllBytes(sfDialogTemplet.FileName, TempletFileEntity.FileContent);
                 }
             }
             catch (Exception ex)

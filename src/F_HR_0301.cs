@@ -418,8 +418,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             hrEntity.StaffName = this.txtStaffName.Text.Trim();
             // GetHashCode on an enum gives its underlying integer, which the nullable filter
             // fields expect.
-            hrEntity.Recordtype = new Nullable<int>(Constant.StaffRecordType.BecomePositive.GetHashCode());
-            hrEntity.RValueflag = new Nullable<int>(Constant.ValueFlag.Valid.GetHashCode());
+            hrEntity.Recordtype = Constant.StaffRecordType.BecomePositive.GetHashCode();
+            hrEntity.RValueflag = Constant.ValueFlag.Valid.GetHashCode();
 
             // With a null or empty list, no ID filter is sent.
             if (_staffIDList != null && _staffIDList.Length > 0)

@@ -451,10 +451,9 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 sfDialogTemplet.Filter = "Excel文件（*.xlsx）|*.xlsx";
                 if (sfDialogTemplet.ShowDialog() == DialogResult.OK)
                 {
-                    string path = sfDialogTemplet.FileName.ToString();
                     // The template bytes are written as-is, and any existing file at the chosen
                     // path is replaced.
-                    File.WriteAllBytes(path, templetEntity.FileContent);
+                    File.WriteAllBytes(sfDialogTemplet.FileName, templetEntity.FileContent);
                 }
             }
             catch (Exception ex)

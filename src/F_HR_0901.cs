@@ -265,9 +265,8 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                 if (sfDialogTemplet.ShowDialog() == DialogResult.OK)
                 {
-                    string savePath = sfDialogTemplet.FileName.ToString();
                     //   创建文件流并写入   
-                    File.WriteAllBytes(savePath, templetFileEntity.FileContent);
+                    File.WriteAllBytes(sfDialogTemplet.FileName, templetFileEntity.FileContent);
                 }
             }
             catch (Exception ex)

@@ -318,8 +318,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         {
             // The category list is loaded from the data dictionary by a fixed type key. Its
             // DictionaryID values are converted to int when saving.
-            DataTable dt = (DataTable)DoAsync(() => WCF.Proxys.CommonModuleProxy.Service.GetDataDictionaryByType(Basics.BaseResources.Constant.ASE_ASE001));
-            return dt;
+            return (DataTable)DoAsync(() => WCF.Proxys.CommonModuleProxy.Service.GetDataDictionaryByType(Basics.BaseResources.Constant.ASE_ASE001));
         }
         /// <summary>
         /// 获取行政奖惩信息

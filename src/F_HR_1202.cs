@@ -448,7 +448,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     {
                         if (dataRow["SettingValue"].ToString() == "月末")
                         {
-                            monthDay = Convert.ToInt32(DateTime.DaysInMonth(this.dtpStartTime.Value.Year, this.dtpStartTime.Value.Month));
+                            monthDay = DateTime.DaysInMonth(this.dtpStartTime.Value.Year, this.dtpStartTime.Value.Month);
                         }
                     }
                 }
@@ -482,8 +482,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 this._salaryDateE = timeEnd;
                 this._monthDays = (timeEnd - timeStart).Days;
 
-                DataSet dsStrategy = TATModuleProxy.Service.GetAllUseStrategy(timeStart);
-                this._dsStrategy = dsStrategy;
+                this._dsStrategy = TATModuleProxy.Service.GetAllUseStrategy(timeStart);
 
                 // Settling needs both strategy tables 2 and 3 to have a row. If either is empty
                 // the method returns before Settlement, so _nowSettlement stays 0 and Submit and
@@ -498,8 +497,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     return;
                 }
 
-                DataSet dsBase = HRModuleProxy.Service.GetSalaryData(model);
-                this._dsBase = dsBase;
+                this._dsBase = HRModuleProxy.Service.GetSalaryData(model);
 
                 this.Settlement();
             }
@@ -1130,7 +1128,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                 // Example: a basic salary of 3100 over 31 days with 4 rest days gives 3100 / 27 =
                 // 114.81 per day after rounding to 2 places.
-                dailyWage = Math.Round(Convert.ToDecimal(eSalary / dueWorkDays), 2);     //日薪
+                dailyWage = Math.Round(eSalary / dueWorkDays, 2);     //日薪
 
                 DataTable dtAtte = this._dsBase.Tables[1].Copy();
                 dtAtte.DefaultView.RowFilter = " StaffID = " + StaffId;
@@ -1490,7 +1488,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                     F_HR_1203 f1203 = new F_HR_1203(staffSalaryId, staffId, staffName);
 
-                    DialogResult dr = f1203.ShowDialog();
+                    f1203.ShowDialog();
                 }
             }
             catch (Exception ex)

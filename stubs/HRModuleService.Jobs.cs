@@ -17,7 +17,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             bool add = mode == WCFConstant.FormMode.Add;
             return SaveStaffRecordRequest(record, (int)Constant.StaffRecordType.AdjustJobs, add, null,
-                add ? (DateTime?)null : record.OPTimeStamp, add ? (Action<DataRow, StaffRecordEntity>)WriteStaffRecordRequest
+                add ? (DateTime?)null : record.OPTimeStamp, add ? WriteStaffRecordRequest
                     : WriteRequestKeeping("TargetUserID", "TargetUserCode", "TargetOrganizationID", "TargetPost"));
         }
 

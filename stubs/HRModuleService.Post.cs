@@ -17,7 +17,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             bool add = mode == WCFConstant.FormMode.Add;
             return SaveStaffRecordRequest(record, (int)Constant.StaffRecordType.PostAdjustment, add, record.OPTimeStamp, null,
-                add ? (Action<DataRow, StaffRecordEntity>)WriteStaffRecordRequest
+                add ? WriteStaffRecordRequest
                     : WriteRequestKeeping("TargetUserID", "TargetUserCode", "TargetStaffStatus", "TargetJobs", "TargetOrganizationID", "ExProbationEndDate"));
         }
 

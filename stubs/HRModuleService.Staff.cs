@@ -115,8 +115,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             lock (StubStore.SyncRoot)
             {
-                DataTable photos = StubStore.Table("StaffPhoto");
-                DataTable result = photos.Clone();
+                DataTable result = StubStore.Table("StaffPhoto").Clone();
                 foreach (DataRow row in PhotosOf(staffID))
                 {
                     result.ImportRow(row);

@@ -55,8 +55,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// <summary>员工表与各名称的连接</summary>
         internal static DataTable StaffView()
         {
-            DataTable staff = StubStore.Table("Staff");
-            DataTable result = staff.Copy();
+            DataTable result = StubStore.Table("Staff").Copy();
             result.TableName = "Staff";
             AddName(result, "StaffStatusName", "StaffStatus", "StaffStatus", "StaffStatusID", "StaffStatusName");
             AddName(result, "Gendername", "Gender", "GenderType", "GenderCode", "GenderName");
