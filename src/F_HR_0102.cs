@@ -570,7 +570,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffEntity.Remarks = this.txtRemarks.Text.Trim();
             // Every save sets StaffStatus to 2 and ValueFlag to true, whatever the status label
             // shows.
-            staffEntity.StaffStatus = 2;
+            staffEntity.StaffStatus = (int)StaffStatus.Formal;
             staffEntity.ValueFlag = true;
             staffEntity.OrganizationID = Convert.ToInt32(this.scbOrganization.SearchedPKMember);
             staffEntity.Post = Convert.ToInt32(this.droppost.SelectedValue);

@@ -463,7 +463,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             searchStaffEntity.Recordtype = 1;
             // RValueflag is always sent as 1, so every search from this screen is limited to
             // records with that flag.
-            searchStaffEntity.RValueflag = 1;
+            searchStaffEntity.RValueflag = (int)Constant.ValueFlag.Valid;
             // An empty ID list is treated the same as null, so the search stays unfiltered by
             // record ID instead of matching nothing.
             if (_staffIDList != null && _staffIDList.Length != 0)

@@ -516,7 +516,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffRecordEntity.StaffID = Convert.ToInt32(dkStaffName.UserID);
             staffRecordEntity.StaffCode = dkStaffName.UserCode;
             // Every record saved from this form uses RecordType 1 and OriginalStaffStatus 0.
-            staffRecordEntity.RecordType = 1;
+            staffRecordEntity.RecordType = (int)Constant.StaffRecordType.Entry;
             // The text round trip drops the time of day, so 14:30 on the chosen day becomes 00:00
             // of that day. The date is sent only when the box is checked.
             if (chkExProbationEndDate.Checked) staffRecordEntity.ExProbationEndDate = Convert.ToDateTime(dateExProbationEndDate.Value.ToString("yyyy-MM-dd"));
@@ -530,7 +530,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffRecordEntity.TargetUserID = dkOriginalUserCode.UserID;
             staffRecordEntity.TargetUserCode = dkOriginalUserCode.UserCode;
             // A checked probation box gives target status 1; unchecked gives 2.
-            staffRecordEntity.TargetStaffStatus = this.chkExProbationEndDate.Checked ? 1 : 2;
+            staffRecordEntity.TargetStaffStatus = this.chkExProbationEndDate.Checked ? (int)Constant.StaffStatus.Probation : (int)Constant.StaffStatus.Formal;
             // Job, department and post are the same on the original and target sides.
             staffRecordEntity.TargetJobs = Convert.ToInt32(dropJobs.SelectedValue);
             staffRecordEntity.TargetOrganizationID = scbOrganization.SearchedPKMember;
@@ -538,10 +538,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffRecordEntity.Reason = this.txtPause.Text.Trim();
             // Every save sends ApprovalStatus 3, whatever the status was when the record was
             // loaded.
-            staffRecordEntity.ApprovalStatus = 3;
+            staffRecordEntity.ApprovalStatus = (int)Constant.ApprovalStatus.InApprove;
             // Unlike Reason, the opinion is sent untrimmed.
             staffRecordEntity.Suggestion = this.txtSuggestion.Text;
-            staffRecordEntity.ValueFlag = 1;
+            staffRecordEntity.ValueFlag = (int)Constant.ValueFlag.Valid;
             staffRecordEntity.OPTimeStamp = this.OPTimeStamp;
             // With no applicant chosen, the staff member is recorded as their own applicant.
             staffRecordEntity.Applicant = Convert.ToInt32(dkApplicant.UserID.HasValue ? dkApplicant.UserID : dkStaffName.UserID);

@@ -356,7 +356,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                     // Overrides the 0 that SetStaffRecordEntity sets, only for a new request; an
                     // edit sends TargetStaffStatus 0.
-                    _staffRecordEntity.TargetStaffStatus = 2; //试用转正式
+                    _staffRecordEntity.TargetStaffStatus = (int)Constant.StaffStatus.Formal; //试用转正式
                     HRResultEntity result = (HRResultEntity)DoAsync(new BaseAsyncMethod(AddStaffRecord));
                     // 按钮变为有效
                     btnSave.Enabled = true;
@@ -568,11 +568,11 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             //调动原因
             staffRecordEntity.Reason = txtPause.Text.Trim();
             //审批标志
-            staffRecordEntity.ApprovalStatus = 3;
+            staffRecordEntity.ApprovalStatus = (int)Constant.ApprovalStatus.InApprove;
             //部门意见
             staffRecordEntity.Suggestion = txtSuggestion.Text;
             //记录状态
-            staffRecordEntity.ValueFlag = 1;
+            staffRecordEntity.ValueFlag = (int)Constant.ValueFlag.Valid;
             //时间戳
             staffRecordEntity.OPTimeStamp = OPTimeStamp;
             //申请人

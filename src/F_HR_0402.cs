@@ -443,7 +443,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
             // Every save sends ApprovalStatus 3, whatever status the record had when it was
             // loaded.
-            tempEntity.ApprovalStatus = 3;
+            tempEntity.ApprovalStatus = (int)ApprovalStatus.InApprove;
             
             return tempEntity;
         }

@@ -361,7 +361,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             }
             else
             {
-                staffRecordEntity.TargetStaffStatus = chkProbation.Checked ? 1 : 2;
+                staffRecordEntity.TargetStaffStatus = chkProbation.Checked ? (int)StaffStatus.Probation : (int)StaffStatus.Formal;
             }
             // A job-type change keeps the department, so the target department is copied from the
             // original.
@@ -381,7 +381,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffRecordEntity.StaffRecordID = _staffRecordID;
             // This assignment runs last, so it overrides the approval status set near the top of
             // this method.
-            staffRecordEntity.ApprovalStatus = 3; 
+            staffRecordEntity.ApprovalStatus = Convert.ToInt32(ApprovalStatus.InApprove);
             return staffRecordEntity;
         }
 

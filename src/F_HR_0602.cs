@@ -444,7 +444,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             // The record type marks this entry as a post adjustment. The shared StaffRecordEntity
             // also carries other kinds of staff records.
             staffRecordEntity.RecordType = Convert.ToInt32(StaffRecordType.PostAdjustment);
-            staffRecordEntity.ApprovalStatus = 0;
+            staffRecordEntity.ApprovalStatus = Convert.ToInt32(ApprovalStatus.UnApproved);
 
             // The original department, status and post are filled only when adding. In Edit mode
             // they keep the entity's default values.
@@ -470,7 +470,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffRecordEntity.OPTimeStamp = _optimestamp;
             staffRecordEntity.StaffRecordID = _staffRecordID;
             // This overrides the 0 set above, so the value sent to the service is always 3.
-            staffRecordEntity.ApprovalStatus = 3;
+            staffRecordEntity.ApprovalStatus = Convert.ToInt32(ApprovalStatus.InApprove);
             return staffRecordEntity;
         }
         #endregion

@@ -389,7 +389,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 			else
 			{
 				// In this branch the box is unchecked, so the status sent is 2.
-				result.TargetStaffStatus = (this.chkProbation.Checked ? 1 : 2);
+				result.TargetStaffStatus = (this.chkProbation.Checked ? (int)StaffStatus.Probation : (int)StaffStatus.Formal);
 			}
 			result.TargetOrganizationID = new int?(this.scbTargetOrganization.SearchedPKMember);
 			result.TargetJobs = this.dkTargetJobs.JobsID;
@@ -408,7 +408,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 			result.StaffRecordID = this._staffRecordID;
 			// The approval status sent is 3. This replaces the value assigned earlier in this
 			// method.
-			result.ApprovalStatus = 3;
+			result.ApprovalStatus = Convert.ToInt32(ApprovalStatus.InApprove);
 			return result;
 		}
 
