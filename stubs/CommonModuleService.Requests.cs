@@ -77,7 +77,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// <summary>不能离职的原因：员工不存在、已停用或已离职；可以时为 null</summary>
         private static string Refusal(DataRow staff, string name)
         {
-            if (staff == null || Convert.ToInt32(staff["ValueFlag"]) != 1) return "员工（" + name + "）不存在。";
+            if (staff == null || Convert.ToInt32(staff["ValueFlag"]) != (int)ValueFlag.Valid) return "员工（" + name + "）不存在。";
             if (Convert.ToInt32(staff["StaffStatus"]) == (int)StaffStatus.Dimission) return "员工【" + staff["StaffCode"] + "】已经离职。";
             return null;
         }

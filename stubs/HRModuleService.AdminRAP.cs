@@ -2,6 +2,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 
 namespace Brisalin.LANLEVO.PRD.Stubs
@@ -32,12 +33,12 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 }
                 else
                 {
-                    row = table.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt32(r["RAPID"]) == rap.RAPID && Convert.ToInt32(r["ValueFlag"]) == 1);
+                    row = table.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt32(r["RAPID"]) == rap.RAPID && Convert.ToInt32(r["ValueFlag"]) == (int)Constant.ValueFlag.Valid);
                     if (row == null || Convert.ToDateTime(row["OPTimeStamp"]) != rap.OPTimeStamp)
                     {
                         return new HRResultEntity { OperateStatus = -2 };
                     }
-                    if (Convert.ToInt32(row["AuditStatus"]) != 0)
+                    if (Convert.ToInt32(row["AuditStatus"]) != (int)Constant.ApprovalStatus.UnApproved)
                     {
                         return new HRResultEntity { OperateStatus = -1 };
                     }
@@ -49,8 +50,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 row["Reason"] = rap.Reason;
                 row["AdministrationType"] = rap.AdministrationType > 0 ? (object)rap.AdministrationType : DBNull.Value;
                 row["Remarks"] = rap.Remarks;
-                row["AuditStatus"] = 0;
-                row["ValueFlag"] = 1;
+                row["AuditStatus"] = (int)Constant.ApprovalStatus.UnApproved;
+                row["ValueFlag"] = (int)Constant.ValueFlag.Valid;
                 row["OPTimeStamp"] = StubStore.Stamp();
                 int rapID = Convert.ToInt32(row["RAPID"]);
                 StubStore.Save();

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.DataModels.HRModule;
 
@@ -44,7 +45,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
 
                 DataTable result = AttendanceTable();
                 IEnumerable<DataRow> staffRows = StubStore.Table("Staff").Rows.Cast<DataRow>()
-                    .Where(s => condition.StaffID.HasValue ? Convert.ToInt32(s["StaffID"]) == condition.StaffID.Value : Convert.ToInt32(s["ValueFlag"]) == 1);
+                    .Where(s => condition.StaffID.HasValue ? Convert.ToInt32(s["StaffID"]) == condition.StaffID.Value : Convert.ToInt32(s["ValueFlag"]) == (int)Constant.ValueFlag.Valid);
                 foreach (DataRow staff in staffRows)
                 {
                     for (DateTime day = start; day <= end; day = day.AddDays(1))
@@ -108,7 +109,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     line++;
                     string staffCode = Cell(sheetRow, "员工编码");
                     DataRow staff = staffTable.Rows.Cast<DataRow>().FirstOrDefault(s =>
-                        string.Equals(Convert.ToString(s["StaffCode"]), staffCode, StringComparison.OrdinalIgnoreCase) && Convert.ToInt32(s["ValueFlag"]) == 1);
+                        string.Equals(Convert.ToString(s["StaffCode"]), staffCode, StringComparison.OrdinalIgnoreCase) && Convert.ToInt32(s["ValueFlag"]) == (int)Constant.ValueFlag.Valid);
                     if (staff == null)
                     {
                         throw new InvalidOperationException(string.Format("第 {0} 行：员工编码「{1}」不存在。", line, staffCode));

@@ -37,7 +37,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 DataTable earlier = JobChanges(row => (DateTime)row["ApprovalDate"] < start, "ApprovalDate DESC");
                 earlier.TableName = "StaffJobsBefore";
 
-                DataTable rap = Rows("StaffAdminRAP", row => inPeriod(row, "RAPDate") && Convert.ToInt32(row["ValueFlag"]) == 1
+                DataTable rap = Rows("StaffAdminRAP", row => inPeriod(row, "RAPDate") && Convert.ToInt32(row["ValueFlag"]) == (int)Constant.ValueFlag.Valid
                     && Convert.ToInt32(row["AuditStatus"]) != (int)Constant.ApprovalStatus.DisableApprove);
                 rap.Columns.Add("AccountDate", typeof(DateTime), "RAPDate");
 
@@ -46,7 +46,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 result.Tables.Add(Rows("StaffAttendance", row => inPeriod(row, "AttendanceDate")));
                 result.Tables.Add(rap);
                 result.Tables.Add(Rows("ProductDefect", row => inPeriod(row, "AccountDate")));
-                result.Tables.Add(Rows("StaffProgressRAP", row => inPeriod(row, "AccountDate") && Convert.ToInt32(row["ValueFlag"]) == 1));
+                result.Tables.Add(Rows("StaffProgressRAP", row => inPeriod(row, "AccountDate") && Convert.ToInt32(row["ValueFlag"]) == (int)Constant.ValueFlag.Valid));
                 result.Tables.Add(Rows("KilnCarRecord", row => inPeriod(row, "AccountDate")));
                 result.Tables.Add(staff);
                 result.Tables.Add(changes);
@@ -66,7 +66,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 if (!model.AccountMonth.HasValue) return -1;
                 DateTime month = new DateTime(model.AccountMonth.Value.Year, model.AccountMonth.Value.Month, 1);
                 DataTable settlements = StubStore.Table("SalarySettlement");
-                if (settlements.Rows.Cast<DataRow>().Any(row => Convert.ToInt32(row["ValueFlag"]) == 1 && (DateTime)row["AccountMonth"] == month))
+                if (settlements.Rows.Cast<DataRow>().Any(row => Convert.ToInt32(row["ValueFlag"]) == (int)Constant.ValueFlag.Valid && (DateTime)row["AccountMonth"] == month))
                 {
                     return -1;
                 }
@@ -81,7 +81,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 {
                     DataRow stored = CopyRow(row, staffSalary);
                     stored["SalarySettlementID"] = settlementID;
-                    stored["AuditStatus"] = 0;
+                    stored["AuditStatus"] = (int)Constant.ApprovalStatus.UnApproved;
                     staffSalaryIDs[Convert.ToInt32(row["StaffID"])] = Convert.ToInt32(stored["StaffSalaryID"]);
                 }
                 for (int i = 0; i < SalaryDetailTables.Length; i++)
@@ -115,7 +115,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 foreach (DataRow row in staffSalary.Rows)
                 {
                     DataRow stored = StoredStaffSalary(row, model.SalarySettlementID);
-                    if (stored == null || Convert.ToInt32(stored["AuditStatus"]) == 1) continue;
+                    if (stored == null || Convert.ToInt32(stored["AuditStatus"]) == (int)Constant.ApprovalStatus.Approved) continue;
                     stored["AdjustmentAmount"] = row["AdjustmentAmount"];
                     stored["TotalAmount"] = Convert.ToDecimal(stored["SettlementAmount"]) + Convert.ToDecimal(row["AdjustmentAmount"]);
                     stored["Remarks"] = row["Remarks"];
@@ -141,8 +141,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     DataRow stored = StoredStaffSalary(row, null);
                     if (stored == null) continue;
                     saved++;
-                    if (Convert.ToInt32(stored["AuditStatus"]) == 1) continue;
-                    stored["AuditStatus"] = Convert.ToString(row["AuditStatus"]) == "1" ? 1 : 0;
+                    if (Convert.ToInt32(stored["AuditStatus"]) == (int)Constant.ApprovalStatus.Approved) continue;
+                    stored["AuditStatus"] = Convert.ToString(row["AuditStatus"]) == "1" ? (int)Constant.ApprovalStatus.Approved : (int)Constant.ApprovalStatus.UnApproved;
                 }
                 StubStore.Save();
                 return saved;

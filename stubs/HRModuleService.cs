@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.DataModels.HRModule;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
@@ -34,7 +35,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             return (c.RStaffRecordIDList == null || c.RStaffRecordIDList.Length == 0 || c.RStaffRecordIDList.Contains(Convert.ToInt32(staff["StaffID"])))
                 && Contains(staff["StaffCode"], c.StaffCode)
                 && Contains(staff["StaffName"], c.StaffName)
-                && (c.ValueFlag != true || Convert.ToInt32(staff["ValueFlag"]) == 1)
+                && (c.ValueFlag != true || Convert.ToInt32(staff["ValueFlag"]) == (int)Constant.ValueFlag.Valid)
                 && (c.StaffStatusArray == null || c.StaffStatusArray.Length == 0 || c.StaffStatusArray.Contains(Convert.ToInt32(staff["StaffStatus"])))
                 && Equal(staff["StaffID"], c.StaffID)
                 && Equal(staff["OrganizationID"], c.OrganizationID)
