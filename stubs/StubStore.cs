@@ -34,11 +34,11 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             }
         }
 
-        /// <summary>stubs 程序集所在的目录（其下有 stubdata 与 templates）</summary>
+        /// <summary>stubs 程序集所在的目录（其下有 data 与 templates）</summary>
         public static string BaseDirectory =>
             Path.GetDirectoryName(new Uri(typeof(StubStore).Assembly.CodeBase).LocalPath);
 
-        /// <summary>从 stubdata 重新加载，再叠加 StubDataFile 中保存的数据</summary>
+        /// <summary>从 data 重新加载，再叠加 StubDataFile 中保存的数据</summary>
         public static void Reset()
         {
             lock (SyncRoot)
