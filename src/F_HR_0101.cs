@@ -789,7 +789,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     if (string.IsNullOrEmpty(dr["部门(全称)"] + ""))
                     {
                         // The full name is stored with "→" turned into "-", so a filled-in default
-                        // looks the same as what a user types. Line 749 turns "-" back into "→"
+                        // looks the same as what a user types. The suffix match below turns "-" back into "→"
                         // before matching.
                         dr["部门(全称)"] = dataRowOrganization_default[0]["OrganizationFullName"].ToString().Replace("→", "-");
                     }
@@ -815,7 +815,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                             dr["部门(全称)"] = dataRowOrganization_default[0]["OrganizationID"];
                         }
                     }
-                    // In this branch the job type is matched on its name. At 821 the other branch
+                    // In this branch the job type is matched on its name. The other branch
                     // matches it on JobsCode first.
                     DataRow[] dataRowJobs_fullname = dsJobsInfo.Tables[0].Select("ValueFlag='1' and JobsName = '" + dr["工种"].ToString() + "'");
                     if (dataRowJobs_fullname != null && dataRowJobs_fullname.Length > 0)
@@ -871,7 +871,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         dr["部门(全称)"] = dataRowOrganization_default[0]["OrganizationFullName"].ToString().Replace("→", "-");
                     }
                     // In this branch the department cell is matched on OrganizationCode, not on
-                    // name. The suffix match at 811 counts only when it is unique, and "-" is not
+                    // name. The suffix match below counts only when it is unique, and "-" is not
                     // converted to "→".
                     DataRow[] dataRowOrganization_fullname = ds.Tables[0].Select("OrganizationCode = '" + dr["部门(全称)"].ToString() + "'");
                     if (dataRowOrganization_fullname != null && dataRowOrganization_fullname.Length > 0)
@@ -1030,7 +1030,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 }
             }
             // AcceptChanges removes the rows marked deleted because their staff code was blank,
-            // and commits the mapped values. The caller's row-count check at 393 depends on this
+            // and commits the mapped values. The caller's row-count check depends on this
             // step having run.
             datatable.AcceptChanges();
             return true;
