@@ -221,6 +221,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                     {
                         MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "编辑员工", "保存"), this.Text,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        _staffIDList.Add(hrResult.HRStaffID);
                         this.InitializationForm();
                         this.DialogResult = DialogResult.OK;
                     }

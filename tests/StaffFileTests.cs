@@ -146,6 +146,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 using (Bitmap bitmap = new Bitmap(200, 100))
                 using (MemoryStream stream = new MemoryStream()) { bitmap.Save(stream, ImageFormat.Png); photo = stream.ToArray(); }
                 StubStore.Table("StaffPhoto").Rows.Add(1, staffID, photo, photo, 1, 1, DateTime.Now, 1, DateTime.Now, 1, DateTime.Now);
+                Ui.Field<C_TextBox>(list, "txtStaffName").Text = "张一";
                 Ui.Call(list, "btnSearch_Click");
                 string[] shown = null;
                 Ui.Answer(dialog =>
@@ -153,14 +154,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     shown = new[] { dialog.Text, Ui.Field<C_TextBox>(dialog, "txtStaffCode").Enabled.ToString(), Ui.Field<C_TextBox>(dialog, "txtStaffName").Text,
                         Ui.Field<C_TXT_DropDownList>(dialog, "dropJobs").Text, Ui.Field<C_Label>(dialog, "lblStaffStatusName").Text,
                         Ui.Field<PictureBox>(dialog, "pic").Image.Size.ToString() };
-                    Ui.Field<C_TextBox>(dialog, "txtStaffName").Text = "张一改";
+                    Ui.Field<C_TextBox>(dialog, "txtStaffName").Text = "李一";
                     Ui.Field<Button>(dialog, "btnDelete").PerformClick();
                     Ui.Field<C_Button>(dialog, "btnSave").PerformClick();
                 });
                 Ui.Call(list, "dgvStaff_CellMouseDoubleClick", Grid(list),
                     new DataGridViewCellMouseEventArgs(1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
                 Assert.Equal(new[] { FormTitles.F_HR_0102_EDIT, "False", "张一", "成型工", "试用", new Size(200, 100).ToString() }, shown);
-                Assert.Equal("张一改", Grid(list).Rows[0].Cells["StaffName"].Value);
+                Assert.Equal("李一", Grid(list).Rows[0].Cells["StaffName"].Value);
                 DataRow staff = Seed.StaffRow(staffID);
                 Assert.Equal(1, staff["StaffStatus"]);
                 DataRow stored = StubStore.Table("StaffPhoto").Select("ValueFlag = 1 AND StaffID = " + staffID).Single();
