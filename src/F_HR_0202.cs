@@ -75,10 +75,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             InitializeComponent();
             this._editStatus = frmStatus;
             // This runs after InitializeComponent, so it replaces the designer's filter on both
-            // staff pickers. Both lookups then offer staff whose StaffStatus is 0 or 3 and whose
-            // ValueFlag is 1.
+            // staff pickers. The staff lookup offers staff whose StaffStatus is 0 or 3, the applicant
+            // lookup formal staff (StaffStatus 2); both only where ValueFlag is 1.
             dkStaffName.WhereCondition = "StaffStatus in(0,3) and  ValueFlag=1";
-            dkApplicant.WhereCondition = "StaffStatus in(0,3) and  ValueFlag=1";
+            dkApplicant.WhereCondition = "StaffStatus = 2 and ValueFlag = 1";
             if (frmStatus == Constant.FormMode.Add)
             {
                 this.Text = FormTitles.F_HR_0202_ADD;

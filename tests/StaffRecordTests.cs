@@ -63,6 +63,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 int staffID = AddStaff("E001", "张一", 0, 2);
                 AddStaff("P001", "试用者", 1, 2);
                 AddStaff("D001", "离职者", 3, 2);
+                int head = AddStaff("M001", "部长", 2, 2);
                 F_HR_0201 form = (F_HR_0201)OpenFromMenu("mnuF_HR_0201");
                 Ui.Answer(dialog =>
                 {
@@ -76,6 +77,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     staff.Search("P001");
                     Assert.Null(staff.UserID);
                     FillEntry(dialog, "E001");
+                    Ui.Find<dkStaffSearchBox>(dialog, "dkApplicant").Search("M001");
                     Ui.Find<Button>(dialog, "btnSave").PerformClick();
                     Assert.True(dialog.Visible);
                     Assert.Null(staff.UserID);
@@ -84,8 +86,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Ui.Call(form, "tsbtnAdd_Click");
                 Assert.Contains(string.Format(Messages.MSG_CMN_I001, "新建员工入职", "保存"), Ui.Messages);
                 DataRow record = StubStore.Table("StaffRecord").Rows.Cast<DataRow>().Single();
-                Assert.Equal(new object[] { staffID, Entry, 0, 1, 3, 2 },
-                    new[] { record["StaffID"], record["RecordType"], record["ApprovalStatus"], record["ValueFlag"], record["OriginalOrganizationID"], record["TargetJobs"] });
+                Assert.Equal(new object[] { staffID, Entry, 0, 1, 3, 2, head },
+                    new[] { record["StaffID"], record["RecordType"], record["ApprovalStatus"], record["ValueFlag"], record["OriginalOrganizationID"], record["TargetJobs"], record["Applicant"] });
                 Assert.Equal("E001", Rows(form).Single()["StaffCode"]);
             });
         }
