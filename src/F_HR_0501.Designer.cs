@@ -447,7 +447,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             this.ApplicantName.DataPropertyName = "RApplicantName";
             dataGridViewCellStyle11.Format = "yyyy-MM-dd";
             dataGridViewCellStyle11.NullValue = null;
-            this.ApplicantName.DefaultCellStyle = dataGridViewCellStyle11;
+            this.TurnoverDate.DefaultCellStyle = dataGridViewCellStyle11;
             this.ApplicantName.HeaderText = "申请人";
             this.ApplicantName.Name = "ApplicantName";
             this.ApplicantName.ReadOnly = true;
