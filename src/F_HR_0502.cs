@@ -396,6 +396,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             txtJobs.Text = "";
             dkTargetobs.Text = "";
             dkUserApplicant.Text = "";
+            chkProbation.Checked = false;
             dtpExProbationEndDate.Value = DateTime.Now;
             dtpApplicationTime.Value = DateTime.Now;
             txtReason.Text = "";

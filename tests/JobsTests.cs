@@ -49,10 +49,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Field<ToolStripButton>(form, button).PerformClick();
         }
 
-        /// <summary>Fills the add dialog for E001 with the target job code, applicant E009, reason and opinion.</summary>
-        private static void Fill(Form dialog, string targetJobsCode)
+        /// <summary>Fills the add dialog for the staff member (E001 unless named) with the target job code, applicant E009, reason and opinion.</summary>
+        private static void Fill(Form dialog, string targetJobsCode, string staffCode = "E001")
         {
-            Ui.Find<dkStaffSearchBox>(dialog, "dkUserName").Search("E001");
+            Ui.Find<dkStaffSearchBox>(dialog, "dkUserName").Search(staffCode);
             Ui.Find<dkJobsSearchBox>(dialog, "dkTargetobs").Search(targetJobsCode);
             Ui.Find<dkStaffSearchBox>(dialog, "dkUserApplicant").Search("E009");
             Ui.Find<TextBox>(dialog, "txtReason").Text = "技能提升";
@@ -101,6 +101,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             {
                 SeedStaff(1);
                 Seed.StaffRow(1)["ExProbationEndDate"] = EndDate;
+                Seed.Staff(2, "E002", "李四");
                 WithList<F_HR_0501>((list, grid) =>
                 {
                     Ui.Answer(dialog =>
@@ -109,18 +110,22 @@ namespace Brisalin.LANLEVO.PRD.Tests
                         Ui.Field<Button>(dialog, "btnSave").PerformClick();
                         Ui.Find<dkJobsSearchBox>(dialog, "dkTargetobs").Search("J03");
                         Ui.Field<Button>(dialog, "btnSave").PerformClick();
+                        Fill(dialog, "J03", "E002");
+                        Ui.Field<Button>(dialog, "btnSave").PerformClick();
                         Ui.Field<Button>(dialog, "btnCancel").PerformClick();
                     });
                     Click(list, "tsbtnAdd");
 
                     Assert.Equal(new[] { string.Format(Messages.MSG_CMN_W018, "调整后工种", "调整前工种"), string.Format(Messages.MSG_CMN_I001, "工种调整", "保存") },
-                        Ui.Messages.Skip(1));
-                    DataRow stored = StubStore.Table("StaffRecord").Rows.Cast<DataRow>().Single();
+                        Ui.Messages.Skip(1).Take(2));
+                    DataRow stored = StubStore.Table("StaffRecord").Select("StaffID = 1").Single();
                     Assert.Equal(new object[] { 1, 4, 0, 1, 2, 1, 2, 3, 1, EndDate, 9, "技能提升" },
                         new[] { "StaffID", "RecordType", "ApprovalStatus", "ValueFlag", "OriginalJobs", "OriginalStaffStatus", "OriginalOrganizationID",
                             "TargetJobs", "TargetStaffStatus", "ExProbationEndDate", "Applicant", "Reason" }.Select(c => stored[c]));
-                    Assert.Equal("烧成工", grid.Rows.Cast<DataGridViewRow>().Single().Cells["RTargetJobsName"].Value);
+                    Assert.Equal("烧成工", grid.Rows[0].Cells["RTargetJobsName"].Value);
                     Assert.Equal(2, Seed.StaffRow(1)["Jobs"]);
+                    DataRow formal = StubStore.Table("StaffRecord").Select("StaffID = 2").Single(); // the tick E001 set is cleared with the form
+                    Assert.Equal(new object[] { 2, DBNull.Value }, new[] { formal["TargetStaffStatus"], formal["ExProbationEndDate"] });
                 });
             });
         }
@@ -229,13 +234,13 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Run(() =>
             {
                 SeedStaff(2);
-                AddRequest(1, 4, 0, 2);
+                AddRequest(1, 4, 0, 2)["RecordDate"] = new DateTime(2026, 1, 5, 14, 30, 0);
                 WithList<F_HR_0503>((list, grid) =>
                 {
                     Ui.Answer(approval => Ui.Find<Button>(approval, "btnOK").PerformClick());
                     Click(list, "tsbtnApprover");
                 });
-                WithList<F_HR_0501>((list, grid) => Assert.Equal(new DateTime(2026, 1, 5), grid.Rows[0].Cells["TurnoverDate"].Value));
+                WithList<F_HR_0501>((list, grid) => Assert.Equal("2026-01-05", grid.Rows[0].Cells["TurnoverDate"].FormattedValue));
             });
         }
 
