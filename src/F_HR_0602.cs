@@ -146,7 +146,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                                 txtReason.Text = ds.Tables[0].Rows[0]["Reason"].ToString().Trim();
                                 txtSuggestion.Text = ds.Tables[0].Rows[0]["Suggestion"].ToString().Trim();
                                 txtRemarks.Text = ds.Tables[0].Rows[0]["RRemarks"].ToString().Trim();
-                                // The two timestamps come from the loaded record. The staff
+                                // The two timestamps come from the loaded record. The request's
                                 // timestamp is sent back on save in OPTimeStamp, so it has to
                                 // match what the service holds.
                                 _optimestamp = Convert.ToDateTime(ds.Tables[0].Rows[0]["SOPTIMESTAMP"]);
@@ -467,7 +467,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
             staffRecordEntity.Reason = txtReason.Text.Trim();
             staffRecordEntity.Suggestion = txtSuggestion.Text.Trim(); ;
             staffRecordEntity.Remarks = txtRemarks.Text.Trim();
-            staffRecordEntity.OPTimeStamp = _optimestamp;
+            staffRecordEntity.OPTimeStamp = _rOPTimeStamp ?? _optimestamp;
             staffRecordEntity.StaffRecordID = _staffRecordID;
             // This overrides the 0 set above, so the value sent to the service is always 3.
             staffRecordEntity.ApprovalStatus = Convert.ToInt32(ApprovalStatus.InApprove);

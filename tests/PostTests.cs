@@ -218,6 +218,30 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void EditOfARequestChangedMeanwhileIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Seed.Staff(1, "S001", "张三", post: 4);
+                DataRow request = Seed.RecordRow(Request(1, 2));
+                Ui.WithList<F_HR_0601>(list =>
+                {
+                    Search(list);
+                    Ui.Answer(dialog =>
+                    {
+                        request["Reason"] = "另一用户";
+                        request["OPTimeStamp"] = StubStore.Stamp();
+                        Ui.Find<dkPostSearchBox>(dialog, "dkPostName").Search("经理");
+                        Ui.Field<Button>(dialog, "btnSave").PerformClick();
+                    });
+                    Ui.Field<ToolStripButton>(list, "tsbtnEdit").PerformClick();
+                });
+                Assert.Equal(Messages.MSG_CMN_W012, Ui.Messages.Last());
+                Assert.Equal(new object[] { 2, "另一用户" }, new[] { "TargetPost", "Reason" }.Select(c => request[c]));
+            });
+        }
+
+        [Fact]
         public void EditOfARowWithoutApprovalStatusWarnsAndOpensNothing()
         {
             Ui.Run(() =>
