@@ -482,9 +482,9 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
         {
             try
             {
-                // A staff member must be selected. The check reads StaffCode on the search box's
-                // StaffEntity, which is null after the conditions are cleared.
-                if (this.dkStaffName.StaffEntity == null || this.dkStaffName.StaffEntity.StaffCode == null)
+                // A staff member must be selected. The check reads the search box's UserID, the
+                // ID the search sends, which is cleared with the picker's text.
+                if (this.dkStaffName.UserID == null)
                 {
                     MessageBox.Show(String.Format(Messages.MSG_CMN_W005, "员工名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;

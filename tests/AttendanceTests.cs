@@ -89,14 +89,17 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Ui.MenuItem(main, "mnuF_HR_1002").PerformClick();
                 }
 
-                // after 清除条件 the search asks for an employee
+                // after 清除条件, or with the name deleted from the picker, the search asks for an employee
                 WithForm(form =>
                 {
                     Search(form, "S001", LastMonth);
                     Ui.Call(form, "btnClearCondition_Click");
                     Ui.Call(form, "btnSearch_Click");
+                    Search(form, "S001", LastMonth);
+                    Ui.Find<dkStaffSearchBox>(form, "dkStaffName").Text = "";
+                    Ui.Call(form, "btnSearch_Click");
                 });
-                Assert.Equal(new[] { string.Format(Messages.MSG_CMN_W005, "员工名称") }, Ui.Messages);
+                Assert.Equal(new[] { string.Format(Messages.MSG_CMN_W005, "员工名称"), string.Format(Messages.MSG_CMN_W005, "员工名称") }, Ui.Messages);
             });
         }
 
