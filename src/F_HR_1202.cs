@@ -1383,7 +1383,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                                 DataRow daR = this._dtProgressDetail.NewRow();
                                 daR["ProgressRAPID"] = da["RAPID"];
                                 daR["StaffID"] = StaffId;
-                                daR["ProgressID"] = dr["JobsId"];
+                                daR["ProgressID"] = dr["ProgressID"];
                                 daR["AccountID"] = dr["SalaryType"];
                                 this._dtProgressDetail.Rows.Add(daR);
                             }

@@ -196,6 +196,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Run(() =>
             {
                 SeedStaff();
+                Seed.Staff(4, "S4", "赵六", jobs: 3); // 烧成工 正式: progress rule 4
+                StubStore.Table("StaffProgressRAP").Rows.Add(2, 4, March.AddDays(7), 1, 50m, "进度", 1);
                 using (F_HR_1202 form = Settle())
                 {
                     Ui.Field<C_Button>(form, "btnSubmit").PerformClick();
@@ -205,11 +207,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 }
                 Assert.Equal(1, StubStore.Table("SalarySettlement").Rows.Count);
                 DataRow[] staffSalary = StubStore.Table("StaffSalary").Select("SalarySettlementID = 1");
-                Assert.Equal(3, staffSalary.Length);
+                Assert.Equal(4, staffSalary.Length);
                 int b = Convert.ToInt32(staffSalary.Single(r => (int)r["StaffID"] == 2)["StaffSalaryID"]);
                 Assert.Equal(b, StubStore.Table("SalaryWages").Rows[0]["StaffSalaryID"]);
                 Assert.Equal(b, StubStore.Table("SalaryDefectFine").Rows[0]["StaffSalaryID"]);
-                Assert.Equal(3, StubStore.Table("SalaryBasic").Select("StaffSalaryID IS NOT NULL").Length);
+                Assert.Equal(4, StubStore.Table("SalaryBasic").Select("StaffSalaryID IS NOT NULL").Length);
+                Assert.Equal(4, StubStore.Table("SalaryProgressDetail").Select("StaffID = 4").Single()["ProgressID"]);
                 Assert.All(StubStore.Table("StaffAttendance").Rows.Cast<DataRow>(), r => Assert.Equal("1", r["SettlementFlag"]));
             });
         }
