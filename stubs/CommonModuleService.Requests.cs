@@ -102,12 +102,28 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             return false;
         }
 
-        /// <summary>员工改为已离职，记下离职日期与新的时间戳</summary>
+        /// <summary>
+        /// 员工改为已离职，记下离职日期与新的时间戳；如离职审核通过时一样，其履历中留下一条审核通过的离职记录，
+        /// 日期为离职日期，原状态、原工种、原部门与原职务为离职前的
+        /// </summary>
         private static ServiceResultEntity Depart(Dictionary<DataRow, DateTime> departures)
         {
+            DataTable records = StubStore.Table("StaffRecord");
             foreach (KeyValuePair<DataRow, DateTime> departure in departures)
             {
                 DataRow row = departure.Key;
+                DataRow record = records.NewRow();
+                HRModuleService.WriteDimissionRequest(record, new StaffRecordEntity { StaffID = (int)row["StaffID"], RecordDate = departure.Value });
+                record["StaffRecordID"] = StubStore.NextId("StaffRecord");
+                record["StaffID"] = row["StaffID"];
+                record["RecordType"] = (int)StaffRecordType.Dimission;
+                record["Applicant"] = DBNull.Value;
+                record["ApprovalStatus"] = (int)ApprovalStatus.Approved;
+                record["Approver"] = record["CreateUserID"] = HRModuleService.SessionUser().UserID;
+                record["ApprovalDate"] = record["CreateTime"] = DateTime.Now;
+                record["ValueFlag"] = (int)ValueFlag.Valid;
+                HRModuleService.Touch(record);
+                records.Rows.Add(record);
                 row["StaffStatus"] = (int)StaffStatus.Dimission;
                 row["TurnoverDate"] = departure.Value;
                 HRModuleService.Touch(row);

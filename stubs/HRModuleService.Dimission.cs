@@ -29,7 +29,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>写入离职申请的内容；原状态、原工种、原部门与原职务取自员工当前的资料，新状态为已离职</summary>
-        private static void WriteDimissionRequest(DataRow record, StaffRecordEntity request)
+        internal static void WriteDimissionRequest(DataRow record, StaffRecordEntity request)
         {
             WriteStaffRecordRequest(record, request);
             DataRow staff = StubStore.Table("Staff").Select("StaffID = " + request.StaffID).Single();

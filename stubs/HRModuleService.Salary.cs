@@ -20,7 +20,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
 
         /// <summary>
         /// 结算的基础数据，期间 [SalaryDateS, SalaryDateE]：0 计件（WagesMainId）、1 考勤、2 行政奖惩、3 缺陷、4 进度奖惩、5 窑车、
-        /// 6 待结算员工、7 期间内审批通过的调岗（按审批时间升序）、8 期间前最近的调岗（新者在前）、9 质检计件（WagesMainIdE）、
+        /// 6 待结算员工、7 期间内审批通过的调岗与离职（按审批时间、离职按离职日期升序）、8 期间前最近的调岗（新者在前）、9 质检计件（WagesMainIdE）、
         /// 10 损坯、11 称重
         /// </summary>
         public DataSet GetSalaryData(GetSalaryEntity model)
@@ -32,9 +32,9 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 Func<DataRow, string, bool> inPeriod = (row, column) =>
                     row[column] != DBNull.Value && (DateTime)row[column] >= start && (DateTime)row[column] <= end;
 
-                DataTable changes = JobChanges(row => inPeriod(row, "ApprovalDate"), "ApprovalDate");
-                DataTable staff = SalaryStaff(start, changes);
-                DataTable earlier = JobChanges(row => (DateTime)row["ApprovalDate"] < start, "ApprovalDate DESC");
+                DataTable changes = JobChanges(row => inPeriod(row, "ApprovalDate"), "ApprovalDate", true);
+                DataTable staff = SalaryStaff(start, changes, JobChanges(row => (DateTime)row["ApprovalDate"] > end, "ApprovalDate", true));
+                DataTable earlier = JobChanges(row => (DateTime)row["ApprovalDate"] < start, "ApprovalDate DESC", false);
                 earlier.TableName = "StaffJobsBefore";
 
                 DataTable rap = Rows("StaffAdminRAP", row => inPeriod(row, "RAPDate") && Convert.ToInt32(row["ValueFlag"]) == (int)Constant.ValueFlag.Valid
@@ -185,8 +185,11 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             }
         }
 
-        /// <summary>待结算员工：有效且在职（试用、正式），或期间内有调岗，或期间内离职</summary>
-        private static DataTable SalaryStaff(DateTime start, DataTable changes)
+        /// <summary>
+        /// 待结算员工：有效且在职（试用、正式），或期间内有调岗，或期间内离职。工种与状态为期间内所任的：
+        /// 期间后有调岗或离职（later，按日期升序）时为其中最早一条的原工种与原状态，否则为当前的
+        /// </summary>
+        private static DataTable SalaryStaff(DateTime start, DataTable changes, DataTable later)
         {
             DataTable result = new DataTable("SalaryStaff");
             result.Columns.Add("StaffId", typeof(int));
@@ -203,13 +206,18 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     || changes.Select("StaffId = " + staffID).Length > 0
                     || (status == (int)Constant.StaffStatus.Dimission && row["TurnoverDate"] != DBNull.Value && (DateTime)row["TurnoverDate"] >= start);
                 if (!employed) continue;
-                result.Rows.Add(staffID, Coalesce(row["Jobs"], 0), status, row["StaffName"], row["Organizationname"], row["Postname"]);
+                DataRow next = later.Select("StaffId = " + staffID).FirstOrDefault();
+                result.Rows.Add(staffID, next == null ? Coalesce(row["Jobs"], 0) : next["OriginalJobs"], next == null ? status : next["OriginalStaffStatus"],
+                    row["StaffName"], row["Organizationname"], row["Postname"]);
             }
             return result;
         }
 
-        /// <summary>审批通过的调岗记录（原/目标工种及员工状态，空值以员工当前值补齐）</summary>
-        private static DataTable JobChanges(Func<DataRow, bool> when, string sort)
+        /// <summary>
+        /// 审批通过的调岗记录，departures 时连同离职记录（其 ApprovalDate 为离职日期）；原/目标工种及员工状态，空值以员工当前值补齐。
+        /// when 按所给的行（及其 ApprovalDate）选取，sort 为其顺序
+        /// </summary>
+        private static DataTable JobChanges(Func<DataRow, bool> when, string sort, bool departures)
         {
             DataTable staff = StubStore.Table("Staff");
             DataTable result = new DataTable("StaffJobsChange");
@@ -219,17 +227,25 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             result.Columns.Add("TargetStaffStatus", typeof(int));
             result.Columns.Add("TargetJobs", typeof(int));
             result.Columns.Add("ApprovalDate", typeof(DateTime));
-            string filter = string.Format("RecordType = {0} AND ApprovalStatus = {1} AND ValueFlag = 1 AND ApprovalDate IS NOT NULL",
-                (int)Constant.StaffRecordType.AdjustJobs, (int)Constant.ApprovalStatus.Approved);
-            foreach (DataRow record in StubStore.Table("StaffRecord").Select(filter, sort).Where(when))
+            string filter = string.Format("RecordType IN ({0}, {1}) AND ApprovalStatus = {2} AND ValueFlag = 1 AND ApprovalDate IS NOT NULL",
+                (int)Constant.StaffRecordType.AdjustJobs, departures ? (int)Constant.StaffRecordType.Dimission : (int)Constant.StaffRecordType.AdjustJobs,
+                (int)Constant.ApprovalStatus.Approved);
+            foreach (DataRow record in StubStore.Table("StaffRecord").Select(filter))
             {
+                bool departure = Convert.ToInt32(record["RecordType"]) == (int)Constant.StaffRecordType.Dimission;
                 DataRow member = staff.Select("StaffID = " + record["StaffID"]).FirstOrDefault();
                 object originalStatus = Coalesce(record["OriginalStaffStatus"], member == null ? 0 : member["StaffStatus"]);
                 object originalJobs = Coalesce(record["OriginalJobs"], member == null ? 0 : Coalesce(member["Jobs"], 0));
                 result.Rows.Add(record["StaffID"], originalStatus, originalJobs, Coalesce(record["TargetStaffStatus"], originalStatus),
-                    Coalesce(record["TargetJobs"], originalJobs), record["ApprovalDate"]);
+                    Coalesce(record["TargetJobs"], originalJobs), record[departure ? "RecordDate" : "ApprovalDate"]);
             }
-            return result;
+            result.DefaultView.Sort = sort;
+            DataTable chosen = result.Clone();
+            foreach (DataRowView view in result.DefaultView)
+            {
+                if (when(view.Row)) chosen.ImportRow(view.Row);
+            }
+            return chosen;
         }
 
         private static object Coalesce(object value, object otherwise)

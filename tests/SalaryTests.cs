@@ -149,6 +149,33 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void StaffDepartedThroughTheListArePaidForTheTimeBeforeTheirDeparture()
+        {
+            Ui.Run(() =>
+            {
+                Seed.Staff(1, "S1", "张三", jobs: 1);
+                Seed.Staff(2, "S2", "李四", jobs: 1);
+                AttendMarch(1);
+                AttendMarch(2);
+                string path = Seed.Workbook("Staff", new object[] { "员工编码", "离职日期" },
+                    new object[] { "S1", March.AddDays(19) }, new object[] { "S2", March.AddMonths(1).AddDays(2) });
+                Ui.WithList<F_HR_0401>(list =>
+                {
+                    Ui.Field<Button>(list, "btnSearch").PerformClick();
+                    Ui.AnswerFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), path);
+                    Ui.Field<ToolStripButton>(list, "tsbtnImport").PerformClick();
+                });
+                System.IO.File.Delete(path);
+                using (F_HR_1202 form = Settle())
+                {
+                    // S1 leaves on 20 March: the 14 weekdays before it, and the subsidy; S2 leaves in April: the whole month
+                    Assert.Equal(14 * Math.Round(4000m / DueDays, 2) + 200m, (decimal)Salary(form, 1)["BasicSalary"]);
+                    Assert.Equal(4200m, (decimal)Salary(form, 2)["BasicSalary"]);
+                }
+            });
+        }
+
+        [Fact]
         public void RewardAndPunishmentChangeTheAdministrativePay()
         {
             Ui.Run(() =>
