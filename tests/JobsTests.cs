@@ -116,8 +116,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     });
                     Click(list, "tsbtnAdd");
 
-                    Assert.Equal(new[] { string.Format(Messages.MSG_CMN_W018, "调整后工种", "调整前工种"), string.Format(Messages.MSG_CMN_I001, "工种调整", "保存") },
-                        Ui.Messages.Skip(1).Take(2));
+                    Assert.Equal(new[] { string.Format(Messages.MSG_CMN_W018, "调整后工种", "调整前工种"), string.Format(Messages.MSG_CMN_I001, "工种调整", "保存"),
+                        string.Format(Messages.MSG_CMN_I001, "工种调整", "保存") }, Ui.Messages.Skip(1));
                     DataRow stored = StubStore.Table("StaffRecord").Select("StaffID = 1").Single();
                     Assert.Equal(new object[] { 1, 4, 0, 1, 2, 1, 2, 3, 1, EndDate, 9, "技能提升" },
                         new[] { "StaffID", "RecordType", "ApprovalStatus", "ValueFlag", "OriginalJobs", "OriginalStaffStatus", "OriginalOrganizationID",

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
@@ -165,7 +166,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Ui.AnswerFile(Ui.Field<OpenFileDialog>(list, "oFileDialog"), path);
                     Ui.Field<ToolStripButton>(list, "tsbtnImport").PerformClick();
                 });
-                System.IO.File.Delete(path);
+                File.Delete(path);
                 using (F_HR_1202 form = Settle())
                 {
                     // S1 leaves on 20 March: the 14 weekdays before it, and the subsidy; S2 leaves in April: the whole month
