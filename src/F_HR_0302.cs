@@ -306,6 +306,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                 {
                     lblExProbationEndDateValue.Text = dkStaffName.StaffEntity.ExProbationEndDate.Value.ToString("yyyy-MM-dd");
                 }
+                else
+                {
+                    lblExProbationEndDateValue.Text = string.Empty;
+                }
 
 
             }

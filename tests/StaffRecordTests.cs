@@ -207,9 +207,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Run(() =>
             {
                 int staffID = AddStaff("P001", "王一", 1, 2);
+                Seed.Staff(StubStore.NextId("Staff"), "P002", "王二", 1)["ExProbationEndDate"] = new DateTime(2026, 6, 30);
                 F_HR_0301 form = (F_HR_0301)OpenFromMenu("mnuF_HR_0301");
                 Ui.Answer(dialog =>
                 {
+                    // the end date shown for P002 is not kept for P001, who has none
+                    Ui.Find<dkStaffSearchBox>(dialog, "dkStaffName").Search("P002");
                     Ui.Find<dkStaffSearchBox>(dialog, "dkStaffName").Search("P001");
                     Assert.Equal(staffID, Ui.Find<dkStaffSearchBox>(dialog, "dkUserApplicant").UserID);
                     Ui.Find<Control>(dialog, "txtPause").Text = "试用期满";
@@ -219,8 +222,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 });
                 Ui.Call(form, "tsbtnAdd_Click");
                 DataRow record = StubStore.Table("StaffRecord").Rows.Cast<DataRow>().Single();
-                Assert.Equal(new object[] { staffID, BecomePositive, 0, staffID },
-                    new[] { record["StaffID"], record["RecordType"], record["ApprovalStatus"], record["Applicant"] });
+                Assert.Equal(new object[] { staffID, BecomePositive, 0, staffID, DBNull.Value },
+                    new[] { record["StaffID"], record["RecordType"], record["ApprovalStatus"], record["Applicant"], record["ExProbationEndDate"] });
                 DataRow row = Rows(form).Single();
                 Assert.Equal("试用期满", row["Reason"]);
                 Assert.Equal("王一", row["RApplicantName"]);
