@@ -620,7 +620,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                     foreach (DataRow dr in dtQuality1.Rows)
                     {
-                        if (dr["PieceNum"] != DBNull.Value || dr["Wages"] != DBNull.Value)
+                        if (dr["PieceNum"] != DBNull.Value && dr["Wages"] != DBNull.Value)
                         {
                             // Piece pay is count times unit price, for example 40 pieces at 1.25 =
                             // 50.00. Quality rows from table 9 and process rows from table 0 are
@@ -639,7 +639,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         dMr["GoodsId"] = dr["GoodsId"];
                         dMr["GoodsLevelTypeID"] = dr["GoodsLevelTypeID"];
                         dMr["Wages"] = dr["Wages"];
-                        dMr["Salary"] = Convert.ToDecimal(dr["PieceNum"]) * Convert.ToDecimal(dr["Wages"]);
+                        if (dr["PieceNum"] != DBNull.Value && dr["Wages"] != DBNull.Value)
+                        {
+                            dMr["Salary"] = Convert.ToDecimal(dr["PieceNum"]) * Convert.ToDecimal(dr["Wages"]);
+                        }
                         this._dtWages.Rows.Add(dMr);
                     }
 
@@ -649,7 +652,7 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
 
                     foreach (DataRow dr in dtQuality3.Rows)
                     {
-                        if (dr["PieceNum"] != DBNull.Value || dr["Wages"] != DBNull.Value)
+                        if (dr["PieceNum"] != DBNull.Value && dr["Wages"] != DBNull.Value)
                         {
                             wagesSalary += Convert.ToDecimal(dr["PieceNum"]) * Convert.ToDecimal(dr["Wages"]);
                         }
@@ -665,7 +668,10 @@ namespace Brisalin.LANLEVO.PRD.Client.HRModule
                         dMr["GoodsId"] = dr["GoodsId"];
                         dMr["GoodsLevelTypeID"] = dr["GoodsLevelTypeID"];
                         dMr["Wages"] = dr["Wages"];
-                        dMr["Salary"] = Convert.ToDecimal(dr["PieceNum"]) * Convert.ToDecimal(dr["Wages"]);
+                        if (dr["PieceNum"] != DBNull.Value && dr["Wages"] != DBNull.Value)
+                        {
+                            dMr["Salary"] = Convert.ToDecimal(dr["PieceNum"]) * Convert.ToDecimal(dr["Wages"]);
+                        }
                         this._dtWages.Rows.Add(dMr);
                     }
 

@@ -112,6 +112,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Run(() =>
             {
                 SeedStaff();
+                // a piece row without its unit price, and one without its count, pay nothing and stop nothing
+                StubStore.Table("QualityPieceRate").Rows.Add(1, 2, 2, March.AddDays(4), 2, 2, 1, "B002", 1, 1, 20m, null);
+                StubStore.Table("ProcessPieceRate").Rows.Add(2, 2, 1, March.AddDays(4), 2, 2, 1, "B003", 1, 1, null, 2m);
                 using (F_HR_1202 form = Settle())
                 {
                     Assert.Empty(Ui.Messages);
